@@ -1,0 +1,441 @@
+namespace App {
+  using System;
+  using System.Drawing;
+  using System.Net;
+  using System.Threading;
+  using System.Windows.Forms;
+  using RalviRia;
+
+  public sealed partial class MainForm : Form {
+    #region Private Methods
+    /// <summary>
+    /// Reads Length-Prefixed Quaternion Messages While The Connection Is Open.
+    /// </summary>
+    private bool ReceiveMessage() {
+
+      // To know if a message was received.
+      bool BoolSuccessTCPSend = false;
+
+      client.ReceiveTimeout = 0;
+      client.SendTimeout = 0;
+
+      // Keep Track Of Numbers
+      messageLength = 0;
+
+      // main worker loop
+      while (isReceiving) {
+
+        // Initialize
+        BoolSuccessTCPSend = false;
+
+        if (SendWorker.CancellationPending) {
+          return false;
+        }
+
+        // Read Message From Server...Note That The First 4 Integer Bytes Are The
+        // Message Size, Subsequent Data Is The Actual Message.
+        try {
+          StatusMessage = Strings.Get(17452);
+          int BytesTCPRead = networkStream.Read(sendBuffer, 0, 4);
+
+          int LocalTotalBytes = BitConverter.ToInt32(sendBuffer, 0);
+
+          StatusMessage = Strings.Get(17521);
+          memoryStream.Position = 0;
+
+          while (LocalTotalBytes > 0) {
+
+            BytesTCPRead = networkStream.Read(ackBuffer, 0, LocalTotalBytes);
+            if (BytesTCPRead <= 0) {
+              break;
+            }
+            memoryStream.Write(ackBuffer, 0, BytesTCPRead);
+
+            LocalTotalBytes -= BytesTCPRead;
+          } // End of while(LocalTotalBytes>0)...
+
+          StatusMessage = Strings.Get(17602);
+          memoryStream.Position = 0;
+
+          // Cast The Incoming Byte Stream Into QuatMessage...
+          pendingQuatMessage = (QuatMessage)formatter.Deserialize(memoryStream);
+
+          // Now We Know The Data Has Transferred Successfully...
+          BoolSuccessTCPSend = true;
+
+          StatusMessage = string.Empty;
+
+          // A Negative Time Carries A Transmit Message Type...
+          TransmitMsgType DummyEnum = TransmitMsgType.Sent;
+
+          if (pendingQuatMessage.Time < (double)0.0) {
+
+            try {
+              DummyEnum =
+                (TransmitMsgType)Enum.ToObject(typeof(TransmitMsgType),
+                (int)pendingQuatMessage.Time);
+            }
+            catch (Exception) {
+              DummyEnum = TransmitMsgType.Sent;
+            }
+
+            // Basically The Reset, Error Reset, And .Sent Options.
+            if (DummyEnum == TransmitMsgType.Reset ||
+                DummyEnum == TransmitMsgType.ErrorReset ||
+                DummyEnum == TransmitMsgType.Sent) {
+
+              SendWorker.ReportProgress((int)DummyEnum);
+              System.Threading.Thread.Sleep(0);
+              RangeMessage = string.Format(
+                "Transmit Message Received From Server={0}",
+                DummyEnum.ToString());
+              MessageDialog FormMessageFormInstance =
+                new MessageDialog(this);
+              FormMessageFormInstance.Title =
+                "ACE Human-Machine-Interface";
+              FormMessageFormInstance.Message = RangeMessage;
+              FormMessageFormInstance.Icon =
+                MessageDialog.MessageIcon.Question;
+              FormMessageFormInstance.ShowDialog();
+              if (FormMessageFormInstance.Outcome ==
+                MessageDialog.DialogOutcome.OK) {
+                return true;
+              }
+              else {
+                return false;
+              } // End of if(FormMessageFormInstance.Outcome==MessageDialog.DialogOutcome.OK)...
+
+            }
+            else if (DummyEnum == TransmitMsgType.Stopped) {
+
+              RangeMessage =
+                "Robot Command Is STOP.\nPress OK To Reset The " +
+                "Host System.";
+              MessageDialog FormMessageFormInstance =
+                new MessageDialog(this);
+              FormMessageFormInstance.Title =
+                "ACE Human-Machine-Interface";
+              FormMessageFormInstance.Message = RangeMessage;
+              FormMessageFormInstance.Icon =
+                MessageDialog.MessageIcon.Information;
+              FormMessageFormInstance.ShowDialog();
+              return false;
+            }
+            //end of if(DummyEnum==TransmitMsgType.Reset || DummyEnum==TransmitMsgType.ErrorReset || DummyEnum==TransmitMsgType.Sent)...
+
+          }
+          //end of if(pendingQuatMessage.Time<(double)0.0)...
+
+        }
+        catch (Exception E) {
+          StatusMessage += E.Message;
+          break;
+        } // End of try()...
+
+        if (BoolSuccessTCPSend == true) {
+
+          // Apply The Regular Timeouts After The First Message...
+          if (messageLength == 0) {
+            client.ReceiveTimeout = TimeoutMs;
+            client.SendTimeout = TimeoutMs;
+          }
+
+          messageLength++;
+
+          SendWorker.ReportProgress(messageLength);
+
+          if (EnableTls) {
+            // Show The Data Received From The Server...
+            RangeMessage = string.Format("Time={0:0.000}\n " +
+              "Quat[0]={1}\n Quat[1]={2}\n " +
+              "Quat[2]={3}\n Quat[3]={4}",
+              pendingQuatMessage.Time,
+              pendingQuatMessage.q0,
+              pendingQuatMessage.q1,
+              pendingQuatMessage.q2,
+              pendingQuatMessage.q3);
+
+            // Write The Data Also
+            WriteLogLine(RangeMessage);
+          } // End of if(EnableTls)...
+
+        } // End of if(BoolSuccessTCPSend==true)...
+
+        isReceiving = client.Connected;
+      } // End of while(isReceiving)...
+
+      return false;
+    }
+    //end of ReceiveMessage
+
+    /// <summary>
+    /// Closes The Reader, Writer, Stream And Client.
+    /// </summary>
+    private void CloseConnection() {
+      // Clean Up...
+      if (networkReader != null) {
+        networkReader.Close();
+        networkReader = null;
+      }
+      //end of if(networkReader!=null)...
+
+      if (networkWriter != null) {
+        networkWriter.Close();
+        networkWriter = null;
+      }
+      //end of if(networkWriter!=null)...
+
+      if (networkStream != null) {
+        networkStream.Close();
+        networkStream = null;
+      }
+      //end of if(networkStream!=null)...
+
+      if (client != null) {
+        client.Close();
+        client = null;
+      }
+      //end of if(client!=null)...
+
+      // Force Finalization...
+      GC.Collect();
+    }
+    //end of CloseConnection
+
+    /// <summary>
+    /// TryResolveLocalAddress
+    /// </summary>
+    /// <returns></returns>
+    private bool TryResolveLocalAddress() {
+      string strHostName = null;
+
+      // Use The Host Name To Generate The IP Number
+      IPAddress IPAddressLocal = IPAddress.None;
+
+      IPHostEntry IPHostEntryTmp;
+
+      int NumberOfHosts = 0;
+
+      try {
+        // Get Host Name From OS...
+        strHostName = Dns.GetHostName();
+        IPAddressLocal = IPAddress.None;
+
+        IPHostEntryTmp = Dns.GetHostEntry(strHostName);
+
+        // If No Entries Return
+        NumberOfHosts = IPHostEntryTmp.AddressList.Length;
+
+        if (NumberOfHosts == 0) {
+          RangeMessage = string.Format(
+            "No Valid IP Entries Found On This Computer...");
+          return false;
+        } // end of NumberOfHosts==0...
+
+        // Loop On IPHostEntry...
+        foreach (IPAddress IPA0 in IPHostEntryTmp.AddressList) {
+          if (IPA0.AddressFamily.ToString() == Strings.Get(18210)) {
+            IPAddressLocal = IPA0;
+            break;
+          }
+        }// End of foreach(IPAddress IPA0 in IPHostEntryTmp...
+
+        // Screen For Failure To get IP Address Of This PC
+        if (ReferenceEquals(IPAddressLocal, IPAddress.None)) {
+          RangeMessage = string.Format(
+            "No Valid IP Entries Found On This Computer...");
+          return false;
+        }
+        // end of if(ReferenceEquals(IPAddressLocal, IPAddress.None))...
+
+      } catch (Exception E) {
+        // Done...
+        RangeMessage = E.ToString();
+        return false;
+      }//end of try()...
+
+      LocalAddress = IPAddressLocal;
+      bindAddress = strHostName;
+      return true;
+    }
+    //end of TryResolveLocalAddress
+
+    private void UpdateAxisLabels() {
+
+      if (chartRenderer.Visible) {
+        chartRenderer.AngleTextX.Text = currentAngles[0].ToString(AngleFormat);
+        chartRenderer.AngleTextY.Text = currentAngles[1].ToString(AngleFormat);
+        chartRenderer.AngleTextZ.Text = currentAngles[2].ToString(AngleFormat);
+      }
+      //end of if(chartRenderer.Visible)...
+
+      FirstAngleInput.Text = currentAngles[0].ToString(AngleFormat);
+      PositionInputY.Text = currentAngles[1].ToString(AngleFormat);
+      PositionInputX.Text = currentAngles[2].ToString(AngleFormat);
+    }
+    //end of UpdateAxisLabels
+
+    private void UpdateDisplay() {
+
+      if (chartRenderer.Visible) {
+        chartRenderer.ValueText0.Text = Calculator.Q0.ToString(ValueFormat);
+        chartRenderer.ValueText1.Text = Calculator.Q0.ToString(ValueFormat);
+        chartRenderer.ValueText2.Text = Calculator.Q0.ToString(ValueFormat);
+        chartRenderer.ValueText3.Text = Calculator.Q0.ToString(ValueFormat);
+        return;
+      }
+      //end of if(chartRenderer.Visible)...
+
+      if (isSending) {
+        RotationTextZ.Text = Calculator.Q0.ToString(ValueFormat);
+        RotationTextY.Text = Calculator.Q1.ToString(ValueFormat);
+        RotationTextX.Text = Calculator.Q2.ToString(ValueFormat);
+        RotationTextSpeed.Text = Calculator.Q3.ToString(ValueFormat);
+        return;
+      }
+      //end of if(isSending)...
+
+      RotationTextZ.Text = Calculator.Q0.ToString(ValueFormat);
+      RotationTextY.Text = Calculator.Q1.ToString(ValueFormat);
+      RotationTextX.Text = Calculator.Q2.ToString(ValueFormat);
+      RotationTextSpeed.Text = Calculator.Q3.ToString(ValueFormat);
+
+      RotationTrackSpeed.Value =
+        (int)(MillisecondsPerSecond * Calculator.Q0);
+      RotationTrackX.Value =
+        (int)(MillisecondsPerSecond * Calculator.Q1);
+      RotationTrackY.Value =
+        (int)(MillisecondsPerSecond * Calculator.Q2);
+      RotationTrackZ.Value =
+        (int)(MillisecondsPerSecond * Calculator.Q3);
+    }
+    //end of UpdateDisplay
+
+    private void UpdateMatrixDisplay() {
+
+      if (chartRenderer.Visible) {
+        return;
+      }
+      //end of if(chartRenderer.Visible)...
+
+      Calculator.GetRotationMatrix(ref rotationMatrix);
+
+      CalibrationText3.Text = rotationMatrix[0, 0].ToString(MatrixFormat);
+      CalibrationText2.Text = rotationMatrix[0, 1].ToString(MatrixFormat);
+      CalibrationText1.Text = rotationMatrix[0, 2].ToString(MatrixFormat);
+      CalibrationText4.Text = rotationMatrix[1, 0].ToString(MatrixFormat);
+      CalibrationText5.Text = rotationMatrix[1, 1].ToString(MatrixFormat);
+      CalibrationText6.Text = rotationMatrix[1, 2].ToString(MatrixFormat);
+      CalibrationText7.Text = rotationMatrix[2, 0].ToString(MatrixFormat);
+      CalibrationText8.Text = rotationMatrix[2, 1].ToString(MatrixFormat);
+      CalibrationText9.Text = rotationMatrix[2, 2].ToString(MatrixFormat);
+
+      CalibrationTrack9.Value =
+        (int)(PercentScale * rotationMatrix[0, 0]);
+      CalibrationTrack2.Value =
+        (int)(PercentScale * rotationMatrix[0, 1]);
+      CalibrationTrack8.Value =
+        (int)(PercentScale * rotationMatrix[0, 2]);
+      CalibrationTrack7.Value =
+        (int)(PercentScale * rotationMatrix[1, 0]);
+      CalibrationTrack6.Value =
+        (int)(PercentScale * rotationMatrix[1, 1]);
+      CalibrationTrack5.Value =
+        (int)(PercentScale * rotationMatrix[1, 2]);
+      CalibrationTrack4.Value =
+        (int)(PercentScale * rotationMatrix[2, 0]);
+      CalibrationTrack3.Value =
+        (int)(PercentScale * rotationMatrix[2, 1]);
+      CalibrationTrack1.Value =
+        (int)(PercentScale * rotationMatrix[2, 2]);
+    }
+    //end of UpdateMatrixDisplay
+
+    private void UpdateVectorDisplay() {
+
+      if (chartRenderer.Visible) {
+        return;
+      }
+      //end of if(chartRenderer.Visible)...
+
+      axisVector = Calculator.ComputeAxis(eulerBuffer, ShowAxes);
+
+      FilterInputGain.Text = axisVector[0].ToString(EulerFormat);
+      FilterInputHigh.Text = axisVector[1].ToString(EulerFormat);
+      FilterInputLow.Text = axisVector[2].ToString(EulerFormat);
+    }
+    //end of UpdateVectorDisplay
+
+    private void SetAllTextFields(bool includeInputs, string format) {
+
+      string ZeroText = ((double)0.0).ToString(format);
+      string ZeroValueText = ((double)0.0).ToString(ValueFormat);
+
+      if (includeInputs) {
+        InputCell00.Text = ZeroText;
+        InputCell01.Text = ZeroText;
+        InputCell02.Text = ZeroText;
+        InputValue3.Text = ZeroText;
+        ConnectionTimeoutText.Text = ZeroText;
+        ConnectionUserText.Text = ZeroText;
+        ConnectionPasswordText.Text = ZeroText;
+        ConnectionHostText.Text = ZeroText;
+        InputCell21.Text = ZeroText;
+        ConnectionPortText.Text = ZeroText;
+
+        SetAllTextFields(false, format);
+
+        LogTextLevel.Text = ZeroValueText;
+        LogTextMessage.Text = ZeroValueText;
+        LogTextTime.Text = ZeroValueText;
+        LogTextSource.Text = ZeroValueText;
+        return;
+      }
+      //end of if(includeInputs)...
+
+      LogTextDetail.Text = ZeroText;
+      LogTextRaw.Text = ZeroText;
+      LogTextTrace.Text = ZeroText;
+      LogTextNotes.Text = ZeroText;
+      OutputCell10.Text = ZeroText;
+      OutputCell11.Text = ZeroText;
+      OutputCell12.Text = ZeroText;
+      OutputCell20.Text = ZeroText;
+      OutputCell21.Text = ZeroText;
+      OutputCell22.Text = ZeroText;
+    }
+    //end of SetAllTextFields
+
+    private void SetStatusIndicator(bool show) {
+
+      if (show) {
+        HeaderLabelClock.Show();
+        HeaderLabelClock.ForeColor = Color.WhiteSmoke;
+        HeaderLabelClock.BackColor = Color.Red;
+        return;
+      }
+      //end of if(show)...
+
+      HeaderLabelClock.Hide();
+      HeaderLabelClock.ForeColor = SystemColors.Control;
+      HeaderLabelClock.BackColor = SystemColors.Control;
+    }
+    //end of SetStatusIndicator
+
+    private void SetConnectionState(bool connected) {
+
+      if (connected) {
+        SendButton.BackColor = Color.LightGreen;
+        FooterLabelLeft.Hide();
+        return;
+      }
+      //end of if(connected)...
+
+      SendButton.BackColor = Color.Silver;
+      FooterLabelLeft.Show();
+      SetStatusIndicator(false);
+    }
+    //end of SetConnectionState
+    #endregion
+  }//end of public sealed partial class MainForm : Form...
+}//end of namespace App...

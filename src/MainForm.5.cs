@@ -1,0 +1,310 @@
+namespace App {
+	using System;
+	using System.Drawing;
+	using System.ComponentModel;
+	using System.Windows.Forms;
+	using ns_quaternion;
+
+	public sealed partial class MainForm : Form {
+		/// <summary>
+		/// Copies the stored values of the current source type into the input fields: three for
+		/// Euler angles, four for angle-axis and quaternion, nine for the matrix. Angles use
+		/// AngleFormat, quaternion parts ValueFormat and matrix entries MatrixFormat.
+		/// </summary>
+		private void UpdateOutputFields(object a, EventArgs b) {
+
+			switch (SourceType) {
+				case ConvertList.EulerAngles:
+
+				InputCell00.Text = eulerOption.Values[0].ToString(AngleFormat);
+				InputCell01.Text = eulerOption.Values[1].ToString(AngleFormat);
+				InputCell02.Text = eulerOption.Values[2].ToString(AngleFormat);
+
+				break;
+
+				case ConvertList.AngleAxis:
+
+				InputCell00.Text = angleAxisOption.Values[0].ToString(AngleFormat);
+				InputCell01.Text = angleAxisOption.Values[1].ToString(AngleFormat);
+				InputCell02.Text = angleAxisOption.Values[2].ToString(AngleFormat);
+				InputValue3.Text = angleAxisOption.Values[3].ToString(AngleFormat);
+
+				break;
+
+				case ConvertList.Quaternion:
+
+				InputCell00.Text = quaternionOption.Values[0].ToString(ValueFormat);
+				InputCell01.Text = quaternionOption.Values[1].ToString(ValueFormat);
+				InputCell02.Text = quaternionOption.Values[2].ToString(ValueFormat);
+				InputValue3.Text = quaternionOption.Values[3].ToString(ValueFormat);
+
+				break;
+
+				case ConvertList.DCM:
+
+				// Matrix values are row-major, so Values[i] goes to row i / 3, column i % 3. For
+				// example, Values[5] goes to ConnectionPasswordText, which the readers below parse
+				// as matrix[1, 2]. All three mappings must stay in step.
+				InputCell00.Text = dcmOption.Values[0].ToString(MatrixFormat);
+				InputCell01.Text = dcmOption.Values[1].ToString(MatrixFormat);
+				InputCell02.Text = dcmOption.Values[2].ToString(MatrixFormat);
+				ConnectionTimeoutText.Text = dcmOption.Values[3].ToString(MatrixFormat);
+				ConnectionUserText.Text = dcmOption.Values[4].ToString(MatrixFormat);
+				ConnectionPasswordText.Text = dcmOption.Values[5].ToString(MatrixFormat);
+				ConnectionHostText.Text = dcmOption.Values[6].ToString(MatrixFormat);
+				InputCell21.Text = dcmOption.Values[7].ToString(MatrixFormat);
+				ConnectionPortText.Text = dcmOption.Values[8].ToString(MatrixFormat);
+
+				break;
+			}
+		}
+
+		/// <summary>
+		/// Reads the nine fields into a matrix in the same row-major order and shows its three
+		/// orthogonality errors, scaled by PercentScale, in the dialog.
+		/// </summary>
+		private void ShowAngleInputDialog(object a, EventArgs b) {
+			double[,] matrix = new double[3, 3];
+			matrix[0, 0] = ParseInput(InputCell00, Strings.Get(13088));
+			matrix[0, 1] = ParseInput(InputCell01, Strings.Get(13121));
+			matrix[0, 2] = ParseInput(InputCell02, Strings.Get(13154));
+			matrix[1, 0] = ParseInput(ConnectionTimeoutText, Strings.Get(13187));
+			matrix[1, 1] = ParseInput(ConnectionUserText, Strings.Get(13220));
+			matrix[1, 2] = ParseInput(ConnectionPasswordText, Strings.Get(13253));
+			matrix[2, 0] = ParseInput(ConnectionHostText, Strings.Get(13286));
+			matrix[2, 1] = ParseInput(InputCell21, Strings.Get(13319));
+			matrix[2, 2] = ParseInput(ConnectionPortText, Strings.Get(13352));
+			double[] errors = Quaternion.GetOrthogonalityErrors(matrix);
+			errors[0] *= PercentScale;
+			errors[1] *= PercentScale;
+			errors[2] *= PercentScale;
+			MatrixInputDialog dialog = new MatrixInputDialog(this);
+			dialog.FirstErrorText.Text = errors[0].ToString(Strings.Get(865));
+			dialog.SecondErrorText.Text = errors[1].ToString(Strings.Get(865));
+			dialog.ThirdErrorText.Text = errors[2].ToString(Strings.Get(865));
+			DialogResult result = dialog.ShowDialog(this);
+		}
+
+		/// <summary>
+		/// Orthonormalizes the entered matrix and writes the result back into the same nine fields,
+		/// replacing what the user typed.
+		/// </summary>
+		private void ShowTransposedMatrix(object a, EventArgs b) {
+			double[,] matrix = new double[3, 3];
+			double[,] orthonormal = new double[3, 3];
+			matrix[0, 0] = ParseInput(InputCell00, Strings.Get(13088));
+			matrix[0, 1] = ParseInput(InputCell01, Strings.Get(13121));
+			matrix[0, 2] = ParseInput(InputCell02, Strings.Get(13154));
+			matrix[1, 0] = ParseInput(ConnectionTimeoutText, Strings.Get(13187));
+			matrix[1, 1] = ParseInput(ConnectionUserText, Strings.Get(13220));
+			matrix[1, 2] = ParseInput(ConnectionPasswordText, Strings.Get(13253));
+			matrix[2, 0] = ParseInput(ConnectionHostText, Strings.Get(13286));
+			matrix[2, 1] = ParseInput(InputCell21, Strings.Get(13319));
+			matrix[2, 2] = ParseInput(ConnectionPortText, Strings.Get(13352));
+			orthonormal = Quaternion.Orthonormalize(matrix);
+			InputCell00.Text = orthonormal[0, 0].ToString(MatrixFormat);
+			InputCell01.Text = orthonormal[0, 1].ToString(MatrixFormat);
+			InputCell02.Text = orthonormal[0, 2].ToString(MatrixFormat);
+			ConnectionTimeoutText.Text = orthonormal[1, 0].ToString(MatrixFormat);
+			ConnectionUserText.Text = orthonormal[1, 1].ToString(MatrixFormat);
+			ConnectionPasswordText.Text = orthonormal[1, 2].ToString(MatrixFormat);
+			ConnectionHostText.Text = orthonormal[2, 0].ToString(MatrixFormat);
+			InputCell21.Text = orthonormal[2, 1].ToString(MatrixFormat);
+			ConnectionPortText.Text = orthonormal[2, 2].ToString(MatrixFormat);
+		}
+
+		/// <summary>
+		/// The two export items are shown only while the source type is the matrix, and are hidden
+		/// for every other type.
+		/// </summary>
+		private void UpdatePanelVisibility(object a, CancelEventArgs b) {
+			switch (SourceType) {
+				case ConvertList.DCM:
+
+				ExportMenuXml.Visible = true;
+				ExportMenuPrint.Visible = true;
+
+				break;
+
+				default:
+
+				ExportMenuXml.Visible = false;
+				ExportMenuPrint.Visible = false;
+
+				break;
+			}
+		}
+
+		private void OpenEulerView(object a, EventArgs b) {
+			ConfirmValueDialog(this, null);
+		}
+
+		private void OpenQuaternionView(object a, EventArgs b) {
+			EditValueDialog(this, null);
+		}
+
+		private void OpenDcmView(object a, EventArgs b) {
+			OpenOptionsDialog(this, null);
+		}
+
+		private void OpenAngleAxisView(object a, EventArgs b) {
+			OpenHelpFile(this, null);
+		}
+
+		private void OpenMatrixView(object a, EventArgs b) {
+			ShowAboutDialog(this, null);
+		}
+
+		private void OpenSettingsView(object a, EventArgs b) {
+			CloseForm(this, null);
+		}
+
+		/// <summary>
+		/// At least one of zoom and pan always stays enabled. If LinkSupport is disabled only zoom
+		/// is enabled, if LinkRelease is disabled only pan is enabled, and otherwise both are.
+		/// </summary>
+		private void UpdateButtonStates(object a, CancelEventArgs b) {
+			if (!LinkSupport.Enabled) {
+				GraphMenuZoom.Enabled = true;
+				GraphMenuPan.Enabled = false;
+			} else if (!LinkRelease.Enabled) {
+				GraphMenuZoom.Enabled = false;
+				GraphMenuPan.Enabled = true;
+			} else {
+				GraphMenuZoom.Enabled = true;
+				GraphMenuPan.Enabled = true;
+			}
+		}
+
+		private void InitializeRendering(object a, EventArgs b) {
+			deviceLink = Options.Buffer;
+
+			deviceLink.SetClearColor(0.69f, 0.878f, 0.902f, 1.0f);
+			deviceLink.SetStride(2848);
+			deviceLink.SetPair2(2848, 4354);
+			deviceLink.SetStride(3042);
+			deviceLink.SetBlend(770, 771);
+			// One slot, filled by SetIndices(1, ...) and then used as the id in SetPair.
+			colorBuffer = new uint[1];
+			try {
+				plotBitmap = ImageResources.worldmap2;
+			} catch (Exception) {
+				// If the bitmap resource cannot be loaded, the method returns before any texture
+				// calls are made.
+				return;
+			}
+			deviceLink.SetIndices(1, colorBuffer);
+			deviceLink.SetPair(3553, colorBuffer[0]);
+			deviceLink.SetTexCoord(3553, 10240, 9729f);
+			deviceLink.SetTexCoord(3553, 10241, 9729f);
+			deviceLink.UploadPixels(3553, 0, 6407, plotBitmap.Width, plotBitmap.Height, 0, 6407, 5121, plotBitmap.LockBits(new Rectangle(0, 0, plotBitmap.Width, plotBitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb).Scan0);
+		}
+
+		/// <summary>
+		/// Draws nothing while chartRenderer is visible.
+		/// </summary>
+		private void RenderScene(object a, System.Windows.Forms.PaintEventArgs b) {
+			if (chartRenderer.Visible) {
+				return;
+			}
+			deviceLink.SetState(16640);
+			deviceLink.Flush2();
+			deviceLink.SetScale(0.0f, -0.2f, -5.0f);
+			deviceLink.Rotate(rotationX, rotationY, rotationZ);
+			deviceLink.ApplyScale(speedZ, speedZ, speedZ);
+			// Saves the view state before the object's own rotation. The Restore calls below rely
+			// on this to draw the reference axes and labels unrotated.
+			deviceLink.Save();
+			// The angle is taken in radians in the symmetric range and applied about the axis from
+			// GetAxis.
+			double angle = Calculator.GetRotationAngle(EdgeFlagState.Radians, AngleRange.Symmetric);
+			double[] axis = Calculator.GetAxis();
+			deviceLink.Rotate(angle, axis[0], axis[1], axis[2]);
+			deviceLink.SetScale(2.0f);
+			deviceLink.Reserve(1);
+			deviceLink.SetVector(0.0f, 0.7f, 0.0f);
+			deviceLink.SetViewport(-2.0f, 0.0f, 0.0f);
+			deviceLink.SetViewport(2.0f, 0.0f, 0.0f);
+			deviceLink.SetVector(1.0f, 0.0f, 0.0f);
+			deviceLink.SetViewport(0.0f, -2.0f, 0.0f);
+			deviceLink.SetViewport(0.0f, 2.0f, 0.0f);
+			deviceLink.SetVector(0.0f, 0.0f, 1.0f);
+			deviceLink.SetViewport(0.0f, 0.0f, -2.0f);
+			deviceLink.SetViewport(0.0f, 0.0f, 2.0f);
+			deviceLink.SetVector(1.0f, 1.0f, 1.0f, 1.0f);
+			deviceLink.Reset();
+			switch (Shape) {
+				case ViewSettings.Cube:
+
+				DrawCube();
+
+				break;
+
+				case ViewSettings.Shape2:
+
+				DrawShape2();
+
+				break;
+
+				case ViewSettings.Shape1:
+
+				DrawShape();
+
+				break;
+
+				case ViewSettings.Custom:
+
+				InitializeGl();
+
+				break;
+			}
+			// In the ShowAxes branch, the state is restored so the axis line is drawn unrotated,
+			// then saved again. This keeps the Restore after this block paired with a saved state.
+			if (InvertAxis) {
+				deviceLink.SetScale(4.0f);
+				float length = 3.0f;
+				if (ShowAxes) {
+					deviceLink.Restore();
+					deviceLink.Reserve(1);
+					deviceLink.SetVector(SmoothingX, SmoothingY, SmoothingZ);
+					deviceLink.SetViewport(0.0f, 0.0f, 0.0f);
+					deviceLink.SetViewport(length * CurrentValues[0], length * CurrentValues[1], length * CurrentValues[2]);
+					deviceLink.Reset();
+					deviceLink.Save();
+				} else {
+					deviceLink.Reserve(1);
+					deviceLink.SetVector(SmoothingX, SmoothingY, SmoothingZ);
+					deviceLink.SetViewport(0.0f, 0.0f, 0.0f);
+					deviceLink.SetViewport(length * CurrentValues[0], length * CurrentValues[1], length * CurrentValues[2]);
+					deviceLink.Reset();
+				}
+				deviceLink.SetScale(1.0f);
+			}
+			deviceLink.Restore();
+			deviceLink.Reserve(1);
+			deviceLink.SetVector(0.0f, 0.0f, 0.0f);
+			deviceLink.SetViewport(-2.0f, 0.0f, 0.0f);
+			deviceLink.SetViewport(2.0f, 0.0f, 0.0f);
+			deviceLink.SetViewport(0.0f, -2.0f, 0.0f);
+			deviceLink.SetViewport(0.0f, 2.0f, 0.0f);
+			deviceLink.SetViewport(0.0f, 0.0f, -2.0f);
+			deviceLink.SetViewport(0.0f, 0.0f, 2.0f);
+			deviceLink.Reset();
+			// Labels sit at 1.8 on each axis, just inside the line ends at 2, and are offset 0.05
+			// from the axis.
+			CommandBuffer.CreateTextTexture(deviceLink, 1.8f, 0.05f, -0.05f, Strings.Get(856), Color.Black, Color.PowderBlue);
+			CommandBuffer.CreateTextTexture(deviceLink, 0.05f, 1.8f, -0.05f, Strings.Get(859), Color.Black, Color.PowderBlue);
+			CommandBuffer.CreateTextTexture(deviceLink, 0.05f, -0.05f, 1.8f, Strings.Get(862), Color.Black, Color.PowderBlue);
+			// The rotation axis is fetched again and drawn 2 units long in the unrotated frame.
+			angleAxisValues = Calculator.GetAxis();
+			deviceLink.SetScale(4.0f);
+			float axisLength = 2.0f;
+			deviceLink.Reserve(1);
+			deviceLink.SetVector(1.0f, 1.0f, 0.0f);
+			deviceLink.SetViewport(0.0f, 0.0f, 0.0f);
+			deviceLink.SetViewport(axisLength * angleAxisValues[0], axisLength * angleAxisValues[1], axisLength * angleAxisValues[2]);
+			deviceLink.Reset();
+			deviceLink.Commit();
+		}
+	}
+}

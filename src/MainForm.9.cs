@@ -1,0 +1,98 @@
+namespace App {
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.IO.Ports;
+using System.Threading;
+using System.Windows.Forms;
+using System.Runtime.Serialization.Formatters.Binary;
+
+public sealed partial class MainForm : Form {
+private void RunTimingLoop(object sender, DoWorkEventArgs e){var worker = sender as BackgroundWorker;if(frameCount == 0){currentTime
+= DateTime.UtcNow;startTime = endTime = currentTime;++frameCount;
+ConversionSucceeded = SeekToSample();if(!ConversionSucceeded){RangeMessage = string.Format(
+Strings.Get(15083), frameCount,
+StatusMessage);var result = MessageBox.Show(RangeMessage,Strings.Get(12361),
+MessageBoxButtons.OK,MessageBoxIcon.Exclamation);e.Cancel = true;return;}}for(var index=frameCount;index<ProbeIndex;++index){frameCount = index;
+if(worker.CancellationPending){e.Cancel = true;return;}var fullSleeps=retryCount/SampleIntervalMs;var remainder=retryCount%
+SampleIntervalMs;for(var i=0;i<fullSleeps;++i){Thread.Sleep(SampleIntervalMs);if(worker.CancellationPending){e.Cancel = true;return;}}
+Thread.Sleep(remainder);startTime = DateTime.UtcNow;elapsedSpan = startTime - 
+endTime;sampleSpan = startTime - currentTime;
+endTime = startTime;var mode=Display;elapsedSeconds
+=(mode==DisplayMode.AutoWheelSpinner ? MillisecondsPerSecond * (sampleSpan.TotalSeconds - deadband):
+elapsedSpan.TotalMilliseconds-retryCount);var deviation=Math.Abs(elapsedSeconds);var limit=HalfScale;
+if(deviation > limit){isInitialized= true;}else{isInitialized= false;}isRecording= false;worker.ReportProgress(1);while(true){
+var done=isRecording;if(done){break;}if(worker.CancellationPending){e.Cancel = true;return;}} ConversionSucceeded = SeekToSample();if(!ConversionSucceeded){RangeMessage = string.Format
+(Strings.Get(15083), frameCount, StatusMessage);var failure=MessageBox.Show(RangeMessage,Strings.Get(12361),
+MessageBoxButtons.OK,MessageBoxIcon.Exclamation);e.Cancel = true;return;}}}
+private void OnTimingProgress(object sender, ProgressChangedEventArgs e){var progress=e.ProgressPercentage;Calculator.SetStatus(StatusKind.Running);UpdateDisplay();
+RefreshAnglesFromModel();ProgressTrack.Value = frameCount;ProgressLabel.Text = frameCount.ToString();
+ContentLabelFooter.Text = sampleSpan.TotalSeconds.ToString(Strings.Get(865));if(isInitialized)
+{ContentLabelFooter.BackColor = Color.LightCoral;}else{ContentLabelFooter.BackColor = Color.Lavender;} isRecording= true;}
+private void OnTimingCompleted(object sender, RunWorkerCompletedEventArgs e){if(e.Cancelled){switch(displayMode){case StreamKind.Finish:FinishProcessing();
+break;case StreamKind.Cancel:CancelProcessing();break;}}else if(e.Error != null){RangeMessage
+= string.Format(Strings.Get(15194), frameCount, e.Error.ToString());var result=MessageBox.Show(RangeMessage,
+Strings.Get(12361),MessageBoxButtons.OK,MessageBoxIcon.Exclamation);}else{FinishProcessing();}}
+private void SetRunningState(bool running){var title=Strings.Get(11138);if(running){Text = title+Strings.Get(15315);ViewMenuExport.Enabled
+= false;if(MainTabs.TabPages.Contains(ExtraTab)){MainTabs.TabPages.Remove(ExtraTab);}
+FirstAngleBar.Enabled = false;PositionTrackY.Enabled = false;PositionTrackZ.Enabled = false;FirstAngleInput.Enabled
+= false;PositionInputY.Enabled = false;PositionInputX.Enabled = false;RotationTrackSpeed.Enabled = false;RotationTrackX.Enabled
+= false;RotationTrackY.Enabled = false;RotationTrackZ.Enabled = false;LinkSupport.Enabled = false;LinkRelease.LinkColor
+= Color.Crimson;StatusBarPanel.Show();}else{Text = title;ViewMenuExport.Enabled = true;if(!MainTabs.TabPages.Contains(ExtraTab))
+{MainTabs.TabPages.Add(ExtraTab);}MainTabs.Update();FirstAngleBar.Enabled = true;PositionTrackY.Enabled
+= true;PositionTrackZ.Enabled = true;FirstAngleInput.Enabled = true;PositionInputY.Enabled = true;PositionInputX.Enabled
+= true;RotationTrackSpeed.Enabled = true;RotationTrackX.Enabled = true;RotationTrackY.Enabled = true;RotationTrackZ.Enabled
+= true;LinkSupport.Enabled = true;LinkRelease.LinkColor = Color.Blue;StatusBarPanel.Hide();}}
+private bool StartListening(){if(AutoReconnect){return true;}remoteIp = IPAddress.None;BufferSize = 
+int.MinValue;BannerCopyright.Text = string.Empty;BannerAuthor.Text = string.Empty;LogoCaption.Text = string.Empty;StatusBarLabel.ForeColor
+= Color.Crimson;if(EnableTls && !Directory.Exists(Endpoint)){StatusMessage = 
+Strings.Get(15356);var result=MessageBox.Show(StatusMessage,Strings.Get(15512),MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
+EnableTls = false;}try{listener = new TcpListener(LocalAddress,LocalPort);
+var created=listener;if(created == null){StatusMessage = Strings.Get(15541);return false;}listener.Start(1); 
+formatter = new BinaryFormatter();formatter.Binder = new TypeBinder();} catch(Exception ex){StatusMessage = ex.Message;return false;}
+if(SendWorker.IsBusy){StatusMessage = Strings.Get(15596);return false;}SendWorker.RunWorkerAsync();AutoReconnect = true;return true;}
+private void StopListening(){if(!AutoReconnect){return;}try{listener.Stop();listener = null;}
+catch(Exception){listener = null;}AutoReconnect = false;if(SendWorker.IsBusy){SendWorker.CancelAsync();Thread.Sleep(0);}}
+private void ReceiveLoop(object sender, DoWorkEventArgs e){for(;;){client = null;networkStream = null;
+memoryStream = null;if(SendWorker.CancellationPending){e.Cancel = true;return;}
+StatusMessage = Strings.Get(15715);ConversionSucceeded = AcceptClient();if(!ConversionSucceeded){if(SendWorker.CancellationPending)
+{e.Cancel = true;return;}SendWorker.ReportProgress(-4);Thread.Sleep(0);return;}isReceiving=client.Connected;
+if(!isReceiving){StatusMessage = Strings.Get(15780);var result=MessageBox.Show(
+StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);SendWorker.ReportProgress(-4);
+Thread.Sleep(0);return;}if(!networkStream.CanRead){StatusMessage = Strings.Get(15946);
+var failure=MessageBox.Show(StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+CloseConnection();SendWorker.ReportProgress(-4);Thread.Sleep(0);return;}sendBuffer = new byte[4];ackBuffer = new byte[1024];
+memoryStream = new MemoryStream();messageLength = 0;var keepReading=true;StatusMessage = string.Empty;
+for(;keepReading;){keepReading = ReceiveMessage();}SendWorker.ReportProgress(-4);Thread.Sleep(0);CloseConnection();}}
+private void OnReceiveProgress(object sender, ProgressChangedEventArgs e){var progress=e.ProgressPercentage;if(progress == 0){BannerCopyright.Text
+= remoteIp.ToString();BannerAuthor.Text = BufferSize.ToString();LogoCaption.Text = messageLength.ToString();
+StatusBarLabel.ForeColor = Color.ForestGreen;HintLabel.ForeColor = Color.Crimson;IsReady = true;
+IsConnected = false;networkStream.ReadTimeout = -1;}if(progress == 1){StatusBarLabel.ForeColor = Color.ForestGreen;
+HintLabel.ForeColor = Color.ForestGreen;IsReady = true;IsConnected = true;
+networkStream.ReadTimeout = TimeoutMs;if(EnableTls){StatusMessage = 
+Strings.Get(16118);ConversionSucceeded = OpenLogFile();if(!ConversionSucceeded){progress = -4;}}}if(progress == -3
+|| progress == -2 || progress == -1){HintLabel.ForeColor = Color.Crimson;IsReady = true;IsConnected = false;
+networkStream.ReadTimeout = -1;messageLength = 0;if(EnableTls && logWriter != null)
+{logWriter.Close();logWriter = null;}return;}if(progress == -4){messageLength = 0;if(EnableTls 
+&& logWriter != null){logWriter.Close();logWriter = null;}StatusBarLabel.ForeColor
+= Color.Crimson;HintLabel.ForeColor = Color.Crimson;BannerCopyright.Text = string.Empty;BannerAuthor.Text = string.Empty;
+LogoCaption.Text = string.Empty;IsReady = false;IsConnected = false;return;}LogoCaption.Text
+= progress.ToString();Calculator.Q0 = pendingQuatMessage.q0;Calculator.Q1 = 
+pendingQuatMessage.q1;Calculator.Q2 = pendingQuatMessage.q2;Calculator.Q3 =
+pendingQuatMessage.q3;UpdateDisplay();RefreshAnglesFromModel();if(chartRenderer.Visible)
+{UpdateAxisLabels();}}
+private void OnReceiveCompleted(object sender, RunWorkerCompletedEventArgs e){IsVerbose = false;SetRunningState(IsVerbose);}
+private bool OpenLogFile(){var now=DateTime.UtcNow;var stamp=now.ToString(Strings.Get(16173));
+var path=string.Format(Strings.Get(16204),Endpoint,stamp);try{logWriter = new StreamWriter(path);
+}catch(Exception ex){if(logWriter != null){logWriter.Close();}logWriter = null;StatusMessage = 
+Strings.Get(16245) +ex.Message + Strings.Get(16302);var answer=MessageBox.Show(
+StatusMessage,Strings.Get(15512),MessageBoxButtons.YesNo,MessageBoxIcon.Question);if(answer==DialogResult.Yes)
+{EnableTls = false;return true;}return false;}RangeMessage = string.Format(Strings.Get(16438), 
+ConfigPath, stamp);WriteLogLine(RangeMessage);return true;}
+private void WriteLogLine(string line){var writer=logWriter;if(writer == null){return;}try{logWriter.WriteLine(line);logWriter.Flush();
+}catch(Exception ex){logWriter.Close();logWriter = null;StatusMessage = 
+Strings.Get(16513)+ex.ToString()+ Strings.Get(16588);var result=MessageBox.Show(StatusMessage,Strings.Get(16641),
+MessageBoxButtons.OK,MessageBoxIcon.Exclamation);}}}}
