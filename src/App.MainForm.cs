@@ -7,39 +7,6 @@ namespace App
     
     public sealed partial class MainForm : Form
     {
-        private double filterGain;
-        private double[] currentAngles;
-        private double lastAngle;
-        private double[] offsetBuffer;
-        private double[] eulerBuffer;
-        public double[] CurrentValues;
-        private bool isConnected;
-        private bool isSending;
-        private bool isLogging;
-        private const double MillisecondsPerSecond = 1000;
-        private string[] angleInputFormats;
-        private string[] inputAngleFormats;
-        private string AngleFormat;
-        private string EulerFormat;
-        private Label PositionLabelX;
-        private Label FifthAxisLabel;
-        private Label PositionLabelZ;
-        private Label FourthAxisLabel;
-        private Label PositionUnitLabelY;
-        private Label FirstAxisLabel;
-        private TrackBar FirstAngleBar;
-        private TrackBar PositionTrackY;
-        private TrackBar PositionTrackZ;
-        private MaskedTextBox PositionInputX;
-        private MaskedTextBox PositionInputY;
-        private MaskedTextBox FirstAngleInput;
-        public Quaternion Calculator;
-        private List<MaskedTextBox> angleInputs;
-        private List<TrackBar> angleBars;
-        private List<TrackBar> quatTrackBars;
-        public bool AskOnOutOfRange;
-        private List<MaskedTextBox> inputBoxes;
-        private RotationOrder rotationOrder;
         /// <summary>
         /// The angle that is kept within ±90 depends on the order: the second for Xyz and Zyx, the
         /// third for Yzx and Xzy, the first for Zxy and Yxz. Any other order allows 0..180 for the

@@ -22,7 +22,11 @@ namespace App
 	public enum EdgeFlagState : int
 	{
 		Off=0,
-		On=1
+		On=1,
+		/// <summary>
+		/// Angles are given and returned in degrees.
+		/// </summary>
+		Degrees=0
 	};
 
 	//Callback:

@@ -80,8 +80,8 @@ namespace App {
             }
 
             // Basically The Reset, Error Reset, And .Sent Options.
-            if (DummyEnum == TransmitMsgType.Reset ||
-                DummyEnum == TransmitMsgType.ErrorReset ||
+            if (DummyEnum == TransmitMsgType.StopUser ||
+                DummyEnum == TransmitMsgType.StopError ||
                 DummyEnum == TransmitMsgType.Sent) {
 
               SendWorker.ReportProgress((int)DummyEnum);
@@ -106,7 +106,7 @@ namespace App {
               } // End of if(FormMessageFormInstance.Outcome==MessageDialog.DialogOutcome.OK)...
 
             }
-            else if (DummyEnum == TransmitMsgType.Stopped) {
+            else if (DummyEnum == TransmitMsgType.StopEnd) {
 
               RangeMessage =
                 "Robot Command Is STOP.\nPress OK To Reset The " +
@@ -121,7 +121,7 @@ namespace App {
               FormMessageFormInstance.ShowDialog();
               return false;
             }
-            //end of if(DummyEnum==TransmitMsgType.Reset || DummyEnum==TransmitMsgType.ErrorReset || DummyEnum==TransmitMsgType.Sent)...
+            //end of if(DummyEnum==TransmitMsgType.StopUser || DummyEnum==TransmitMsgType.StopError || DummyEnum==TransmitMsgType.Sent)...
 
           }
           //end of if(pendingQuatMessage.Time<(double)0.0)...
@@ -278,36 +278,36 @@ namespace App {
     private void UpdateDisplay() {
 
       if (chartRenderer.Visible) {
-        chartRenderer.ValueText0.Text = Calculator.Q0.ToString(ValueFormat);
-        chartRenderer.ValueText1.Text = Calculator.Q0.ToString(ValueFormat);
-        chartRenderer.ValueText2.Text = Calculator.Q0.ToString(ValueFormat);
-        chartRenderer.ValueText3.Text = Calculator.Q0.ToString(ValueFormat);
+        chartRenderer.ValueText0.Text = Calculator.W.ToString(ValueFormat);
+        chartRenderer.ValueText1.Text = Calculator.X.ToString(ValueFormat);
+        chartRenderer.ValueText2.Text = Calculator.Y.ToString(ValueFormat);
+        chartRenderer.ValueText3.Text = Calculator.Z.ToString(ValueFormat);
         return;
       }
       //end of if(chartRenderer.Visible)...
 
       if (isSending) {
-        RotationTextZ.Text = Calculator.Q0.ToString(ValueFormat);
-        RotationTextY.Text = Calculator.Q1.ToString(ValueFormat);
-        RotationTextX.Text = Calculator.Q2.ToString(ValueFormat);
-        RotationTextSpeed.Text = Calculator.Q3.ToString(ValueFormat);
+        RotationTextZ.Text = Calculator.W.ToString(ValueFormat);
+        RotationTextY.Text = Calculator.X.ToString(ValueFormat);
+        RotationTextX.Text = Calculator.Y.ToString(ValueFormat);
+        RotationTextSpeed.Text = Calculator.Z.ToString(ValueFormat);
         return;
       }
       //end of if(isSending)...
 
-      RotationTextZ.Text = Calculator.Q0.ToString(ValueFormat);
-      RotationTextY.Text = Calculator.Q1.ToString(ValueFormat);
-      RotationTextX.Text = Calculator.Q2.ToString(ValueFormat);
-      RotationTextSpeed.Text = Calculator.Q3.ToString(ValueFormat);
+      RotationTextZ.Text = Calculator.W.ToString(ValueFormat);
+      RotationTextY.Text = Calculator.X.ToString(ValueFormat);
+      RotationTextX.Text = Calculator.Y.ToString(ValueFormat);
+      RotationTextSpeed.Text = Calculator.Z.ToString(ValueFormat);
 
       RotationTrackSpeed.Value =
-        (int)(MillisecondsPerSecond * Calculator.Q0);
+        (int)(MillisecondsPerSecond * Calculator.W);
       RotationTrackX.Value =
-        (int)(MillisecondsPerSecond * Calculator.Q1);
+        (int)(MillisecondsPerSecond * Calculator.X);
       RotationTrackY.Value =
-        (int)(MillisecondsPerSecond * Calculator.Q2);
+        (int)(MillisecondsPerSecond * Calculator.Y);
       RotationTrackZ.Value =
-        (int)(MillisecondsPerSecond * Calculator.Q3);
+        (int)(MillisecondsPerSecond * Calculator.Z);
     }
     //end of UpdateDisplay
 
@@ -318,7 +318,7 @@ namespace App {
       }
       //end of if(chartRenderer.Visible)...
 
-      Calculator.GetRotationMatrix(ref rotationMatrix);
+      Calculator.ToRotationMatrix(ref rotationMatrix);
 
       CalibrationText3.Text = rotationMatrix[0, 0].ToString(MatrixFormat);
       CalibrationText2.Text = rotationMatrix[0, 1].ToString(MatrixFormat);
@@ -358,7 +358,7 @@ namespace App {
       }
       //end of if(chartRenderer.Visible)...
 
-      axisVector = Calculator.ComputeAxis(eulerBuffer, ShowAxes);
+      axisVector = Calculator.RotateVector(eulerBuffer, ShowAxes);
 
       FilterInputGain.Text = axisVector[0].ToString(EulerFormat);
       FilterInputHigh.Text = axisVector[1].ToString(EulerFormat);

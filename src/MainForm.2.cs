@@ -86,7 +86,7 @@ namespace App
             // physical string versus the virtual string are computed properly.
             CommandBuffer.SetFont(displayFont);
 
-            LogFilePath = Options.Commands.GetVersionString();
+            LogFilePath = Options.Buffer.GetVersionString();
 
             // Channels are scaled from 0..255 to 0..1, so the default colour gives R 255 → 1.0 and
             // G 240 → about 0.941. This runs before LoadSettings, so a colour loaded from settings

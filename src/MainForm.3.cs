@@ -23,10 +23,9 @@ namespace App
             for (int i = 0; i < rotationOrders.Length; i++)
             {
                 string s = rotationOrders[i];
-                // Each enum name loses its first character before display. The list is filled in
-                // enum value order with nothing skipped, so a combo index equals the enum's
-                // integer value.
-                ScaleUnitCombo.Items.Add(s.Remove(0, 1));
+                // The list is filled in enum value order with nothing skipped, so a combo index
+                // equals the enum's integer value.
+                ScaleUnitCombo.Items.Add(s);
             }
             // This cast to an index depends on that one-to-one order. Adding an enum member with a
             // non-consecutive value would select the wrong entry.
@@ -85,8 +84,8 @@ namespace App
 
             foreach (string s in rotationOrders)
             {
-                ConnectionProtocolCombo.Items.Add(s.Remove(0, 1));
-                SensorRateCombo.Items.Add(s.Remove(0, 1));
+                ConnectionProtocolCombo.Items.Add(s);
+                SensorRateCombo.Items.Add(s);
             }
             // Same index-equals-enum-value rule as the scale list, for both input and output
             // orders.
@@ -104,7 +103,7 @@ namespace App
             {
                 // This member is skipped, so indices here no longer match enum values. Selection
                 // below is therefore done by item value, not by index.
-                if ((int)convertList == (int)ns_quaternion.ConvertList.c_isNotAgregate) continue;
+                if ((int)convertList == (int)ns_quaternion.ConvertList.MakeSelection) continue;
                 PresetCombo.Items.Add(convertList);
                 ConnectionPortCombo.Items.Add(convertList);
             }
@@ -201,7 +200,7 @@ namespace App
 
         private void ApplyMode(object sender, EventArgs e)
         {
-            SetStatusIndicator(Calculator.IsActive);
+            SetStatusIndicator(Calculator.IsSingular);
         }
 
         private void FocusOnEnter(object sender, EventArgs e)
@@ -457,8 +456,8 @@ namespace App
         {
             isSending = true;
             // Slider positions are integers; SmallStep converts them to rotation components.
-            Calculator.RotationX = RotationTrackSpeed.Value * SmallStep;
-            Calculator.Recalculate();
+            Calculator.W = RotationTrackSpeed.Value * SmallStep;
+            Calculator.SolveComponent(0);
             UpdateDisplay();
             UpdateDisplay();
             RefreshAnglesFromModel();
@@ -467,8 +466,8 @@ namespace App
         private void OnRotationYChanged(object sender, EventArgs e)
         {
             isSending = true;
-            Calculator.RotationY = RotationTrackX.Value * SmallStep;
-            Calculator.Recalculate();
+            Calculator.X = RotationTrackX.Value * SmallStep;
+            Calculator.SolveComponent(1);
             UpdateDisplay();
             UpdateDisplay();
             RefreshAnglesFromModel();
@@ -477,8 +476,8 @@ namespace App
         private void OnRotationZChanged(object sender, EventArgs e)
         {
             isSending = true;
-            Calculator.RotationZ = RotationTrackY.Value * SmallStep;
-            Calculator.Recalculate();
+            Calculator.Y = RotationTrackY.Value * SmallStep;
+            Calculator.SolveComponent(2);
             UpdateDisplay();
             UpdateDisplay();
             RefreshAnglesFromModel();
@@ -487,8 +486,8 @@ namespace App
         private void OnRotationWChanged(object sender, EventArgs e)
         {
             isSending = true;
-            Calculator.RotationW = RotationTrackZ.Value * SmallStep;
-            Calculator.Recalculate();
+            Calculator.Z = RotationTrackZ.Value * SmallStep;
+            Calculator.SolveComponent(3);
             UpdateDisplay();
             UpdateDisplay();
             RefreshAnglesFromModel();
@@ -537,10 +536,10 @@ namespace App
 
             // The orientation is applied before the display and angle refresh, which read from
             // Calculator.
-            Calculator.SetOrientation(currentProbe.Orientation);
+            Calculator.CopyFrom(currentProbe.Quaternion);
             UpdateDisplay();
             RefreshAnglesFromModel();
-            ContentLabelFooter.Text = currentProbe.Timestamp.ToString(Strings.Get(865));
+            ContentLabelFooter.Text = currentProbe.Time.ToString(Strings.Get(865));
             ProgressLabel.Text = frameCount.ToString();
         }
 

@@ -217,7 +217,7 @@ namespace App {
 			deviceLink.Save();
 			// The angle is taken in radians in the symmetric range and applied about the axis from
 			// GetAxis.
-			double angle = Calculator.GetRotationAngle(EdgeFlagState.Radians, AngleRange.Symmetric);
+			double angle = Calculator.GetRotationAngle(EdgeFlagState.Degrees, AngleRange.Symmetric);
 			double[] axis = Calculator.GetAxis();
 			deviceLink.Rotate(angle, axis[0], axis[1], axis[2]);
 			deviceLink.SetScale(2.0f);

@@ -13,7 +13,7 @@ namespace App
         void DrawCube()
         {
             deviceLink.SetScale(1.0f);
-            deviceLink.SetColor(0.5, 0.5, 0.5);
+            deviceLink.SetVector(0.5, 0.5, 0.5);
             deviceLink.Reserve(7u);
             // Face at y = +CubeSize.
             deviceLink.SetVector(0.0f, 1.0f, 0.0f);

@@ -346,7 +346,7 @@ namespace App
 				
 				// On resume, startTime and endTime both restart StartOffset seconds before
 				// currentTime.
-				currentTime = currentTime.AddSeconds(-currentProbe.StartOffset);
+				currentTime = currentTime.AddSeconds(-currentProbe.Time);
 				startTime = endTime = currentTime;
 			}
 			

@@ -197,7 +197,7 @@ namespace App
 			ContentLabelNote.ForeColor = System.Drawing.Color.Gray;
 			frameCount = 0;
 			sampleSpan = TimeSpan.Zero;
-			Calculator.SetRotation(currentProbe.Quaternion);
+			Calculator.CopyFrom(currentProbe.Quaternion);
 			UpdateDisplay();
 			RefreshAnglesFromModel();
 			ContentLabelFooter.BackColor = System.Drawing.Color.Lavender;

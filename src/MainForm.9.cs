@@ -28,7 +28,7 @@ if(deviation > limit){isInitialized= true;}else{isInitialized= false;}isRecordin
 var done=isRecording;if(done){break;}if(worker.CancellationPending){e.Cancel = true;return;}} ConversionSucceeded = SeekToSample();if(!ConversionSucceeded){RangeMessage = string.Format
 (Strings.Get(15083), frameCount, StatusMessage);var failure=MessageBox.Show(RangeMessage,Strings.Get(12361),
 MessageBoxButtons.OK,MessageBoxIcon.Exclamation);e.Cancel = true;return;}}}
-private void OnTimingProgress(object sender, ProgressChangedEventArgs e){var progress=e.ProgressPercentage;Calculator.SetStatus(StatusKind.Running);UpdateDisplay();
+private void OnTimingProgress(object sender, ProgressChangedEventArgs e){var progress=e.ProgressPercentage;Calculator.CopyFrom(currentProbe.Quaternion);UpdateDisplay();
 RefreshAnglesFromModel();ProgressTrack.Value = frameCount;ProgressLabel.Text = frameCount.ToString();
 ContentLabelFooter.Text = sampleSpan.TotalSeconds.ToString(Strings.Get(865));if(isInitialized)
 {ContentLabelFooter.BackColor = Color.LightCoral;}else{ContentLabelFooter.BackColor = Color.Lavender;} isRecording= true;}
@@ -80,8 +80,8 @@ networkStream.ReadTimeout = -1;messageLength = 0;if(EnableTls && logWriter != nu
 && logWriter != null){logWriter.Close();logWriter = null;}StatusBarLabel.ForeColor
 = Color.Crimson;HintLabel.ForeColor = Color.Crimson;BannerCopyright.Text = string.Empty;BannerAuthor.Text = string.Empty;
 LogoCaption.Text = string.Empty;IsReady = false;IsConnected = false;return;}LogoCaption.Text
-= progress.ToString();Calculator.Q0 = pendingQuatMessage.q0;Calculator.Q1 = 
-pendingQuatMessage.q1;Calculator.Q2 = pendingQuatMessage.q2;Calculator.Q3 =
+= progress.ToString();Calculator.W = pendingQuatMessage.q0;Calculator.X = 
+pendingQuatMessage.q1;Calculator.Y = pendingQuatMessage.q2;Calculator.Z =
 pendingQuatMessage.q3;UpdateDisplay();RefreshAnglesFromModel();if(chartRenderer.Visible)
 {UpdateAxisLabels();}}
 private void OnReceiveCompleted(object sender, RunWorkerCompletedEventArgs e){IsVerbose = false;SetRunningState(IsVerbose);}

@@ -278,7 +278,7 @@ namespace App
 				{
 					ns_quaternion.ConvertList value = (ns_quaternion.ConvertList)enumerator.Current;
 					// RotationVector is never offered as a target type.
-					if(   value == ns_quaternion.ConvertList.RotationVector )
+					if(   value == ns_quaternion.ConvertList.MakeSelection )
 						continue;
 					// The source type is not offered as a target, except Euler angles. Those can
 					// still be converted to Euler angles in another rotation order, since input
@@ -540,9 +540,9 @@ namespace App
 			// Copies element by element into the existing Angles array rather than sharing
 			// currentAngles, so a later negate does not change the copy. Angles must hold at least
 			// three elements.
-			eulerOption.Angles[	0 ] = currentAngles[	0 ] ;
-			eulerOption.Angles[	1 ] = currentAngles[	1 ] ;
-			eulerOption.Angles[	2 ] = currentAngles[	2 ] ;
+			eulerOption.Values[	0 ] = currentAngles[	0 ] ;
+			eulerOption.Values[	1 ] = currentAngles[	1 ] ;
+			eulerOption.Values[	2 ] = currentAngles[	2 ] ;
 		}
 	}
 }

@@ -283,7 +283,7 @@ namespace App {
             }
         }
 
-        public bool IsNonUnit() {
+        public bool IsNormalized() {
             // returns true if the quaternion is unity, false otherwise
             double nrmm1 = Math.Abs(this.Norm() - 1);
             // Returns true for unit quaternions within nEPS, for example a norm of 1.00005.
@@ -1135,7 +1135,7 @@ namespace App {
                     case ConvertList.AngleAxis:
                         double[] params1;
                         params1 = (double[])input;
-                        quat.SetFromAxisAngle(params1, EdgeFlagState.Radians);
+                        quat.SetFromAxisAngle(params1, EdgeFlagState.Degrees);
                         break;
                     case ConvertList.DCM:
                         double[,] params2;
@@ -1145,7 +1145,7 @@ namespace App {
                     case ConvertList.EulerAngles:
                         double[] params3;
                         params3 = (double[])input;
-                        quat.SetFromEulerAngles(params3, EdgeFlagState.Radians, fromOrder);
+                        quat.SetFromEulerAngles(params3, EdgeFlagState.Degrees, fromOrder);
                         break;
                     case ConvertList.Quaternion:
                         Quaternion params4;
@@ -1174,7 +1174,7 @@ namespace App {
                 switch (toKind) {
                     case ConvertList.AngleAxis:
                         // First calculate angle
-                        double ang = quat.GetRotationAngle(EdgeFlagState.Radians, AngleRange.Symmetric);
+                        double ang = quat.GetRotationAngle(EdgeFlagState.Degrees, AngleRange.Symmetric);
                         double[] axis = quat.GetAxis();
                         double[] axisAngleParams = new double[4];
                         axisAngleParams[0] = ang; axisAngleParams[1] = axis[0]; axisAngleParams[2] = axis[1]; axisAngleParams[3] = axis[2];
@@ -1187,7 +1187,7 @@ namespace App {
                         break;
                     case ConvertList.EulerAngles:
                         double[] eulers = new double[3];
-                        eulers = quat.ToEulerAngles(toOrder, EdgeFlagState.Radians);
+                        eulers = quat.ToEulerAngles(toOrder, EdgeFlagState.Degrees);
                         output = eulers;
                         break;
                     case ConvertList.Quaternion:

@@ -247,12 +247,10 @@ namespace App
                     eulerOption.Values[2] = ParseInput(LogTextTrace, Strings.Get(12715));
                     break;
                 case ns_quaternion.ConvertList.AngleAxis:
-                    // The fourth angle-axis field is stored in slot 4, and slot 3 is not written
-                    // here.
                     angleAxisOption.Values[0] = ParseInput(LogTextDetail, Strings.Get(12742));
                     angleAxisOption.Values[1] = ParseInput(LogTextRaw, Strings.Get(12765));
                     angleAxisOption.Values[2] = ParseInput(LogTextTrace, Strings.Get(12810));
-                    angleAxisOption.Values[4] = ParseInput(LogTextNotes, Strings.Get(12855));
+                    angleAxisOption.Values[3] = ParseInput(LogTextNotes, Strings.Get(12855));
                     break;
                 case ns_quaternion.ConvertList.Quaternion:
                     quaternionOption.Values[0] = ParseInput(LogTextDetail, Strings.Get(12900));
@@ -290,9 +288,7 @@ namespace App
                     angleAxisOption.Values[0] = ParseInput(InputCell00, Strings.Get(12742));
                     angleAxisOption.Values[1] = ParseInput(InputCell01, Strings.Get(12765));
                     angleAxisOption.Values[2] = ParseInput(InputCell02, Strings.Get(12810));
-                    // As in the display path, the fourth field goes into slot 4 and slot 3 is left
-                    // as it was.
-                    angleAxisOption.Values[4] = ParseInput(InputValue3, Strings.Get(12855));
+                    angleAxisOption.Values[3] = ParseInput(InputValue3, Strings.Get(12855));
                     break;
                 case ns_quaternion.ConvertList.Quaternion:
                     quaternionOption.Values[0] = ParseInput(InputCell00, Strings.Get(12900));

@@ -44,5 +44,15 @@ namespace ns_quaternion
 		Zyz=11
 	}
 		
+	/// <summary>
+	/// The interval an angle is wrapped into: 0..360, -180..180, or folded back into -90..90.
+	/// </summary>
+	public enum AngleRange : int
+	{
+		Positive=0,
+		Symmetric=1,
+		Folded=2
+	}
+
 	//\} group Quaternion Data
 }

@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+
+namespace App
+{
+    public sealed partial class FileInfoDialog : Form
+    {
+        /// <summary>
+        /// The owner form. Its playback file figures are read on load; nothing is written back.
+        /// </summary>
+        MainForm oldSettings;
+
+        public FileInfoDialog(MainForm myParent)
+        {
+            InitializeComponent();
+
+            this.Owner = myParent;
+            oldSettings = myParent;
+        }
+
+        private void formLoad(object sender, EventArgs e)
+        {
+            fileNameTxtBx.Text = oldSettings.PlaybackFile;
+            // PacketCount counts every line of the file, header and tail included. ProbeIndex
+            // counts the records held, the placeholder at index 0 included.
+            lineCountTxtBx.Text = string.Format("{0}", oldSettings.PacketCount);
+            recordCountTxtBx.Text = string.Format("{0}", oldSettings.ProbeIndex);
+            // TimeOffset is the first time and TimeScale the time of the last record.
+            firstTimeTxtBx.Text = string.Format("{0}", oldSettings.TimeOffset);
+            lastTimeTxtBx.Text = string.Format("{0}", oldSettings.TimeScale);
+            okButton.Focus();
+        }
+
+        private void okButtonClick(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}
