@@ -215,7 +215,7 @@ namespace App {
 			// Saves the view state before the object's own rotation. The Restore calls below rely
 			// on this to draw the reference axes and labels unrotated.
 			deviceLink.Save();
-			// The angle is taken in radians in the symmetric range and applied about the axis from
+			// The angle is taken in degrees, as glRotated expects, and applied about the axis from
 			// GetAxis.
 			double angle = Calculator.GetRotationAngle(EdgeFlagState.Degrees, AngleRange.Symmetric);
 			double[] axis = Calculator.GetAxis();

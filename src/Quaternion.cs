@@ -331,7 +331,7 @@ namespace App {
                         this.Normalize(); // just normalize without error correction
                         return false;
                     }
-                    t = t / r;
+                    t = Math.Sqrt(t / r);
                     X *= t;
                     Y *= t;
                     Z *= t;
@@ -344,7 +344,7 @@ namespace App {
                         this.Normalize(); // just normalize without error correction
                         return false;
                     }
-                    t = t / r;
+                    t = Math.Sqrt(t / r);
                     W *= t;
                     Y *= t;
                     Z *= t;
@@ -357,7 +357,7 @@ namespace App {
                         this.Normalize(); // just normalize without error correction
                         return false;
                     }
-                    t = t / r;
+                    t = Math.Sqrt(t / r);
                     W *= t;
                     X *= t;
                     Z *= t;
@@ -370,7 +370,7 @@ namespace App {
                         this.Normalize(); // just normalize without error correction
                         return false;
                     }
-                    t = t / r;
+                    t = Math.Sqrt(t / r);
                     W *= t;
                     X *= t;
                     Y *= t;
@@ -898,11 +898,12 @@ namespace App {
                     eulersComputed[1] = Math.Sign(term) * HALF_PI; // if negative, make it minus PI/2
                 }
 
-                // In the singular case only the first and middle angles are computed. The third is
+                // In the singular case only the first and middle angles are computed: the first
+                // takes the whole turn about its axis (twice the half-angle atan2), the third is
                 // NaN, and after the remap below it lands in whichever output slot reads
                 // eulersComputed[2], so its position depends on the order.
                 if (IsSingular) {
-                    eulersComputed[0] = Math.Atan2(B, A);
+                    eulersComputed[0] = 2 * Math.Atan2(B, A);
                     eulersComputed[2] = double.NaN;
                 } else {
                     eulersComputed[0] = Math.Atan2(TWO * (A * B + sense * C * D), ONE - TWO * (valBB + valCC));
