@@ -337,17 +337,12 @@ namespace App
 		{
 			if (isPaused)
 			{
-				// In Finished mode currentTime is not read from the clock, so the offset below is
-				// subtracted from its previous value.
-				if (Display == DisplayMode.Finished)
-					CancelProcessing();
-				else
-					currentTime = DateTime.UtcNow;
-				
-				// On resume, startTime and endTime both restart StartOffset seconds before
-				// currentTime.
-				currentTime = currentTime.AddSeconds(-currentProbe.Time);
+				currentTime = DateTime.UtcNow;
 				startTime = endTime = currentTime;
+				
+				// On resume, the playback clock restarts StartOffset seconds before now, so the
+				// frame reached plays at once and the next ones keep their time steps.
+				currentTime = currentTime.AddSeconds(-currentProbe.Time);
 			}
 			
 			if (Display == DisplayMode.Finished)
@@ -375,6 +370,9 @@ namespace App
 		private void OnRedrawRequested(object sender, EventArgs e)
 		{
 			FinishProcessing();
+			// A pause asked of a running playback rebases the time on the next Play.
+			if (displayMode == StreamKind.Finish)
+				isPaused = true;
 		}
 		
 		private void ActivateFirstLabel(object sender, EventArgs e)

@@ -185,7 +185,7 @@ namespace App
 
 			if (ReceiveWorker.IsBusy)
 			{
-				displayMode = StreamKind.Saved;
+				displayMode = StreamKind.Cancel;
 				// Only requests cancellation and marks the mode. The reset below runs on a later
 				// call, once the worker is idle.
 				ReceiveWorker.CancelAsync();
@@ -223,14 +223,14 @@ namespace App
 			if (displayMode == StreamKind.Loading)
 				return;
 
-			if (displayMode == StreamKind.Saving)
+			if (displayMode == StreamKind.Saved)
 				return;
 
 			if (ReceiveWorker.IsBusy)
 			{
 				// Same pattern: the final state is applied on a later call, after the worker has
 				// stopped.
-				displayMode = StreamKind.Saving;
+				displayMode = StreamKind.Finish;
 				ReceiveWorker.CancelAsync();
 				return;
 			}

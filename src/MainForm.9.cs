@@ -16,7 +16,9 @@ private void RunTimingLoop(object sender, DoWorkEventArgs e){var worker = sender
 ConversionSucceeded = SeekToSample();if(!ConversionSucceeded){RangeMessage = string.Format(
 Strings.Get(15083), frameCount,
 StatusMessage);var result = MessageBox.Show(RangeMessage,Strings.Get(12361),
-MessageBoxButtons.OK,MessageBoxIcon.Exclamation);e.Cancel = true;return;}}for(var index=frameCount;index<ProbeIndex;++index){frameCount = index;
+MessageBoxButtons.OK,MessageBoxIcon.Exclamation);e.Cancel = true;return;}}for(var index=frameCount;index<ProbeIndex;++index){frameCount = index;ConversionSucceeded = SeekToSample();if(!ConversionSucceeded){RangeMessage = string.Format
+(Strings.Get(15083), frameCount, StatusMessage);var failure=MessageBox.Show(RangeMessage,Strings.Get(12361),
+MessageBoxButtons.OK,MessageBoxIcon.Exclamation);e.Cancel = true;return;}
 if(worker.CancellationPending){e.Cancel = true;return;}var fullSleeps=retryCount/SampleIntervalMs;var remainder=retryCount%
 SampleIntervalMs;for(var i=0;i<fullSleeps;++i){Thread.Sleep(SampleIntervalMs);if(worker.CancellationPending){e.Cancel = true;return;}}
 Thread.Sleep(remainder);startTime = DateTime.UtcNow;elapsedSpan = startTime - 
@@ -25,9 +27,7 @@ endTime = startTime;var mode=Display;elapsedSeconds
 =(mode==DisplayMode.AutoWheelSpinner ? MillisecondsPerSecond * (sampleSpan.TotalSeconds - deadband):
 elapsedSpan.TotalMilliseconds-retryCount);var deviation=Math.Abs(elapsedSeconds);var limit=HalfScale;
 if(deviation > limit){isInitialized= true;}else{isInitialized= false;}isRecording= false;worker.ReportProgress(1);while(true){
-var done=isRecording;if(done){break;}if(worker.CancellationPending){e.Cancel = true;return;}} ConversionSucceeded = SeekToSample();if(!ConversionSucceeded){RangeMessage = string.Format
-(Strings.Get(15083), frameCount, StatusMessage);var failure=MessageBox.Show(RangeMessage,Strings.Get(12361),
-MessageBoxButtons.OK,MessageBoxIcon.Exclamation);e.Cancel = true;return;}}}
+var done=isRecording;if(done){break;}if(worker.CancellationPending){e.Cancel = true;return;}}}}
 private void OnTimingProgress(object sender, ProgressChangedEventArgs e){var progress=e.ProgressPercentage;Calculator.CopyFrom(currentProbe.Quaternion);UpdateDisplay();
 RefreshAnglesFromModel();ProgressTrack.Value = frameCount;ProgressLabel.Text = frameCount.ToString();
 ContentLabelFooter.Text = sampleSpan.TotalSeconds.ToString(Strings.Get(865));if(isInitialized)

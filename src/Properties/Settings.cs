@@ -72,7 +72,9 @@ namespace RalviRia.Properties
             set { this["PlaybackDelimType"] = value; }
         }
 
-        [UserScopedSetting, DefaultSettingValue("\t")]
+        // Kept as XML (the character's code): Mono trims a value that is only white space, such
+        // as a tab, when it reads the settings file back.
+        [UserScopedSetting, SettingsSerializeAs(SettingsSerializeAs.Xml), DefaultSettingValue("<char>9</char>")]
         public char PlaybackDelimChar
         {
             get { return (char)this["PlaybackDelimChar"]; }
