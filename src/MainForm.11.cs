@@ -78,6 +78,7 @@ namespace App
             AnimSpeed3 = Properties.Settings.Default.OptionAnimSpeed3;         
             // DCM Error
             DcmTolerance = Math.Pow(10, Properties.Settings.Default.OptionDCMError);        
+            Calculator.SetTolerance(DcmTolerance);
             // 3D Shape
             string csInput = Properties.Settings.Default.Option3DShape;
             // Must match the strings SaveSettings writes. Any other stored value has no case here,

@@ -319,6 +319,7 @@ namespace App
             // The tolerance is 10 to the power of minus (index + 1). Index 0 gives 0.1 and index 2
             // gives 0.001.
             DcmTolerance = Math.Pow(10.0, -dialog.comboLimit.SelectedIndex - 1);
+            Calculator.SetTolerance(DcmTolerance);
             InvertAxis = dialog.checkBoxOption.Checked;
             VectorColor = dialog.selectedColor;
             // Colour channels from 0 to 255 are scaled to the range 0 to 1. For example, R = 51

@@ -1073,9 +1073,9 @@ namespace App {
             output = null;
             result = null;
 
-            // Only the first five characters are compared, case-insensitively. Remove(5) throws
-            // for strings of five characters or fewer, and that happens outside the try blocks.
-            string prefix = fromType.Remove(5).ToUpper();
+            // Only the first five characters (fewer for a shorter name such as "DCM") are
+            // compared, case-insensitively.
+            string prefix = fromType.Substring(0, Math.Min(5, fromType.Length)).ToUpper();
             int index = -1;
             foreach (string name in typeNames) {
                 index++;
@@ -1092,7 +1092,7 @@ namespace App {
                 output = outmesg;
                 return false;
             }
-            if (fromKind == ConvertList.AngleAxis) {
+            if (fromKind == ConvertList.EulerAngles) {
                 // The last three characters are compared case-sensitively with RotationOrder names
                 // without leading underscores. If nothing matches, the order stays Xyz.
                 string orderText = fromType.Substring(fromType.Length - 3, 3);
@@ -1105,7 +1105,7 @@ namespace App {
                 }
             }
 
-            prefix = toType.Remove(5).ToUpper();
+            prefix = toType.Substring(0, Math.Min(5, toType.Length)).ToUpper();
             index = -1;
             foreach (string name in typeNames) {
                 index++;
@@ -1119,7 +1119,7 @@ namespace App {
                 output = outmesg;
                 return false;
             }
-            if (toKind == ConvertList.AngleAxis) {
+            if (toKind == ConvertList.EulerAngles) {
                 string orderText = toType.Substring(toType.Length - 3, 3);
                 index = -1;
                 foreach (string orderName in Enum.GetNames(typeof(RotationOrder))) {
