@@ -88,9 +88,21 @@ namespace App
 
             LogFilePath = Options.Buffer.GetVersionString();
 
+            // A settings failure is only reported. Construction continues with the field defaults.
+            try
+            {
+                LoadSettings();
+            }
+
+            catch (Exception ex)
+            {
+                StatusMessage = String.Format(Strings.Get(19853), ex);
+                DialogResult dr = MessageBox.Show(StatusMessage, Strings.Get(19995), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+            }
+
             // Channels are scaled from 0..255 to 0..1, so the default colour gives R 255 → 1.0 and
-            // G 240 → about 0.941. This runs before LoadSettings, so a colour loaded from settings
-            // does not reach these values here.
+            // G 240 → about 0.941. This runs after LoadSettings, so the loaded colour and decimals
+            // are the ones shown.
             SmoothingX = ((float)(VectorColor.R)) / 255f;
             SmoothingY = ((float)(VectorColor.G)) / 255f;
             SmoothingZ = ((float)(VectorColor.B)) / 255f;
@@ -105,19 +117,6 @@ namespace App
             dcmOption = new AxisInputGroup(ConvertList.DCM);
             // A second group built for Euler angles, separate from eulerOption.
             pitchAxisGroup = new AxisInputGroup(ConvertList.EulerAngles);
-
-            // A settings failure is only reported. Construction continues with the field defaults
-            // below.
-            try
-            {
-                LoadSettings();
-            }
-
-            catch (Exception ex)
-            {
-                StatusMessage = String.Format(Strings.Get(19853), ex);
-                DialogResult dr = MessageBox.Show(StatusMessage, Strings.Get(19995), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-            }
 
             // isListening ends up equal to this result.
             ConversionSucceeded = TryResolveLocalAddress();

@@ -82,7 +82,7 @@ namespace App.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!f.Modal)
+                if (!f.Modal || !f.Visible)
                     continue;
                 var text = f.Text;
                 foreach (Control c in f.Controls)
