@@ -37,6 +37,10 @@ namespace App {
         try {
           StatusMessage = Strings.Get(17452);
           int BytesTCPRead = networkStream.Read(sendBuffer, 0, 4);
+          // The Sender Closed The Connection.
+          if (BytesTCPRead <= 0) {
+            break;
+          }
 
           int LocalTotalBytes = BitConverter.ToInt32(sendBuffer, 0);
 

@@ -70,7 +70,7 @@ for(;keepReading;){keepReading = ReceiveMessage();}SendWorker.ReportProgress(-4)
 private void OnReceiveProgress(object sender, ProgressChangedEventArgs e){var progress=e.ProgressPercentage;if(progress == 0){BannerCopyright.Text
 = remoteIp.ToString();BannerAuthor.Text = BufferSize.ToString();LogoCaption.Text = messageLength.ToString();
 StatusBarLabel.ForeColor = Color.ForestGreen;HintLabel.ForeColor = Color.Crimson;IsReady = true;
-IsConnected = false;networkStream.ReadTimeout = -1;}if(progress == 1){StatusBarLabel.ForeColor = Color.ForestGreen;
+IsConnected = false;networkStream.ReadTimeout = -1;return;}if(progress == 1){StatusBarLabel.ForeColor = Color.ForestGreen;
 HintLabel.ForeColor = Color.ForestGreen;IsReady = true;IsConnected = true;
 networkStream.ReadTimeout = TimeoutMs;if(EnableTls){StatusMessage = 
 Strings.Get(16118);ConversionSucceeded = OpenLogFile();if(!ConversionSucceeded){progress = -4;}}}if(progress == -3
