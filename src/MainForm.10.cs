@@ -142,6 +142,13 @@ namespace App {
           if (messageLength == 0) {
             client.ReceiveTimeout = TimeoutMs;
             client.SendTimeout = TimeoutMs;
+            // The log is opened here, on this thread, so the first message is written to it too.
+            if (EnableTls) {
+              StatusMessage = Strings.Get(16118);
+              if (!OpenLogFile()) {
+                return false;
+              }
+            }
           }
 
           messageLength++;

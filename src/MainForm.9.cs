@@ -72,8 +72,7 @@ private void OnReceiveProgress(object sender, ProgressChangedEventArgs e){var pr
 StatusBarLabel.ForeColor = Color.ForestGreen;HintLabel.ForeColor = Color.Crimson;IsReady = true;
 IsConnected = false;networkStream.ReadTimeout = -1;return;}if(progress == 1){StatusBarLabel.ForeColor = Color.ForestGreen;
 HintLabel.ForeColor = Color.ForestGreen;IsReady = true;IsConnected = true;
-networkStream.ReadTimeout = TimeoutMs;if(EnableTls){StatusMessage = 
-Strings.Get(16118);ConversionSucceeded = OpenLogFile();if(!ConversionSucceeded){progress = -4;}}}if(progress == -3
+networkStream.ReadTimeout = TimeoutMs;}if(progress == -3
 || progress == -2 || progress == -1){HintLabel.ForeColor = Color.Crimson;IsReady = true;IsConnected = false;
 networkStream.ReadTimeout = -1;messageLength = 0;if(EnableTls && logWriter != null)
 {logWriter.Close();logWriter = null;}return;}if(progress == -4){messageLength = 0;if(EnableTls 

@@ -215,9 +215,7 @@ namespace App.Tests
                 }
                 Ui.Run(() => PumpUntil(() => Ui.Get<StreamWriter>(form, "logWriter") == null));
                 var text = string.Join("\n", Directory.GetFiles(dir).Select(File.ReadAllText));
-                // The first message is left out: the worker writes it before the interface thread
-                // has opened the file on progress 1 (told to the lead).
-                foreach (var t in new[] { "2.500", "3.750" })
+                foreach (var t in new[] { "1.250", "2.500", "3.750" })
                     Assert.Contains("Time=" + t, text);
             }
             finally
