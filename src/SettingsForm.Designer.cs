@@ -497,12 +497,12 @@ namespace App
             this.comboLimit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.comboLimit.FormattingEnabled = true;
             this.comboLimit.Items.AddRange(new object[] {            
-            "0.0000001",            
-            "0.000001",            
-            "0.00001",            
-            "0.0001",            
+            "0.1",            
+            "0.01",            
             "0.001",            
-            "0.01"});
+            "0.0001",            
+            "0.00001",            
+            "0.000001"});
             this.comboLimit.Location = new System.Drawing.Point(94, 25);
             this.comboLimit.Name = "comboLimit";
             this.comboLimit.Size = new System.Drawing.Size(41, 21);

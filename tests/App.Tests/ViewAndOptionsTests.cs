@@ -209,7 +209,7 @@ namespace App.Tests
                     d.comboMode.SelectedIndex = 2;
                     d.comboDetail.SelectedIndex = 2;
                     d.maskedAmount.Text = "3";
-                    d.comboLimit.SelectedIndex = 4;
+                    d.comboLimit.SelectedItem = "0.00001";
                     Ui.Get<RadioButton>(d, "notAffectControlCapability").Checked = true;
                     d.radioModeOn.Checked = true;
                 });
