@@ -237,7 +237,8 @@ namespace App
             // This is stored as (int)Math.Log10 and reloaded as Math.Pow(10, n), so only exact
             // powers of ten survive a restart. For example, 5e-7 has a log of about -6.3, is
             // stored as -6, and reloads as 1e-6.
-            DcmTolerance = Calculator.GetTolerance();
+            DcmTolerance = 0.001;
+            Calculator.SetTolerance(DcmTolerance);
             Shape = ViewSettings.None;
             Lod3D = 1.5;
             Axis3D = 1;     

@@ -241,6 +241,7 @@ namespace App.Tests
                 form.InvertAxis = true; form.ShowAxes = true; form.OrderChange = false;
                 form.Shape = ViewSettings.Cube; form.Axis3D = 3; MainForm.Lod3D = 3;
                 form.VectorColor = Color.Red;
+                form.DcmTolerance = 1e-5; form.Calculator.SetTolerance(1e-5);
                 int angleIndex = -1;
                 UseOptionsDialog(form, d =>
                 {
@@ -260,6 +261,7 @@ namespace App.Tests
                 Assert.Equal(1.5, MainForm.Lod3D);
                 Assert.Equal(Color.FromArgb(255, 240, 245).ToArgb(), form.VectorColor.ToArgb());
                 Assert.Equal(1e-3, form.DcmTolerance, 12);
+                Assert.Equal(1e-3, form.Calculator.GetTolerance(), 12);
             });
         }
 
