@@ -26,21 +26,15 @@ namespace App.Tests
         private static readonly ConvertList[] Kinds = { ConvertList.EulerAngles, ConvertList.Quaternion, ConvertList.AngleAxis, ConvertList.DCM };
 
         /// <summary>Builds the main window with default options on the converter tab.</summary>
-        private static void WithConverter(Action<MainForm> body)
+        private static void WithConverter(Action<MainForm> body, Action settings = null)
         {
-            Ui.Run(() =>
+            Ui.WithForm(form =>
             {
-                using (var form = new MainForm())
-                {
-                    form.Show();
-                    Ui.Pump(300);
-                    var tabs = Ui.Get<TabControl>(form, "MainTabs");
-                    tabs.SelectedTab = Ui.Get<TabPage>(form, "ExtraTab");
-                    Ui.Pump(100);
-                    try { body(form); }
-                    finally { Ui.Answer = DialogResult.OK; form.Close(); }
-                }
-            });
+                var tabs = Ui.Get<TabControl>(form, "MainTabs");
+                tabs.SelectedTab = Ui.Get<TabPage>(form, "ExtraTab");
+                Ui.Pump(100);
+                body(form);
+            }, settings);
         }
 
         private static void Choose(MainForm form, string combo, ConvertList kind)
@@ -69,7 +63,6 @@ namespace App.Tests
         [Fact]
         public void TypeChoice_ShowsTheFieldsAndOrderListOfEachType()
         {
-            RalviRia.Properties.Settings.Default.Reset();
             WithConverter(form =>
             {
                 foreach (var kind in Kinds)
@@ -96,7 +89,6 @@ namespace App.Tests
         [Fact]
         public void Calculate_RefusesANonNumber_AndAnEditMarksTheResultStale()
         {
-            RalviRia.Properties.Settings.Default.Reset();
             WithConverter(form =>
             {
                 Choose(form, "PresetCombo", ConvertList.Quaternion);
@@ -119,8 +111,6 @@ namespace App.Tests
         {
             // |det - 1| is about 2.7e-4 while the columns are within 1e-4 of unit length and
             // orthogonal, so only the tolerance decides whether the question comes.
-            RalviRia.Properties.Settings.Default.Reset();
-            RalviRia.Properties.Settings.Default.OptionDCMError = -4;
             WithConverter(form =>
             {
                 Choose(form, "PresetCombo", ConvertList.DCM);
@@ -140,13 +130,12 @@ namespace App.Tests
                 Menu(form, "OnCalculateClicked");
                 Assert.Single(Ui.Shown);
                 Assert.StartsWith("Conversion Error", Ui.Shown[0]);
-            });
+            }, () => RalviRia.Properties.Settings.Default.OptionDCMError = -4);
         }
 
         [Fact]
         public void PanelMenus_CopyAndPasteTheValuesOfEachType()
         {
-            RalviRia.Properties.Settings.Default.Reset();
             WithConverter(form =>
             {
                 foreach (var kind in Kinds)
@@ -178,7 +167,6 @@ namespace App.Tests
         [Fact]
         public void DcmInputMenu_OpensTheCheckDialog_AndOrthonormalizesInPlace()
         {
-            RalviRia.Properties.Settings.Default.Reset();
             WithConverter(form =>
             {
                 var xml = Ui.Get<ToolStripMenuItem>(form, "ExportMenuXml");
@@ -213,7 +201,6 @@ namespace App.Tests
         [Fact]
         public void AboutBox_FadesInAndOut_ItsLinksAndTheHelpLinkEndInMessages()
         {
-            RalviRia.Properties.Settings.Default.Reset();
             WithConverter(form =>
             {
                 Ui.Shown.Clear();

@@ -9,26 +9,19 @@ namespace App.Tests
         [Fact]
         public void Load_EulerDefaultsReachTheQuaternionPanel()
         {
-            Ui.Run(() =>
+            Ui.WithForm(form =>
             {
-                using (var form = new MainForm())
-                {
-                    form.Show();
-                    Ui.Pump(300);
+                Assert.Equal("-30.0", Ui.Get<MaskedTextBox>(form, "FirstAngleInput").Text);
+                Assert.Equal("30.0", Ui.Get<MaskedTextBox>(form, "PositionInputY").Text);
+                Assert.Equal("-30.0", Ui.Get<MaskedTextBox>(form, "PositionInputX").Text);
 
-                    Assert.Equal("-30.0", Ui.Get<MaskedTextBox>(form, "FirstAngleInput").Text);
-                    Assert.Equal("30.0", Ui.Get<MaskedTextBox>(form, "PositionInputY").Text);
-                    Assert.Equal("-30.0", Ui.Get<MaskedTextBox>(form, "PositionInputX").Text);
-
-                    var expected = Quaternion.FromEulerAngles(-30, 30, -30, EdgeFlagState.Degrees, ns_quaternion.RotationOrder.Xyz);
-                    Assert.Equal(expected.W, form.Calculator.W, 6);
-                    Assert.Equal(expected.X, form.Calculator.X, 6);
-                    Assert.Equal(expected.Y, form.Calculator.Y, 6);
-                    Assert.Equal(expected.Z, form.Calculator.Z, 6);
-                    Assert.Equal(expected.W.ToString("F4"), Ui.Get<TextBox>(form, "RotationTextZ").Text);
-                    Assert.Equal(expected.Z.ToString("F4"), Ui.Get<TextBox>(form, "RotationTextSpeed").Text);
-                    form.Close();
-                }
+                var expected = Quaternion.FromEulerAngles(-30, 30, -30, EdgeFlagState.Degrees, ns_quaternion.RotationOrder.Xyz);
+                Assert.Equal(expected.W, form.Calculator.W, 6);
+                Assert.Equal(expected.X, form.Calculator.X, 6);
+                Assert.Equal(expected.Y, form.Calculator.Y, 6);
+                Assert.Equal(expected.Z, form.Calculator.Z, 6);
+                Assert.Equal(expected.W.ToString("F4"), Ui.Get<TextBox>(form, "RotationTextZ").Text);
+                Assert.Equal(expected.Z.ToString("F4"), Ui.Get<TextBox>(form, "RotationTextSpeed").Text);
             });
         }
     }

@@ -10,21 +10,6 @@ namespace App.Tests
     /// <summary>The main tab's Euler, quaternion, DCM and vector panels following each other.</summary>
     public class OrientationTests
     {
-        private static void WithForm(Action<MainForm> test)
-        {
-            Ui.Run(() =>
-            {
-                RalviRia.Properties.Settings.Default.Reset();
-                using (var form = new MainForm())
-                {
-                    form.Show();
-                    Ui.Pump(300);
-                    try { test(form); }
-                    finally { form.Close(); }
-                }
-            });
-        }
-
         private static string Text(MainForm form, string name) { return Ui.Get<Control>(form, name).Text; }
         private static void Type(MainForm form, string name, string text) { Ui.Get<Control>(form, name).Text = text; }
         private static void Click(MainForm form, string item) { Ui.Get<ToolStripMenuItem>(form, item).PerformClick(); }
@@ -48,7 +33,7 @@ namespace App.Tests
         [Fact]
         public void EulerBarAndTypedAngle_UpdateQuaternionDcmAndVector()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 Ui.Get<TrackBar>(form, "FirstAngleBar").Value = 45;
                 Ui.Call(form, "OnXSliderChanged", null, EventArgs.Empty);
@@ -66,7 +51,7 @@ namespace App.Tests
         [InlineData("abc")]
         public void TypedAngle_OutOfRangeOrNotANumber_IsRefusedAndTheLastAngleComesBack(string typed)
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 int before = Ui.Shown.Count;
                 Type(form, "PositionInputY", typed);
@@ -80,7 +65,7 @@ namespace App.Tests
         [Fact]
         public void QuaternionBar_SetsThatComponent_KeepsUnit_AndUpdatesTheAngles()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 Ui.Get<TrackBar>(form, "RotationTrackX").Value = 500;
                 Ui.Call(form, "OnRotationYChanged", null, EventArgs.Empty);
@@ -98,7 +83,7 @@ namespace App.Tests
         [Fact]
         public void EachRotationOrder_RelabelsAndMovesTheNinetyDegreeBar_PitchNinetyIsSingular()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 var combo = Ui.Get<ComboBox>(form, "ScaleUnitCombo");
                 var bars = new[] { "FirstAngleBar", "PositionTrackY", "PositionTrackZ" };
@@ -134,7 +119,7 @@ namespace App.Tests
         [Fact]
         public void VectorIn_RotatesToVectorOut_AndTheReferenceSwitchTurnsItBack()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 Type(form, "OffsetInputY", "2");
                 var v = new double[] { 1, 2, 0 };
@@ -156,7 +141,7 @@ namespace App.Tests
         [Fact]
         public void EulerMenu_CopyPasteNegateReverseInverseIdentityTranspose()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 Click(form, "ViewMenuZoomIn");                       // copy (-30, 30, -30)
                 Click(form, "ViewMenuFit");                          // negate
@@ -187,7 +172,7 @@ namespace App.Tests
         [Fact]
         public void QuaternionMenu_CopyNegateConjugatePaste()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 var start = new Quaternion(form.Calculator);
                 Click(form, "SensorMenuShow");                       // copy
@@ -205,7 +190,7 @@ namespace App.Tests
         [Fact]
         public void DcmAndVectorMenus_CopyAndPaste()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 var start = new Quaternion(form.Calculator);
                 Click(form, "LogMenuCopy");
@@ -236,7 +221,7 @@ namespace App.Tests
         [InlineData("BlockClosingOnReset", false)]
         public void PanelMenus_DoNotOpenDuringPlaybackOrLive(string opening, bool playback)
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 var e = new CancelEventArgs();
                 Ui.Call(form, opening, null, e);

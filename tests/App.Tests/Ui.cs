@@ -67,6 +67,27 @@ namespace App.Tests
             return result;
         }
 
+        /// <summary>
+        /// Builds the main window from the default settings (then changed by settings, when given),
+        /// shows it, runs the test on it and closes it, all on the window thread.
+        /// </summary>
+        public static void WithForm(Action<MainForm> test, Action settings = null)
+        {
+            Run(() =>
+            {
+                RalviRia.Properties.Settings.Default.Reset();
+                settings?.Invoke();
+                MainForm.Lod3D = 1.5;
+                using (var form = new MainForm())
+                {
+                    form.Show();
+                    Pump(300);
+                    try { test(form); }
+                    finally { Answer = DialogResult.OK; if (!form.IsDisposed) form.Close(); }
+                }
+            });
+        }
+
         /// <summary>Lets queued window messages and timers run for a while.</summary>
         public static void Pump(int milliseconds)
         {

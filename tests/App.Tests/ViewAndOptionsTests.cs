@@ -17,23 +17,6 @@ namespace App.Tests
         [DllImport("libGL.so.1")]
         private static extern void glReadPixels(int x, int y, int width, int height, uint format, uint type, byte[] pixels);
 
-        private static void WithForm(Action<MainForm> test)
-        {
-            Ui.Run(() =>
-            {
-                Settings.Default.Reset();
-                MainForm.Lod3D = 1.5;
-                using (var form = new MainForm())
-                {
-                    form.Show();
-                    Ui.Pump(200);
-                    try { test(form); }
-                    finally { if (!form.IsDisposed) form.Close(); }
-                }
-                Settings.Default.Reset();
-            });
-        }
-
         private static double[] Angles(MainForm form)
         {
             return (double[])Ui.Get<double[]>(form, "currentAngles").Clone();
@@ -80,7 +63,7 @@ namespace App.Tests
         [Fact]
         public void AnimationItem_StartsTheTimer_AndTheStopLinkStopsIt()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 var timer = Ui.Get<Timer>(form, "RefreshTimer");
                 Ui.Call(form, "HandleEnabledState", null, EventArgs.Empty);
@@ -115,7 +98,7 @@ namespace App.Tests
         public void AnimationTick_WrapsOrBounces(bool bounce, double a0, double a1, double a2,
             double e0, double e1, double e2, double f0, double f1, double f2)
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 form.AnimStyleB = bounce;
                 form.AnimSpeed2 = 3;
@@ -137,7 +120,7 @@ namespace App.Tests
         [Fact]
         public void View_DragRotates_RightDragAndWheelZoomWithinLimits_DoubleClickResets()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 Mouse(form, "OnMouseDown", MouseButtons.Left, 100, 100);
                 Mouse(form, "OnMouseMove", MouseButtons.Left, 120, 110);
@@ -165,7 +148,7 @@ namespace App.Tests
         [Fact]
         public void View_EveryShapeOfTheOptionsDraws()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 var view = Ui.Get<ExportOptions>(form, "Options");
                 int shown = Ui.Shown.Count;
@@ -192,7 +175,7 @@ namespace App.Tests
             [Fact]
         public void OptionsDialog_ChangesTheOptions()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 UseOptionsDialog(form, d =>
                 {
@@ -235,7 +218,7 @@ namespace App.Tests
         [Fact]
         public void OptionsDialog_ResetLinkRestoresTheDefaults()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 form.AngleDecimals = 4; form.DecimalQuat = 6; form.AnimStyleB = true; form.AnimSpeed1 = 9;
                 form.InvertAxis = true; form.ShowAxes = true; form.OrderChange = false;
@@ -268,7 +251,7 @@ namespace App.Tests
         [Fact]
         public void Options_SurviveARestart()
         {
-            WithForm(first =>
+            Ui.WithForm(first =>
             {
                 first.AngleDecimals = 3; first.DecimalQuat = 2; first.DecimalDcm = 6; first.DecimalVector = 0;
                 first.AnimStyleB = true; first.AnimSpeed1 = 7; first.AnimSpeed2 = 1; first.AnimSpeed3 = 4;
@@ -304,7 +287,7 @@ namespace App.Tests
         [Fact]
         public void ReadOutWindow_ShowsLiveValues_ClosingItBringsTheMainWindowBack()
         {
-            WithForm(form =>
+            Ui.WithForm(form =>
             {
                 var globe = Ui.Get<GlobeForm>(form, "chartRenderer");
                 Ui.Call(form, "HandleEnabledState", null, EventArgs.Empty);
