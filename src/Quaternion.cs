@@ -899,11 +899,12 @@ namespace App {
                 }
 
                 // In the singular case only the first and middle angles are computed: the first
-                // takes the whole turn about its axis (twice the half-angle atan2), the third is
+                // takes the whole turn about its axis (twice the half-angle atan2), brought back
+                // within +-180 degrees by the remainder of a full turn, the third is
                 // NaN, and after the remap below it lands in whichever output slot reads
                 // eulersComputed[2], so its position depends on the order.
                 if (IsSingular) {
-                    eulersComputed[0] = 2 * Math.Atan2(B, A);
+                    eulersComputed[0] = Math.IEEERemainder(2 * Math.Atan2(B, A), TWO_PI);
                     eulersComputed[2] = double.NaN;
                 } else {
                     eulersComputed[0] = Math.Atan2(TWO * (A * B + sense * C * D), ONE - TWO * (valBB + valCC));

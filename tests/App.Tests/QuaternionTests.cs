@@ -47,15 +47,22 @@ namespace App.Tests
             var q = Quaternion.FromEulerAngles(a, b, c, EdgeFlagState.Degrees, order);
             Assert.True(q.IsSingular);
 
-            var copy = new Quaternion(q);
-            var angles = copy.ToEulerAngles(order, EdgeFlagState.Degrees);
-            Assert.True(copy.IsSingular);
-            Assert.Equal(1, Array.FindAll(angles, double.IsNaN).Length);
+            // The negated quaternion (W < 0 here) is the same rotation and must give angles
+            // the bars accept, within +-180 degrees.
+            var negated = new Quaternion(q);
+            negated.NegateInPlace();
+            foreach (var copy in new[] { new Quaternion(q), negated }) {
+                var angles = copy.ToEulerAngles(order, EdgeFlagState.Degrees);
+                Assert.True(copy.IsSingular);
+                Assert.Equal(1, Array.FindAll(angles, double.IsNaN).Length);
 
-            // The lost angle taken as zero, the others must rebuild the same rotation.
-            for (int i = 0; i < 3; i++)
-                if (double.IsNaN(angles[i])) angles[i] = 0;
-            Assert.Equal(1.0, SameRotation(q, Quaternion.FromEulerAngles(angles, EdgeFlagState.Degrees, order)), 9);
+                // The lost angle taken as zero, the others must rebuild the same rotation.
+                for (int i = 0; i < 3; i++) {
+                    if (double.IsNaN(angles[i])) angles[i] = 0;
+                    Assert.InRange(angles[i], -180.0, 180.0);
+                }
+                Assert.Equal(1.0, SameRotation(q, Quaternion.FromEulerAngles(angles, EdgeFlagState.Degrees, order)), 9);
+            }
         }
 
         [Theory]
