@@ -309,9 +309,7 @@ namespace App
 			droppedFrames = PlaybackLinesHeader;
 			var item0 = new ProbeRecord();
 			probeRecords.Add(item0);
-
-			// Taken from the placeholder record, not from the file.
-			TimeOffset = item0.Time;	// First Time
+			currentProbe = item0;	// the slider stands on frame 0 until a seek
 
 			Cursor = Cursors.WaitCursor;
 
@@ -342,7 +340,9 @@ namespace App
 
 			Cursor = Cursors.Default;
 
-			// The time of the last record sets the total playback span.
+			// The first record read from the file gives the first time (the placeholder's where
+			// the file holds none), and the time of the last record sets the total playback span.
+			TimeOffset = probeRecords[Math.Min(1, ProbeIndex - 1)].Time;	// First Time
 			TimeScale = probeRecords[ProbeIndex - 1].Time;
 
 			//진행률 바 초기화

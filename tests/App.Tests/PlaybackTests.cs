@@ -84,6 +84,8 @@ namespace App.Tests
         public void Playback_LoadPlayStopAndOff()
         {
             var path = MakeFile("job.txt", 5, '\t', true);
+            // The times are moved to start at 10 s, the first time the file info must show.
+            File.WriteAllLines(path, File.ReadAllLines(path).Select((line, i) => i < 2 ? line : "1" + line));
             Ui.Run(() =>
             {
                 var form = NewForm();
@@ -109,8 +111,10 @@ namespace App.Tests
                 Ui.Pump(200);
                 Assert.Equal(7u, form.PacketCount);
                 Assert.Equal(6, form.ProbeIndex);
-                Assert.Equal(0.4, form.TimeScale, 9);
+                Assert.Equal(10.4, form.TimeScale, 9);
                 Assert.Single(Ui.Shown);
+                Assert.Contains("|10|", Ui.Shown[0]);
+                Assert.EndsWith("|10.4", Ui.Shown[0]);
 
                 Click(form, "OnAnimationTick");
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 3000);
@@ -154,6 +158,8 @@ namespace App.Tests
             Ui.Run(() =>
             {
                 var form = Loaded(path, DisplayMode.Locked, 20);
+                // The slider pressed at frame 0 before any Play, then played.
+                Ui.Call(form, "RunAnimationStep", form, null);
                 Click(form, "OnAnimationTick");
                 PumpUntil(() => Frame(form) >= 5, 3000);
                 Click(form, "OnRedrawRequested");

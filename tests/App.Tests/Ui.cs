@@ -105,13 +105,19 @@ namespace App.Tests
             {
                 if (!f.Modal || !f.Visible)
                     continue;
-                var text = f.Text;
-                foreach (Control c in f.Controls)
-                    text += "|" + c.Text;
-                shown.Add(text);
+                shown.Add(f.Text + Texts(f));
                 f.DialogResult = Answer;
                 f.Close();
             }
+        }
+
+        // The texts of the controls inside parent, depth first, each after a "|".
+        private static string Texts(Control parent)
+        {
+            var text = "";
+            foreach (Control c in parent.Controls)
+                text += "|" + c.Text + Texts(c);
+            return text;
         }
 
         public static T Get<T>(object target, string name)
