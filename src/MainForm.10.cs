@@ -36,7 +36,14 @@ namespace App {
         // Message Size, Subsequent Data Is The Actual Message.
         try {
           StatusMessage = Strings.Get(17452);
-          int BytesTCPRead = networkStream.Read(sendBuffer, 0, 4);
+          // The Size May Arrive In Pieces, So Read Until All 4 Bytes Are In.
+          int BytesTCPRead = 0;
+          for (int HeaderBytes = 0; HeaderBytes < 4; HeaderBytes += BytesTCPRead) {
+            BytesTCPRead = networkStream.Read(sendBuffer, HeaderBytes, 4 - HeaderBytes);
+            if (BytesTCPRead <= 0) {
+              break;
+            }
+          }
           // The Sender Closed The Connection.
           if (BytesTCPRead <= 0) {
             break;

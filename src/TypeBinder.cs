@@ -4,7 +4,8 @@ using System.Runtime.Serialization;
 namespace App
 {
     /// <summary>
-    /// Lets a QuatMessage serialized by another assembly be read as this one's.
+    /// Lets a QuatMessage serialized by another assembly be read as this one's, and refuses
+    /// every other type a sender names.
     /// </summary>
     public sealed class TypeBinder : SerializationBinder
     {
@@ -12,7 +13,7 @@ namespace App
         {
             if (typeName.EndsWith("QuatMessage"))
                 return typeof(RalviRia.QuatMessage);
-            return Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+            throw new SerializationException(typeName);
         }
     }
 }

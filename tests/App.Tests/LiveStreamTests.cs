@@ -63,12 +63,15 @@ namespace App.Tests
             return c;
         }
 
-        private static void Send(TcpClient c, double time, double w, double x, double y, double z)
+        /// <summary>Sends one message; with split, the size goes out in two pieces a moment apart.</summary>
+        private static void Send(TcpClient c, double time, double w, double x, double y, double z, bool split = false)
         {
             var ms = new MemoryStream();
             new BinaryFormatter().Serialize(ms, new QuatMessage { Time = time, q0 = w, q1 = x, q2 = y, q3 = z });
             var s = c.GetStream();
-            s.Write(BitConverter.GetBytes((int)ms.Length), 0, 4);
+            var size = BitConverter.GetBytes((int)ms.Length);
+            s.Write(size, 0, split ? 1 : 4);
+            if (split) { s.Flush(); Thread.Sleep(200); s.Write(size, 1, 3); }
             s.Write(ms.ToArray(), 0, (int)ms.Length);
             s.Flush();
         }
@@ -123,7 +126,8 @@ namespace App.Tests
             var form = StartLive();
             try
             {
-                foreach (var angles in new[] { new double[] { 40, -25, 70 }, new double[] { -120, 10, -35 } })
+                // The second sender's size arrives in two pieces.
+            foreach (var angles in new[] { new double[] { 40, -25, 70 }, new double[] { -120, 10, -35 } })
                 {
                     using (var c = Connect(form))
                     {
@@ -136,7 +140,7 @@ namespace App.Tests
                             Assert.Equal(shown, Ui.Get<TextBox>(form, "RotationTextZ").Text);
                         });
                         var q = Quat(angles[0], angles[1], angles[2]);
-                        Send(c, 0.5, q[0], q[1], q[2], q[3]);
+                        Send(c, 0.5, q[0], q[1], q[2], q[3], angles[0] < 0);
                         var expected = string.Join(" ", angles.Select(a => a.ToString("F1")));
                         Ui.Run(() =>
                         {
