@@ -350,6 +350,7 @@ namespace App
         {
             AboutForm dialog = new AboutForm(this);
             DialogResult dr = dialog.ShowDialog(this);
+            dialog.Dispose();
         }
 
         private void FocusOnLinkClick(object sender, LinkLabelLinkClickedEventArgs e)
@@ -509,10 +510,10 @@ namespace App
             isPaused = true;
             ProgressTextLabel.Text = Strings.Get(12243);
 
-            // This clamps frameCount to the range 0 to ProbeIndex - 1. The upper bound is applied
-            // last, so with no records (ProbeIndex 0) frameCount ends at -1.
-            if (frameCount < 0) frameCount = 0;
+            // This clamps frameCount to the range 0 to ProbeIndex - 1. The lower bound is applied
+            // last, so with no records (ProbeIndex 0) frameCount ends at 0, the slider's minimum.
             if (frameCount > ProbeIndex - 1) frameCount = ProbeIndex - 1;
+            if (frameCount < 0) frameCount = 0;
             ProgressTrack.Value = frameCount;
         }
 

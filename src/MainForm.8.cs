@@ -173,7 +173,13 @@ namespace App
 				if (ReceiveWorker.IsBusy)
 				{
 					ReceiveWorker.CancelAsync();
-					System.Threading.Thread.Sleep(0);
+					// The worker stops only when it next looks at the request, and it must be idle
+					// before it is started again.
+					while (ReceiveWorker.IsBusy)
+					{
+						System.Threading.Thread.Sleep(0);
+						Application.DoEvents();
+					}
 				}
 				ReceiveWorker.RunWorkerAsync();
 			}
@@ -471,7 +477,7 @@ namespace App
 		}
 		private bool SeekToSample()
 		{
-			if (frameCount > ProbeIndex)
+			if (frameCount >= ProbeIndex)
 				return false;
 
 			currentProbe = probeRecords[frameCount];

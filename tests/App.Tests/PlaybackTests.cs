@@ -162,6 +162,9 @@ namespace App.Tests
                 Ui.Call(form, "RunAnimationStep", form, null);
                 Click(form, "OnAnimationTick");
                 PumpUntil(() => Frame(form) >= 5, 3000);
+                // Play pressed again while playing goes on playing.
+                Click(form, "OnAnimationTick");
+                Assert.True(Ui.Get<System.ComponentModel.BackgroundWorker>(form, "ReceiveWorker").IsBusy);
                 Click(form, "OnRedrawRequested");
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 1000);
                 int k = Frame(form);
