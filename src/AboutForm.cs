@@ -108,10 +108,10 @@ namespace App
 			{
 				requestUri = new Uri(requestUriString);
 				WebRequest webRequest = WebRequest.Create(requestUri);
-				WebResponse response = webRequest.GetResponse();
-				Stream responseStream = response.GetResponseStream();
-				StreamReader streamReader = new StreamReader(responseStream);
-				text = streamReader.ReadToEnd();
+				using (WebResponse response = webRequest.GetResponse())
+				using (Stream responseStream = response.GetResponseStream())
+				using (StreamReader streamReader = new StreamReader(responseStream))
+					text = streamReader.ReadToEnd();
 			}
 			catch (Exception ex)
 			{

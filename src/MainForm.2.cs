@@ -190,6 +190,10 @@ namespace App
                 {
                     components.Dispose();
                 }
+                if (displayFont != null)
+                {
+                    displayFont.Dispose();
+                }
             }
             base.Dispose(disposing);
         }

@@ -83,6 +83,7 @@ namespace App {
 			dialog.SecondErrorText.Text = errors[1].ToString(Strings.Get(865));
 			dialog.ThirdErrorText.Text = errors[2].ToString(Strings.Get(865));
 			DialogResult result = dialog.ShowDialog(this);
+			dialog.Dispose();
 		}
 
 		/// <summary>
@@ -197,7 +198,10 @@ namespace App {
 			deviceLink.SetPair(3553, colorBuffer[0]);
 			deviceLink.SetTexCoord(3553, 10240, 9729f);
 			deviceLink.SetTexCoord(3553, 10241, 9729f);
-			deviceLink.UploadPixels(3553, 0, 6407, plotBitmap.Width, plotBitmap.Height, 0, 6407, 5121, plotBitmap.LockBits(new Rectangle(0, 0, plotBitmap.Width, plotBitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb).Scan0);
+			// A 24-bit bitmap holds its pixels as blue, green, red, so they go up as GL_BGR.
+			System.Drawing.Imaging.BitmapData pixels = plotBitmap.LockBits(new Rectangle(0, 0, plotBitmap.Width, plotBitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+			deviceLink.UploadPixels(3553, 0, 6407, plotBitmap.Width, plotBitmap.Height, 0, 32992, 5121, pixels.Scan0);
+			plotBitmap.UnlockBits(pixels);
 		}
 
 		/// <summary>

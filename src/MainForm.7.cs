@@ -423,6 +423,7 @@ namespace App
 		{
 			FileInfoDialog f = new FileInfoDialog(this);
 			DialogResult result = f.ShowDialog(this);
+			f.Dispose();
 		}
 		
 		public void Start()

@@ -53,7 +53,7 @@ Strings.Get(15356);var result=MessageBox.Show(StatusMessage,Strings.Get(15512),M
 EnableTls = false;}try{listener = new TcpListener(LocalAddress,LocalPort);
 var created=listener;if(created == null){StatusMessage = Strings.Get(15541);return false;}listener.Start(1); 
 formatter = new BinaryFormatter();formatter.Binder = new TypeBinder();} catch(Exception ex){StatusMessage = ex.Message;return false;}
-if(SendWorker.IsBusy){StatusMessage = Strings.Get(15596);return false;}SendWorker.RunWorkerAsync();AutoReconnect = true;return true;}
+if(SendWorker.IsBusy){listener.Stop();StatusMessage = Strings.Get(15596);return false;}SendWorker.RunWorkerAsync();AutoReconnect = true;return true;}
 private void StopListening(){if(!AutoReconnect){return;}try{listener.Stop();listener = null;}
 catch(Exception){listener = null;}AutoReconnect = false;if(SendWorker.IsBusy){SendWorker.CancelAsync();Thread.Sleep(0);}}
 private void ReceiveLoop(object sender, DoWorkEventArgs e){for(;;){client = null;networkStream = null;
