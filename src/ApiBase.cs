@@ -1463,6 +1463,13 @@ namespace App {
         [DllImport("opengl32.dll", EntryPoint = "glTexEnvi")]
         private static extern void Native_glTexEnvi(uint target, uint pname, int param);
 
+        protected void glTexEnviv(uint target, uint pname, int[] parameters) {
+            Native_glTexEnviv(target, pname, parameters);
+        }
+
+        [DllImport("opengl32.dll", EntryPoint = "glTexEnviv")]
+        private static extern void Native_glTexEnviv(uint target, uint pname, int[] parameters);
+
         protected void glTexGend(uint coord, uint pname, double param) {
             Native_glTexGend(coord, pname, param);
         }

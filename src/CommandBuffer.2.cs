@@ -463,13 +463,13 @@ namespace App {
         public void SetDoubleList(double[] matrix) {
             this.ClearPendingErrors();
             this.glLoadMatrixd(matrix);
-            this.ClearPendingErrors();
+            this.ReportErrors();
         }
         
         public void SetFloatList(float[] matrix) {
             this.ClearPendingErrors();
             this.glLoadMatrixf(matrix);
-            this.ClearPendingErrors();
+            this.ReportErrors();
         }
         
         /// <summary>

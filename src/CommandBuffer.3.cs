@@ -110,7 +110,7 @@ namespace App
         public void SetUniform(uint target, uint pname, int[] parameters)
         {
             ClearPendingErrors();
-            glTexGeniv(target, pname, parameters);
+            glTexEnviv(target, pname, parameters);
             ReportErrors();
         }
 
@@ -646,6 +646,7 @@ namespace App
         {
             ClearPendingErrors();
             gluTessBeginContour(tess);
+            ReportErrors();
         }
 
 
@@ -758,8 +759,9 @@ namespace App
         [Conditional("DEBUG")]
         protected void ClearPendingErrors()
         {
-            // The error read happens only while isDirty is set. Otherwise both helpers do nothing.
-            if (isDirty)
+            // glGetError may not be called while a primitive is open (isDirty set), so both
+            // helpers then do nothing.
+            if (!isDirty)
             {
                 // The value is deliberately discarded. Reading it takes a code left over from
                 // earlier calls, so it is not reported against the next call.
@@ -772,7 +774,7 @@ namespace App
         [Conditional("DEBUG")]
         protected void ReportErrors()
         {
-            if (isDirty)
+            if (!isDirty)
             {
                 uint error = GetCount();
 
@@ -881,6 +883,8 @@ namespace App
 
             //Draw text into bitmap
             g.DrawString(text, labelFont, redBrush, 0, 0);
+            g.Dispose();
+            redBrush.Dispose();
 
             //Copy bitmap into pixel array, bottom row first
             System.Single[] pixels = new System.Single[bitmap.Width * bitmap.Height * 3];
