@@ -210,8 +210,13 @@ namespace App {
                 return false;
             }
 
-            double theta = this.Norm();
-            theta = Math.Atan(theta / W);
+            // The angle comes from the vector part alone, and the vector part is brought to unit
+            // length before it takes the angle. A zero vector part stays zero.
+            double vectorNorm = Math.Sqrt(X * X + Y * Y + Z * Z);
+            double theta = Math.Atan(vectorNorm / W);
+            if (vectorNorm > ZERO) {
+                theta /= vectorNorm;
+            }
             W = 0;
             X *= theta;
             Y *= theta;
@@ -1028,12 +1033,12 @@ namespace App {
         }
 
         /// <summary>
-        /// Computes 2 * acos(W), so the result is in [0, 2PI] radians for |W| &lt;= 1. A W outside
-        /// that range, from a non-normalized quaternion, yields NaN.
+        /// Computes 2 * acos(W), in [0, 2PI] radians for |W| &lt;= 1, and wraps it into the given
+        /// range. A W outside that range, from a non-normalized quaternion, yields NaN.
         /// </summary>
         public double GetRotationAngle(EdgeFlagState uUnits, AngleRange range) {
             // This function will calculate the angle portion of the equivalent axis/angle representation
-            double angle = 2 * Math.Acos(W);
+            double angle = WrapAngle(2 * Math.Acos(W), range);
             if (uUnits == EdgeFlagState.Degrees) {
                 angle *= RAD2DEG;
             }
@@ -1664,7 +1669,7 @@ namespace App {
         /// <summary>
         /// C# % keeps the sign of the dividend, so b starts in (-2PI, 2PI). Exact multiples of 2PI
         /// return 0 immediately. Positive maps into [0, 2PI). Symmetric example: 4 rad becomes 4 -
-        /// 2PI = -2.283.
+        /// 2PI = -2.283, and -4 rad becomes 2.283.
         /// </summary>
         public static double WrapAngle(double a, AngleRange range) {
             double b = a % TWO_PI;
@@ -1680,6 +1685,8 @@ namespace App {
                 case AngleRange.Symmetric:
                     if (b > PI) {
                         b -= TWO_PI;
+                    } else if (b < -PI) {
+                        b += TWO_PI;
                     }
                     break;
                 case AngleRange.Folded:

@@ -122,6 +122,27 @@ namespace App.Tests
             Assert.Equal(byMatrix, q.RotateVector(v, true), new Near(1e-12));
         }
 
+        [Fact]
+        public void Logarithm_IsTheHalfAngleAlongTheAxis_AndExponentialUndoesIt()
+        {
+            var q = Quaternion.FromAxisAngle(new double[] { 0, 0.6, 0.8 }, 90, EdgeFlagState.Degrees);
+            var log = q.Logarithm();
+            Assert.Equal(new[] { 0, 0, 0.6 * Math.PI / 4, 0.8 * Math.PI / 4 }, new[] { log.W, log.X, log.Y, log.Z }, new Near(1e-12));
+            var back = log.Exponential();
+            Assert.Equal(new[] { q.W, q.X, q.Y, q.Z }, new[] { back.W, back.X, back.Y, back.Z }, new Near(1e-12));
+        }
+
+        [Fact]
+        public void SymmetricRange_WrapsBothWaysAndHoldsForTheRotationAngle()
+        {
+            Assert.Equal(4 - 2 * Math.PI, Quaternion.WrapAngle(4, AngleRange.Symmetric), 12);
+            Assert.Equal(2 * Math.PI - 4, Quaternion.WrapAngle(-4, AngleRange.Symmetric), 12);
+
+            var q = Quaternion.FromAxisAngle(new double[] { 0, 0, 1 }, 270, EdgeFlagState.Degrees);
+            Assert.Equal(270, q.GetRotationAngle(EdgeFlagState.Degrees, AngleRange.Positive), 9);
+            Assert.Equal(-90, q.GetRotationAngle(EdgeFlagState.Degrees, AngleRange.Symmetric), 9);
+        }
+
         private sealed class Near : System.Collections.Generic.IEqualityComparer<double>
         {
             private readonly double tolerance;
