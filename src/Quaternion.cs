@@ -953,7 +953,8 @@ namespace App {
 
                 // Here term is the cosine of the middle angle, which Math.Acos returns in [0, PI].
                 // Within qEPS of +-1 the angle is snapped to 0 or PI and flagged singular, with
-                // the third angle returned as NaN.
+                // the third angle returned as NaN. The first angle then takes the whole turn left,
+                // about the first axis at 0 and read from the other two axes at PI, within +-PI.
                 if (Math.Abs(Math.Abs(term) - ONE) < qEPS) {
                     this.IsSingular = true;
                     term = Math.Sign(term);
@@ -967,7 +968,7 @@ namespace App {
                 switch (eOrder) {
                     case RotationOrder.Xyx:
                         if (IsSingular) {
-                            eulers[0] = Math.Atan2(C, D);
+                            eulers[0] = Math.IEEERemainder(TWO * (term > 0 ? Math.Atan2(B, A) : Math.Atan2(D, C)), TWO_PI);
                             eulers[2] = double.NaN;
                         } else {
                             eulers[0] = Math.Atan2(B * C + D * A, -B * D + C * A);
@@ -976,7 +977,7 @@ namespace App {
                         break;
                     case RotationOrder.Xzx:
                         if (IsSingular) {
-                            eulers[0] = Math.Atan2(C, D);
+                            eulers[0] = Math.IEEERemainder(TWO * (term > 0 ? Math.Atan2(B, A) : Math.Atan2(-C, D)), TWO_PI);
                             eulers[2] = double.NaN;
                         } else {
                             eulers[0] = Math.Atan2(B * D - C * A, B * C + D * A);
@@ -985,7 +986,7 @@ namespace App {
                         break;
                     case RotationOrder.Yxy:
                         if (IsSingular) {
-                            eulers[0] = Math.Atan2(B, D);
+                            eulers[0] = Math.IEEERemainder(TWO * (term > 0 ? Math.Atan2(C, A) : Math.Atan2(-D, B)), TWO_PI);
                             eulers[2] = double.NaN;
                         } else {
                             eulers[0] = Math.Atan2(B * C - D * A, C * D + B * A);
@@ -994,7 +995,7 @@ namespace App {
                         break;
                     case RotationOrder.Yzy:
                         if (IsSingular) {
-                            eulers[0] = Math.Atan2(A * B + B, A * B + D);
+                            eulers[0] = Math.IEEERemainder(TWO * (term > 0 ? Math.Atan2(C, A) : Math.Atan2(B, D)), TWO_PI);
                             eulers[2] = double.NaN;
                         } else {
                             eulers[0] = Math.Atan2(C * D + B * A, -B * C + D * A);
@@ -1003,7 +1004,7 @@ namespace App {
                         break;
                     case RotationOrder.Zxz:
                         if (IsSingular) {
-                            eulers[0] = Math.Atan2(A * D + B, A * D + C);
+                            eulers[0] = Math.IEEERemainder(TWO * (term > 0 ? Math.Atan2(D, A) : Math.Atan2(C, B)), TWO_PI);
                             eulers[2] = double.NaN;
                         } else {
                             eulers[0] = Math.Atan2(B * D + C * A, -C * D + B * A);
@@ -1012,7 +1013,7 @@ namespace App {
                         break;
                     case RotationOrder.Zyz:
                         if (IsSingular) {
-                            eulers[0] = Math.Atan2(A * D + B, A * D + C);
+                            eulers[0] = Math.IEEERemainder(TWO * (term > 0 ? Math.Atan2(D, A) : Math.Atan2(-B, C)), TWO_PI);
                             eulers[2] = double.NaN;
                         } else {
                             eulers[0] = Math.Atan2(C * D - B * A, B * D + C * A);

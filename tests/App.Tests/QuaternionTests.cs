@@ -66,15 +66,23 @@ namespace App.Tests
         }
 
         [Theory]
-        [InlineData(RotationOrder.Xyx, 0)]
-        [InlineData(RotationOrder.Zyz, 180)]
-        public void RepeatedAxisOrder_MiddleAngleAtItsLimitIsSingular(RotationOrder order, double middle)
+        [InlineData(RotationOrder.Xyx)] [InlineData(RotationOrder.Xzx)] [InlineData(RotationOrder.Yxy)]
+        [InlineData(RotationOrder.Yzy)] [InlineData(RotationOrder.Zxz)] [InlineData(RotationOrder.Zyz)]
+        public void RepeatedAxisOrder_MiddleAngleAtItsLimitIsSingular(RotationOrder order)
         {
-            var q = Quaternion.FromEulerAngles(20, middle, -50, EdgeFlagState.Degrees, order);
-            var angles = q.ToEulerAngles(order, EdgeFlagState.Degrees);
-            Assert.True(q.IsSingular);
-            Assert.Equal(middle, angles[1], 9);
-            Assert.True(double.IsNaN(angles[2]));
+            foreach (var middle in new[] { 0.0, 180.0 }) {
+                var q = Quaternion.FromEulerAngles(-160, middle, -50, EdgeFlagState.Degrees, order);
+                var copy = new Quaternion(q);
+                var angles = copy.ToEulerAngles(order, EdgeFlagState.Degrees);
+                Assert.True(copy.IsSingular);
+                Assert.Equal(middle, angles[1], 9);
+                Assert.True(double.IsNaN(angles[2]));
+
+                // The lost angle taken as zero, the first must rebuild the same rotation.
+                Assert.InRange(angles[0], -180.0, 180.0);
+                angles[2] = 0;
+                Assert.Equal(1.0, SameRotation(q, Quaternion.FromEulerAngles(angles, EdgeFlagState.Degrees, order)), 9);
+            }
         }
 
         [Theory]
