@@ -127,7 +127,7 @@ namespace App.Tests
             try
             {
                 // The second sender's size arrives in two pieces.
-            foreach (var angles in new[] { new double[] { 40, -25, 70 }, new double[] { -120, 10, -35 } })
+                foreach (var angles in new[] { new double[] { 40, -25, 70 }, new double[] { -120, 10, -35 } })
                 {
                     using (var c = Connect(form))
                     {
