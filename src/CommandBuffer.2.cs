@@ -16,9 +16,9 @@ namespace App {
         /// <summary>
         /// zNear and zFar must both be positive, and left/right, bottom/top and near/far must each
         /// differ, or the call raises an invalid-value error. The frustum multiplies the matrix
-        /// stack chosen by SetLevel.
+        /// stack chosen by MatrixMode.
         /// </summary>
-        public void SetBounds(double left, double right, double bottom, double top, double zNear, double zFar) {
+        public void Frustum(double left, double right, double bottom, double top, double zNear, double zFar) {
             this.ClearPendingErrors();
             this.glFrustum(left, right, bottom, top, zNear, zFar);
             this.ReportErrors();
@@ -40,7 +40,7 @@ namespace App {
         /// textures must hold at least count elements, because the library writes count names into
         /// it without checking the length.
         /// </summary>
-        public void SetIndices(int count, uint[] textures) {
+        public void GenTextures(int count, uint[] textures) {
             this.ClearPendingErrors();
             this.glGenTextures(count, textures);
             this.ReportErrors();
@@ -78,7 +78,7 @@ namespace App {
         /// flag being read. Each call returns and clears one pending flag, and zero means none is
         /// pending.
         /// </summary>
-        public uint GetCount() {
+        public uint GetError() {
             uint error = this.glGetError();
             return error;
         }
@@ -89,7 +89,7 @@ namespace App {
             this.ReportErrors();
         }
         
-        public void SetInts(uint pname, int[] values) {
+        public void GetInteger(uint pname, int[] values) {
             this.ClearPendingErrors();
             this.glGetIntegerv(pname, values);
             this.ReportErrors();
@@ -243,7 +243,7 @@ namespace App {
             this.ReportErrors();
         }
         
-        public void SetPair2(uint target, uint mode) {
+        public void Hint(uint target, uint mode) {
             this.ClearPendingErrors();
             this.glHint(target, mode);
             this.ReportErrors();
@@ -432,7 +432,7 @@ namespace App {
         /// <summary>
         /// width must be greater than zero, or the call raises an invalid-value error.
         /// </summary>
-        public void SetScale(float width) {
+        public void LineWidth(float width) {
             this.ClearPendingErrors();
             this.glLineWidth(width);
             this.ReportErrors();
@@ -448,10 +448,10 @@ namespace App {
         }
         
         /// <summary>
-        /// This resets the stack chosen by SetLevel. It usually comes before SetTransform or
-        /// SetBounds, because both multiply onto the current matrix.
+        /// This resets the stack chosen by MatrixMode. It usually comes before SetTransform or
+        /// Frustum, because both multiply onto the current matrix.
         /// </summary>
-        public void Flush2() {
+        public void LoadIdentity() {
             this.ClearPendingErrors();
             this.glLoadIdentity();
             this.ReportErrors();
@@ -476,7 +476,7 @@ namespace App {
         /// This replaces the top of the name stack, so Reset2 must run first. With an empty stack
         /// the call is an invalid operation, and outside selection mode it has no effect.
         /// </summary>
-        public void Enable(uint name) {
+        public void LoadName(uint name) {
             this.ClearPendingErrors();
             this.glLoadName(name);
             this.ReportErrors();
@@ -485,7 +485,7 @@ namespace App {
         /// <summary>
         /// opcode has effect only while color logic ops are enabled.
         /// </summary>
-        public void Disable(uint opcode) {
+        public void LogicOp(uint opcode) {
             this.ClearPendingErrors();
             this.glLogicOp(opcode);
             this.ReportErrors();
@@ -595,7 +595,7 @@ namespace App {
         /// <summary>
         /// The matrix calls that follow act on the stack chosen here.
         /// </summary>
-        public void SetLevel(uint mode) {
+        public void MatrixMode(uint mode) {
             this.ClearPendingErrors();
             this.glMatrixMode(mode);
             this.ReportErrors();
@@ -642,7 +642,7 @@ namespace App {
         /// A zero handle means creation failed. The caller must release the quadric with
         /// gluDeleteQuadric.
         /// </summary>
-        public nint GetAddress() {
+        public nint NewQuadric() {
             this.ClearPendingErrors();
             nint quadric = this.gluNewQuadric();
             this.ReportErrors();

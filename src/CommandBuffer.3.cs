@@ -179,7 +179,7 @@ namespace App
 
 
 
-        public void UploadPixels(uint target, int level, int internalFormat, int width, int height, int border, uint format, uint type, byte[] pixels)
+        public void TexImage2D(uint target, int level, int internalFormat, int width, int height, int border, uint format, uint type, byte[] pixels)
         {
             ClearPendingErrors();
             glTexImage2D(target, level, internalFormat, width, height, border, format, type, pixels);
@@ -192,7 +192,7 @@ namespace App
         /// This overload passes raw memory. The block must stay valid and hold width × height
         /// pixels of the given format and type for the whole call.
         /// </summary>
-        public void UploadPixels(uint target, int level, int internalFormat, int width, int height, int border, uint format, uint type, nint pixels)
+        public void TexImage2D(uint target, int level, int internalFormat, int width, int height, int border, uint format, uint type, nint pixels)
         {
             ClearPendingErrors();
             glTexImage2D(target, level, internalFormat, width, height, border, format, type, pixels);
@@ -201,7 +201,7 @@ namespace App
 
 
 
-        public void SetTexCoord(uint target, uint pname, float param)
+        public void TexParameter(uint target, uint pname, float param)
         {
             ClearPendingErrors();
             glTexParameterf(target, pname, param);
@@ -210,7 +210,7 @@ namespace App
 
 
 
-        public void SetTexCoord(uint target, uint pname, float[] parameters)
+        public void TexParameter(uint target, uint pname, float[] parameters)
         {
             ClearPendingErrors();
             glTexParameterfv(target, pname, parameters);
@@ -219,7 +219,7 @@ namespace App
 
 
 
-        public void SetTexCoord(uint target, uint pname, int param)
+        public void TexParameter(uint target, uint pname, int param)
         {
             ClearPendingErrors();
             glTexParameteri(target, pname, param);
@@ -228,7 +228,7 @@ namespace App
 
 
 
-        public void SetTexCoord(uint target, uint pname, int[] parameters)
+        public void TexParameter(uint target, uint pname, int[] parameters)
         {
             ClearPendingErrors();
             glTexParameteriv(target, pname, parameters);
@@ -255,7 +255,7 @@ namespace App
 
 
 
-        public void SetScale(System.Double x, System.Double y, System.Double z)
+        public void Translate(System.Double x, System.Double y, System.Double z)
         {
             ClearPendingErrors();
             glTranslated(x, y, z);
@@ -264,7 +264,7 @@ namespace App
 
 
 
-        public void SetScale(float x, float y, float z)
+        public void Translate(float x, float y, float z)
         {
             ClearPendingErrors();
             glTranslatef(x, y, z);
@@ -301,7 +301,7 @@ namespace App
             int[] view = new int[4];
             SetDoubles3(GL_MODELVIEW_MATRIX, model);
             SetDoubles3(GL_PROJECTION_MATRIX, proj);
-            SetInts(GL_VIEWPORT, view);
+            GetInteger(GL_VIEWPORT, view);
 
             // gluUnProject writes each result through a pointer, so each coordinate gets a
             // one-element array.
@@ -317,7 +317,7 @@ namespace App
 
 
 
-        public void SetViewport(System.Double x, System.Double y)
+        public void Vertex(System.Double x, System.Double y)
         {
             ClearPendingErrors();
             glVertex2d(x, y);
@@ -330,7 +330,7 @@ namespace App
         /// Only lengths 2, 3 and 4 issue a vertex. Any other length sends nothing, and a null array
         /// throws on v.Length.
         /// </summary>
-        public void SetViewport(System.Double[] v)
+        public void Vertex(System.Double[] v)
         {
             ClearPendingErrors();
             if (v.Length == 2)
@@ -350,7 +350,7 @@ namespace App
 
 
 
-        public void SetViewport(System.Single x, System.Single y)
+        public void Vertex(System.Single x, System.Single y)
         {
             ClearPendingErrors();
             glVertex2f(x, y);
@@ -359,7 +359,7 @@ namespace App
 
 
 
-        public void SetViewport(int x, int y)
+        public void Vertex(int x, int y)
         {
             ClearPendingErrors();
             glVertex2i(x, y);
@@ -371,7 +371,7 @@ namespace App
         /// <summary>
         /// The same length rule applies: 2, 3 or 4 elements, otherwise no vertex is sent.
         /// </summary>
-        public void SetViewport(int[] v)
+        public void Vertex(int[] v)
         {
             ClearPendingErrors();
             if (v.Length == 2)
@@ -391,7 +391,7 @@ namespace App
 
 
 
-        public void SetViewport(System.Int16 x, System.Int16 y)
+        public void Vertex(System.Int16 x, System.Int16 y)
         {
             ClearPendingErrors();
             glVertex2s(x, y);
@@ -403,7 +403,7 @@ namespace App
         /// <summary>
         /// The same length rule applies: 2, 3 or 4 elements, otherwise no vertex is sent.
         /// </summary>
-        public void SetViewport(System.Int16[] v)
+        public void Vertex(System.Int16[] v)
         {
             ClearPendingErrors();
             if (v.Length == 2)
@@ -423,14 +423,14 @@ namespace App
 
 
 
-        public void SetViewport(System.Single x, System.Single y, System.Single z)
+        public void Vertex(System.Single x, System.Single y, System.Single z)
         {
             ClearPendingErrors();
             glVertex3f(x, y, z);
             ReportErrors();
         }
 
-        public void SetViewport(System.Double x, System.Double y, System.Double z)
+        public void Vertex(System.Double x, System.Double y, System.Double z)
         {
             ClearPendingErrors();
             glVertex3d(x, y, z);
@@ -442,7 +442,7 @@ namespace App
         /// <summary>
         /// The same length rule applies: 2, 3 or 4 elements, otherwise no vertex is sent.
         /// </summary>
-        public void SetViewport(float[] v)
+        public void Vertex(float[] v)
         {
             ClearPendingErrors();
             if (v.Length == 2)
@@ -462,7 +462,7 @@ namespace App
 
 
 
-        public void SetViewport(int x, int y, int z)
+        public void Vertex(int x, int y, int z)
         {
             ClearPendingErrors();
             glVertex3i(x, y, z);
@@ -471,7 +471,7 @@ namespace App
 
 
 
-        public void SetViewport(System.Int16 x, System.Int16 y, System.Int16 z)
+        public void Vertex(System.Int16 x, System.Int16 y, System.Int16 z)
         {
             ClearPendingErrors();
             glVertex3s(x, y, z);
@@ -525,7 +525,7 @@ namespace App
 
 
 
-        public void SetStencil(int x, int y, int width, int height)
+        public void Viewport(int x, int y, int width, int height)
         {
             ClearPendingErrors();
             glViewport(x, y, width, height);
@@ -759,13 +759,13 @@ namespace App
         [Conditional("DEBUG")]
         protected void ClearPendingErrors()
         {
-            // glGetError may not be called while a primitive is open (isDirty set), so both
+            // glGetError may not be called while a primitive is open (primitiveOpen set), so both
             // helpers then do nothing.
-            if (!isDirty)
+            if (!primitiveOpen)
             {
                 // The value is deliberately discarded. Reading it takes a code left over from
                 // earlier calls, so it is not reported against the next call.
-                uint error = GetCount();
+                uint error = GetError();
             }
         }
 
@@ -774,9 +774,9 @@ namespace App
         [Conditional("DEBUG")]
         protected void ReportErrors()
         {
-            if (!isDirty)
+            if (!primitiveOpen)
             {
-                uint error = GetCount();
+                uint error = GetError();
 
                 // Zero means no error, so nothing is logged.
                 if (error != 0)
@@ -837,7 +837,7 @@ namespace App
         public void ComputeOffset(ref int width, ref int height)
         {
             int[] v = new int[4];
-            SetInts(GL_VIEWPORT, v);
+            GetInteger(GL_VIEWPORT, v);
             height = v[3] - height;
         }
 
@@ -903,8 +903,8 @@ namespace App
             }
             bitmap.Dispose();
 
-            glHelper.SetRasterPosition(x, y, z);
-            glHelper.ApplyState(TextDrawState);
+            glHelper.RasterPos(x, y, z);
+            glHelper.Disable(TextDrawState);
 
             {
                 // These values must stay exactly equal to the bitmap size above, because the pixel
@@ -912,10 +912,10 @@ namespace App
                 int w = (int)(labelFont.SizeInPoints * text.Length);
                 int h = labelFont.Height;
 
-                glHelper.SetConstants(w, h, TextPixelFormat, TextPixelType, pixels);
+                glHelper.DrawPixels(w, h, TextPixelFormat, TextPixelType, pixels);
             }
 
-            glHelper.Flush();
+            glHelper.EndList();
         }
 
 

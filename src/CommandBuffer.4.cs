@@ -24,7 +24,7 @@ namespace App {
 
         /// <summary>
         /// GL_TEXTURE_2D. Pixels written by glDrawPixels are textured like any other fragment, so a
-        /// texture left enabled would tint the label; ApplyState turns it off first.
+        /// texture left enabled would tint the label; Disable turns it off first.
         /// </summary>
         private static readonly uint TextDrawState = 0x0DE1;
 
@@ -54,67 +54,61 @@ namespace App {
             ReportErrors();
         }
 
-        public void ApplyScale(float a, float b, float c) {
+        public void Scale(float a, float b, float c) {
             ClearPendingErrors();
             glScalef(a, b, c);
             ReportErrors();
         }
 
         /// <summary>
-        /// Pushes the current matrix of the stack chosen by SetLevel. Each Save needs a later
-        /// Restore; pushing past the stack depth raises a stack-overflow error.
+        /// Pushes the current matrix of the stack chosen by MatrixMode. Each PushMatrix needs a later
+        /// PopMatrix; pushing past the stack depth raises a stack-overflow error.
         /// </summary>
-        public void Save() {
+        public void PushMatrix() {
             ClearPendingErrors();
             glPushMatrix();
             ReportErrors();
         }
 
-        public void Restore() {
+        public void PopMatrix() {
             ClearPendingErrors();
             // Popping an empty stack raises a stack-underflow error and leaves the matrix as it is.
             glPopMatrix();
             ReportErrors();
         }
 
-        public void SetDrawStyle(nint a, uint b) {
+        public void QuadricDrawStyle(nint a, uint b) {
             ClearPendingErrors();
             gluQuadricDrawStyle(a, b);
             ReportErrors();
         }
 
-        public void SetNormals(nint a, int b) {
+        public void QuadricNormals(nint a, int b) {
             ClearPendingErrors();
             gluQuadricNormals(a, unchecked((uint)b));
             ReportErrors();
         }
 
-        public void SetTexture(nint a, int b) {
+        public void QuadricTexture(nint a, int b) {
             ClearPendingErrors();
             // b acts as a boolean: any non-zero value turns texture coordinates on.
             gluQuadricTexture(a, b != 0 ? (byte)1 : (byte)0);
             ReportErrors();
         }
 
-        public void DrawSphere(nint a, double b, int c, int d) {
+        public void Sphere(nint a, double b, int c, int d) {
             ClearPendingErrors();
             gluSphere(a, b, c, d);
             ReportErrors();
         }
 
-        public void SetRasterPosition(float a, float b, float c) {
+        public void RasterPos(float a, float b, float c) {
             ClearPendingErrors();
             glRasterPos3f(a, b, c);
             ReportErrors();
         }
 
-        public void ApplyState(uint a) {
-            ClearPendingErrors();
-            glDisable(a);
-            ReportErrors();
-        }
-
-        public void SetShading(uint a) {
+        public void ShadeModel(uint a) {
             ClearPendingErrors();
             glShadeModel(a);
             ReportErrors();

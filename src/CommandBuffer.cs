@@ -16,7 +16,7 @@ namespace App {
 
         protected uint sequenceNumber = 0;
 
-        protected bool isDirty = false;
+        protected bool primitiveOpen = false;
 
         public CommandBuffer() {
         }
@@ -66,11 +66,11 @@ namespace App {
 
         /// <summary>
         /// glBegin is not wrapped because glGetError may not be called between glBegin and glEnd.
-        /// isDirty stays true until Reset, which marks that a primitive is open.
+        /// primitiveOpen stays true until End, which marks that a primitive is open.
         /// </summary>
-        public void Reserve(uint a) {
+        public void Begin(uint a) {
             glBegin(a);
-            isDirty = true;
+            primitiveOpen = true;
         }
 
         public void SetPointer(IntPtr a) {
@@ -85,7 +85,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetPair(uint a, uint b) {
+        public void BindTexture(uint a, uint b) {
             ClearPendingErrors();
             glBindTexture(a, b);
             ReportErrors();
@@ -99,7 +99,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetBlend(uint a, uint b) {
+        public void BlendFunc(uint a, uint b) {
             ClearPendingErrors();
             glBlendFunc(a, b);
             ReportErrors();
@@ -119,7 +119,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetState(uint a) {
+        public void Clear(uint a) {
             ClearPendingErrors();
             glClear(a);
             ReportErrors();
@@ -131,13 +131,13 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetClearColor(float a, float b, float c, float d) {
+        public void ClearColor(float a, float b, float c, float d) {
             ClearPendingErrors();
             glClearColor(a, b, c, d);
             ReportErrors();
         }
 
-        public void SetDepth(double a) {
+        public void ClearDepth(double a) {
             ClearPendingErrors();
             glClearDepth(a);
             ReportErrors();
@@ -161,31 +161,31 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetVector(byte a, byte b, byte c) {
+        public void Color(byte a, byte b, byte c) {
             ClearPendingErrors();
             glColor3b(a, b, c);
             ReportErrors();
         }
 
-        public void SetVector(byte a, byte b, byte c, byte d) {
+        public void Color(byte a, byte b, byte c, byte d) {
             ClearPendingErrors();
             glColor4b(a, b, c, d);
             ReportErrors();
         }
 
-        public void SetVector(double a, double b, double c) {
+        public void Color(double a, double b, double c) {
             ClearPendingErrors();
             glColor3d(a, b, c);
             ReportErrors();
         }
 
-        public void SetVector(double a, double b, double c, double d) {
+        public void Color(double a, double b, double c, double d) {
             ClearPendingErrors();
             glColor4d(a, b, c, d);
             ReportErrors();
         }
 
-        public void SetVector(float a, float b, float c) {
+        public void Color(float a, float b, float c) {
             ClearPendingErrors();
             glColor3f(a, b, c);
             ReportErrors();
@@ -195,12 +195,12 @@ namespace App {
         /// For example, new float[] { 1f, 0f, 0f } goes to glColor3fv, and new float[] { 1f, 0f,
         /// 0f, 0.5f } goes to glColor4fv.
         /// </summary>
-        public void SetVector(float[] a) {
+        public void Color(float[] a) {
             ClearPendingErrors();
             // Only lengths 3 and 4 make a colour call. The three-part call sets alpha to full. Any
             // other length, including empty, sets no colour, yet errors are still cleared and
             // reported. A null array throws here after pending errors were cleared and before
-            // ReportErrors runs. The same rules hold for every array overload of SetVector below.
+            // ReportErrors runs. The same rules hold for every array overload of Color below.
             if (a.Length == 3)
                 glColor3fv(a);
             else if (a.Length == 4)
@@ -208,7 +208,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetVector(int[] a) {
+        public void Color(int[] a) {
             ClearPendingErrors();
             if (a.Length == 3)
                 glColor3iv(a);
@@ -217,7 +217,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetVector(short[] a) {
+        public void Color(short[] a) {
             ClearPendingErrors();
             if (a.Length == 3)
                 glColor3sv(a);
@@ -226,7 +226,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetVector(double[] a) {
+        public void Color(double[] a) {
             ClearPendingErrors();
             if (a.Length == 3)
                 glColor3dv(a);
@@ -235,7 +235,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetVector(byte[] a) {
+        public void Color(byte[] a) {
             ClearPendingErrors();
             if (a.Length == 3)
                 glColor3bv(a);
@@ -244,7 +244,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetVector(uint[] a) {
+        public void Color(uint[] a) {
             ClearPendingErrors();
             if (a.Length == 3)
                 glColor3uiv(a);
@@ -253,7 +253,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetVector(ushort[] a) {
+        public void Color(ushort[] a) {
             ClearPendingErrors();
             if (a.Length == 3)
                 glColor3usv(a);
@@ -262,55 +262,55 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetVector(int a, int b, int c) {
+        public void Color(int a, int b, int c) {
             ClearPendingErrors();
             glColor3i(a, b, c);
             ReportErrors();
         }
 
-        public void SetVector(int a, int b, int c, int d) {
+        public void Color(int a, int b, int c, int d) {
             ClearPendingErrors();
             glColor4i(a, b, c, d);
             ReportErrors();
         }
 
-        public void SetVector(short a, short b, short c) {
+        public void Color(short a, short b, short c) {
             ClearPendingErrors();
             glColor3s(a, b, c);
             ReportErrors();
         }
 
-        public void SetVector(short a, short b, short c, short d) {
+        public void Color(short a, short b, short c, short d) {
             ClearPendingErrors();
             glColor4s(a, b, c, d);
             ReportErrors();
         }
 
-        public void SetVector(uint a, uint b, uint c) {
+        public void Color(uint a, uint b, uint c) {
             ClearPendingErrors();
             glColor3ui(a, b, c);
             ReportErrors();
         }
 
-        public void SetVector(uint a, uint b, uint c, uint d) {
+        public void Color(uint a, uint b, uint c, uint d) {
             ClearPendingErrors();
             glColor4ui(a, b, c, d);
             ReportErrors();
         }
 
-        public void SetVector(ushort a, ushort b, ushort c) {
+        public void Color(ushort a, ushort b, ushort c) {
             ClearPendingErrors();
             glColor3us(a, b, c);
             ReportErrors();
         }
 
-        public void SetVector(ushort a, ushort b, ushort c, ushort d) {
+        public void Color(ushort a, ushort b, ushort c, ushort d) {
             ClearPendingErrors();
             glColor4us(a, b, c, d);
             ReportErrors();
         }
 
-        public void SetVector(float a, float b, float c, float d) {
+        public void Color(float a, float b, float c, float d) {
             ClearPendingErrors();
             glColor4f(a, b, c, d);
             ReportErrors();
@@ -400,13 +400,13 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetBufferHandle(IntPtr a) {
+        public void DeleteQuadric(IntPtr a) {
             ClearPendingErrors();
             gluDeleteQuadric(a);
             ReportErrors();
         }
 
-        public void SetLevel2(uint a) {
+        public void DepthFunc(uint a) {
             ClearPendingErrors();
             glDepthFunc(a);
             ReportErrors();
@@ -425,7 +425,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetPriority(uint a) {
+        public void Disable(uint a) {
             ClearPendingErrors();
             glDisable(a);
             ReportErrors();
@@ -459,7 +459,7 @@ namespace App {
         /// e is read as pixel data laid out by c and d for an a by b rectangle, so it must be long
         /// enough for that size.
         /// </summary>
-        public void SetConstants(int a, int b, uint c, uint d, float[] e) {
+        public void DrawPixels(int a, int b, uint c, uint d, float[] e) {
             ClearPendingErrors();
             glDrawPixels(a, b, c, d, e);
             ReportErrors();
@@ -483,7 +483,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void SetStride(uint a) {
+        public void Enable(uint a) {
             ClearPendingErrors();
             glEnable(a);
             ReportErrors();
@@ -499,17 +499,17 @@ namespace App {
             // true routes to glEnable and false to glDisable. Both paths go through wrappers that
             // already clear and report errors, so none is added here.
             if (b)
-                SetStride(a);
+                Enable(a);
             else
-                SetPriority(a);
+                Disable(a);
         }
 
         /// <summary>
-        /// isDirty is cleared before glEnd, and glEnd is not followed by ReportErrors. Any error it
+        /// primitiveOpen is cleared before glEnd, and glEnd is not followed by ReportErrors. Any error it
         /// raises stays pending until the next wrapped call runs ClearPendingErrors.
         /// </summary>
-        public void Reset() {
-            isDirty = false;
+        public void End() {
+            primitiveOpen = false;
             glEnd();
         }
 
@@ -519,7 +519,7 @@ namespace App {
             ReportErrors();
         }
 
-        public void Flush() {
+        public void EndList() {
             ClearPendingErrors();
             // This ends the display list under construction. It raises an error if no list is
             // open, and ReportErrors then reports it.
@@ -617,13 +617,13 @@ namespace App {
 
         public void ResetAll() {
             ClearPendingErrors();
-            // glFinish blocks until all earlier commands have completed. Commit, by contrast, only
+            // glFinish blocks until all earlier commands have completed. Flush, by contrast, only
             // issues glFlush and does not wait.
             glFinish();
             ReportErrors();
         }
 
-        public void Commit() {
+        public void Flush() {
             ClearPendingErrors();
             // glFlush starts execution of queued commands without waiting for them to finish.
             glFlush();

@@ -75,10 +75,10 @@ namespace App {
                 return;
 
             // Depth testing with LEQUAL against a depth buffer cleared to 1, and smooth shading.
-            Buffer.SetStride(GL_DEPTH_TEST);
-            Buffer.SetLevel2(GL_LEQUAL);
-            Buffer.SetDepth(1.0);
-            Buffer.SetShading(GL_SMOOTH);
+            Buffer.Enable(GL_DEPTH_TEST);
+            Buffer.DepthFunc(GL_LEQUAL);
+            Buffer.ClearDepth(1.0);
+            Buffer.ShadeModel(GL_SMOOTH);
             ApplyProjection();
         }
 
@@ -93,16 +93,16 @@ namespace App {
 
             int width = Math.Max(1, ClientSize.Width);
             int height = Math.Max(1, ClientSize.Height);
-            Buffer.SetStencil(0, 0, width, height);
+            Buffer.Viewport(0, 0, width, height);
 
-            Buffer.SetLevel(GL_PROJECTION);
-            Buffer.Flush2();
+            Buffer.MatrixMode(GL_PROJECTION);
+            Buffer.LoadIdentity();
             double top = NearPlane * Math.Tan(FieldOfView * Math.PI / 360.0);
             double right = top * width / height;
-            Buffer.SetBounds(-right, right, -top, top, NearPlane, FarPlane);
+            Buffer.Frustum(-right, right, -top, top, NearPlane, FarPlane);
 
-            Buffer.SetLevel(GL_MODELVIEW);
-            Buffer.Flush2();
+            Buffer.MatrixMode(GL_MODELVIEW);
+            Buffer.LoadIdentity();
         }
 
         protected override void OnSizeChanged(EventArgs e) {

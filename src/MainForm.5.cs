@@ -178,14 +178,14 @@ namespace App {
 		}
 
 		private void InitializeRendering(object a, EventArgs b) {
-			deviceLink = Options.Buffer;
+			gl = Options.Buffer;
 
-			deviceLink.SetClearColor(0.69f, 0.878f, 0.902f, 1.0f);
-			deviceLink.SetStride(2848);
-			deviceLink.SetPair2(2848, 4354);
-			deviceLink.SetStride(3042);
-			deviceLink.SetBlend(770, 771);
-			// One slot, filled by SetIndices(1, ...) and then used as the id in SetPair.
+			gl.ClearColor(0.69f, 0.878f, 0.902f, 1.0f);
+			gl.Enable(2848);
+			gl.Hint(2848, 4354);
+			gl.Enable(3042);
+			gl.BlendFunc(770, 771);
+			// One slot, filled by GenTextures(1, ...) and then used as the id in BindTexture.
 			colorBuffer = new uint[1];
 			try {
 				plotBitmap = ImageResources.worldmap2;
@@ -194,13 +194,13 @@ namespace App {
 				// calls are made.
 				return;
 			}
-			deviceLink.SetIndices(1, colorBuffer);
-			deviceLink.SetPair(3553, colorBuffer[0]);
-			deviceLink.SetTexCoord(3553, 10240, 9729f);
-			deviceLink.SetTexCoord(3553, 10241, 9729f);
+			gl.GenTextures(1, colorBuffer);
+			gl.BindTexture(3553, colorBuffer[0]);
+			gl.TexParameter(3553, 10240, 9729f);
+			gl.TexParameter(3553, 10241, 9729f);
 			// A 24-bit bitmap holds its pixels as blue, green, red, so they go up as GL_BGR.
 			System.Drawing.Imaging.BitmapData pixels = plotBitmap.LockBits(new Rectangle(0, 0, plotBitmap.Width, plotBitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-			deviceLink.UploadPixels(3553, 0, 6407, plotBitmap.Width, plotBitmap.Height, 0, 32992, 5121, pixels.Scan0);
+			gl.TexImage2D(3553, 0, 6407, plotBitmap.Width, plotBitmap.Height, 0, 32992, 5121, pixels.Scan0);
 			plotBitmap.UnlockBits(pixels);
 		}
 
@@ -211,32 +211,32 @@ namespace App {
 			if (chartRenderer.Visible) {
 				return;
 			}
-			deviceLink.SetState(16640);
-			deviceLink.Flush2();
-			deviceLink.SetScale(0.0f, -0.2f, -5.0f);
-			deviceLink.Rotate(rotationX, rotationY, rotationZ);
-			deviceLink.ApplyScale(speedZ, speedZ, speedZ);
-			// Saves the view state before the object's own rotation. The Restore calls below rely
+			gl.Clear(16640);
+			gl.LoadIdentity();
+			gl.Translate(0.0f, -0.2f, -5.0f);
+			gl.Rotate(rotationX, rotationY, rotationZ);
+			gl.Scale(speedZ, speedZ, speedZ);
+			// Saves the view state before the object's own rotation. The PopMatrix calls below rely
 			// on this to draw the reference axes and labels unrotated.
-			deviceLink.Save();
+			gl.PushMatrix();
 			// The angle is taken in degrees, as glRotated expects, and applied about the axis from
 			// GetAxis.
 			double angle = Calculator.GetRotationAngle(EdgeFlagState.Degrees, AngleRange.Symmetric);
 			double[] axis = Calculator.GetAxis();
-			deviceLink.Rotate(angle, axis[0], axis[1], axis[2]);
-			deviceLink.SetScale(2.0f);
-			deviceLink.Reserve(1);
-			deviceLink.SetVector(0.0f, 0.7f, 0.0f);
-			deviceLink.SetViewport(-2.0f, 0.0f, 0.0f);
-			deviceLink.SetViewport(2.0f, 0.0f, 0.0f);
-			deviceLink.SetVector(1.0f, 0.0f, 0.0f);
-			deviceLink.SetViewport(0.0f, -2.0f, 0.0f);
-			deviceLink.SetViewport(0.0f, 2.0f, 0.0f);
-			deviceLink.SetVector(0.0f, 0.0f, 1.0f);
-			deviceLink.SetViewport(0.0f, 0.0f, -2.0f);
-			deviceLink.SetViewport(0.0f, 0.0f, 2.0f);
-			deviceLink.SetVector(1.0f, 1.0f, 1.0f, 1.0f);
-			deviceLink.Reset();
+			gl.Rotate(angle, axis[0], axis[1], axis[2]);
+			gl.LineWidth(2.0f);
+			gl.Begin(1);
+			gl.Color(0.0f, 0.7f, 0.0f);
+			gl.Vertex(-2.0f, 0.0f, 0.0f);
+			gl.Vertex(2.0f, 0.0f, 0.0f);
+			gl.Color(1.0f, 0.0f, 0.0f);
+			gl.Vertex(0.0f, -2.0f, 0.0f);
+			gl.Vertex(0.0f, 2.0f, 0.0f);
+			gl.Color(0.0f, 0.0f, 1.0f);
+			gl.Vertex(0.0f, 0.0f, -2.0f);
+			gl.Vertex(0.0f, 0.0f, 2.0f);
+			gl.Color(1.0f, 1.0f, 1.0f, 1.0f);
+			gl.End();
 			switch (Shape) {
 				case ViewSettings.Cube:
 
@@ -263,52 +263,52 @@ namespace App {
 				break;
 			}
 			// In the ShowAxes branch, the state is restored so the axis line is drawn unrotated,
-			// then saved again. This keeps the Restore after this block paired with a saved state.
+			// then saved again. This keeps the PopMatrix after this block paired with a saved state.
 			if (InvertAxis) {
-				deviceLink.SetScale(4.0f);
+				gl.LineWidth(4.0f);
 				float length = 3.0f;
 				if (ShowAxes) {
-					deviceLink.Restore();
-					deviceLink.Reserve(1);
-					deviceLink.SetVector(SmoothingX, SmoothingY, SmoothingZ);
-					deviceLink.SetViewport(0.0f, 0.0f, 0.0f);
-					deviceLink.SetViewport(length * CurrentValues[0], length * CurrentValues[1], length * CurrentValues[2]);
-					deviceLink.Reset();
-					deviceLink.Save();
+					gl.PopMatrix();
+					gl.Begin(1);
+					gl.Color(SmoothingX, SmoothingY, SmoothingZ);
+					gl.Vertex(0.0f, 0.0f, 0.0f);
+					gl.Vertex(length * CurrentValues[0], length * CurrentValues[1], length * CurrentValues[2]);
+					gl.End();
+					gl.PushMatrix();
 				} else {
-					deviceLink.Reserve(1);
-					deviceLink.SetVector(SmoothingX, SmoothingY, SmoothingZ);
-					deviceLink.SetViewport(0.0f, 0.0f, 0.0f);
-					deviceLink.SetViewport(length * CurrentValues[0], length * CurrentValues[1], length * CurrentValues[2]);
-					deviceLink.Reset();
+					gl.Begin(1);
+					gl.Color(SmoothingX, SmoothingY, SmoothingZ);
+					gl.Vertex(0.0f, 0.0f, 0.0f);
+					gl.Vertex(length * CurrentValues[0], length * CurrentValues[1], length * CurrentValues[2]);
+					gl.End();
 				}
-				deviceLink.SetScale(1.0f);
+				gl.LineWidth(1.0f);
 			}
-			deviceLink.Restore();
-			deviceLink.Reserve(1);
-			deviceLink.SetVector(0.0f, 0.0f, 0.0f);
-			deviceLink.SetViewport(-2.0f, 0.0f, 0.0f);
-			deviceLink.SetViewport(2.0f, 0.0f, 0.0f);
-			deviceLink.SetViewport(0.0f, -2.0f, 0.0f);
-			deviceLink.SetViewport(0.0f, 2.0f, 0.0f);
-			deviceLink.SetViewport(0.0f, 0.0f, -2.0f);
-			deviceLink.SetViewport(0.0f, 0.0f, 2.0f);
-			deviceLink.Reset();
+			gl.PopMatrix();
+			gl.Begin(1);
+			gl.Color(0.0f, 0.0f, 0.0f);
+			gl.Vertex(-2.0f, 0.0f, 0.0f);
+			gl.Vertex(2.0f, 0.0f, 0.0f);
+			gl.Vertex(0.0f, -2.0f, 0.0f);
+			gl.Vertex(0.0f, 2.0f, 0.0f);
+			gl.Vertex(0.0f, 0.0f, -2.0f);
+			gl.Vertex(0.0f, 0.0f, 2.0f);
+			gl.End();
 			// Labels sit at 1.8 on each axis, just inside the line ends at 2, and are offset 0.05
 			// from the axis.
-			CommandBuffer.CreateTextTexture(deviceLink, 1.8f, 0.05f, -0.05f, Strings.Get(856), Color.Black, Color.PowderBlue);
-			CommandBuffer.CreateTextTexture(deviceLink, 0.05f, 1.8f, -0.05f, Strings.Get(859), Color.Black, Color.PowderBlue);
-			CommandBuffer.CreateTextTexture(deviceLink, 0.05f, -0.05f, 1.8f, Strings.Get(862), Color.Black, Color.PowderBlue);
+			CommandBuffer.CreateTextTexture(gl, 1.8f, 0.05f, -0.05f, Strings.Get(856), Color.Black, Color.PowderBlue);
+			CommandBuffer.CreateTextTexture(gl, 0.05f, 1.8f, -0.05f, Strings.Get(859), Color.Black, Color.PowderBlue);
+			CommandBuffer.CreateTextTexture(gl, 0.05f, -0.05f, 1.8f, Strings.Get(862), Color.Black, Color.PowderBlue);
 			// The rotation axis is fetched again and drawn 2 units long in the unrotated frame.
 			angleAxisValues = Calculator.GetAxis();
-			deviceLink.SetScale(4.0f);
+			gl.LineWidth(4.0f);
 			float axisLength = 2.0f;
-			deviceLink.Reserve(1);
-			deviceLink.SetVector(1.0f, 1.0f, 0.0f);
-			deviceLink.SetViewport(0.0f, 0.0f, 0.0f);
-			deviceLink.SetViewport(axisLength * angleAxisValues[0], axisLength * angleAxisValues[1], axisLength * angleAxisValues[2]);
-			deviceLink.Reset();
-			deviceLink.Commit();
+			gl.Begin(1);
+			gl.Color(1.0f, 1.0f, 0.0f);
+			gl.Vertex(0.0f, 0.0f, 0.0f);
+			gl.Vertex(axisLength * angleAxisValues[0], axisLength * angleAxisValues[1], axisLength * angleAxisValues[2]);
+			gl.End();
+			gl.Flush();
 		}
 	}
 }

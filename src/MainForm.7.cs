@@ -24,8 +24,8 @@ namespace App
 			// give stripes.
 			if (Axis3D == 1)
 			{
-				deviceLink.Reserve( 8u );
-				deviceLink.SetVector( 1f, 0.5f, 0f );
+				gl.Begin( 8u );
+				gl.Color( 1f, 0.5f, 0f );
 				
 				theta = 0.0;
 				// The <= bound lets theta reach TwoPi itself when the summed Step lands on it,
@@ -36,25 +36,25 @@ namespace App
 					double z = Radius*Math.Cos( theta );
 					
 					if(counter % 2 == 0)
-						deviceLink.SetVector( 1f, 0.5f, 1f );
+						gl.Color( 1f, 0.5f, 1f );
 					else
-						deviceLink.SetVector( 1f, 0f, 1f );
+						gl.Color( 1f, 0f, 1f );
 					
-					deviceLink.SetViewport( -CubeSize, y, z );
-					deviceLink.SetViewport( CubeSize, y, z );
+					gl.Vertex( -CubeSize, y, z );
+					gl.Vertex( CubeSize, y, z );
 					
 					theta = theta + Step;
 					counter++;
 				}
-				deviceLink.Reset();
+				gl.End();
 				
 				// ---
 				
-				deviceLink.Reserve( 6u );
-				deviceLink.SetVector( 0.2f, 0.5f, 0.9f );
+				gl.Begin( 6u );
+				gl.Color( 0.2f, 0.5f, 0.9f );
 				// The cap starts at the axis centre and then walks the rim, so the first point is
 				// the hub shared by every rim point.
-				deviceLink.SetViewport( -CubeSize, 0.0, 0.0 );
+				gl.Vertex( -CubeSize, 0.0, 0.0 );
 				
 				// counter is reset so each cap starts on the even colour, whatever parity the band
 				// ended on.
@@ -66,22 +66,22 @@ namespace App
 					double z = Radius*Math.Cos( theta );
 					
 					if(counter % 2 == 0)
-						deviceLink.SetVector( 1f, 0.5f, 1f );
+						gl.Color( 1f, 0.5f, 1f );
 					else
-						deviceLink.SetVector( 1f, 0f, 1f );
+						gl.Color( 1f, 0f, 1f );
 					
-					deviceLink.SetViewport( -CubeSize, y, z );
+					gl.Vertex( -CubeSize, y, z );
 					
 					theta = theta + Step;
 					counter++;
 				}
-				deviceLink.Reset();
+				gl.End();
 				
 				// ---
 				
-				deviceLink.Reserve( 6u );
-				deviceLink.SetVector( 0.6f, 0.5f, 0.9f );
-				deviceLink.SetViewport( CubeSize, 0.0, 0.0 );
+				gl.Begin( 6u );
+				gl.Color( 0.6f, 0.5f, 0.9f );
+				gl.Vertex( CubeSize, 0.0, 0.0 );
 				
 				counter = 0;
 				theta = 0.0;
@@ -93,21 +93,21 @@ namespace App
 					// The far cap uses 0.8 instead of 1 in its stripe colours, so the two ends
 					// look different.
 					if(counter % 2 == 0)
-						deviceLink.SetVector( 0.8f, 0.5f, 0.8f );
+						gl.Color( 0.8f, 0.5f, 0.8f );
 					else
-						deviceLink.SetVector( 0.8f, 0f, 0.8f );
+						gl.Color( 0.8f, 0f, 0.8f );
 					
-					deviceLink.SetViewport( CubeSize, y, z );
+					gl.Vertex( CubeSize, y, z );
 					
 					theta = theta + Step;
 					counter++;
 				}
-				deviceLink.Reset();
+				gl.End();
 			}
 			else if (Axis3D == 2)
 			{
-				deviceLink.Reserve( 8u );
-				deviceLink.SetVector( 1f, 0.5f, 0f );
+				gl.Begin( 8u );
+				gl.Color( 1f, 0.5f, 0f );
 				
 				theta = 0.0;
 				while( theta <= TwoPi )
@@ -116,23 +116,23 @@ namespace App
 					double x = Radius*Math.Cos( theta );
 					
 					if(counter % 2 == 0)
-						deviceLink.SetVector( 1f, 0.5f, 1f );
+						gl.Color( 1f, 0.5f, 1f );
 					else
-						deviceLink.SetVector( 1f, 0f, 1f );
+						gl.Color( 1f, 0f, 1f );
 					
-					deviceLink.SetViewport( x, -CubeSize, z );
-					deviceLink.SetViewport( x, CubeSize, z );
+					gl.Vertex( x, -CubeSize, z );
+					gl.Vertex( x, CubeSize, z );
 					
 					theta = theta + Step;
 					counter++;
 				}
-				deviceLink.Reset();
+				gl.End();
 				
 				// ---
 				
-				deviceLink.Reserve( 6u );
-				deviceLink.SetVector( 0.2f, 0.5f, 0.9f );
-				deviceLink.SetViewport( 0.0, -CubeSize, 0.0 );
+				gl.Begin( 6u );
+				gl.Color( 0.2f, 0.5f, 0.9f );
+				gl.Vertex( 0.0, -CubeSize, 0.0 );
 				
 				counter = 0;
 				theta = 0.0;
@@ -142,22 +142,22 @@ namespace App
 					double x = Radius*Math.Cos( theta );
 					
 					if(counter % 2 == 0)
-						deviceLink.SetVector( 1f, 0.5f, 1f );
+						gl.Color( 1f, 0.5f, 1f );
 					else
-						deviceLink.SetVector( 1f, 0f, 1f );
+						gl.Color( 1f, 0f, 1f );
 					
-					deviceLink.SetViewport( x, -CubeSize, z );
+					gl.Vertex( x, -CubeSize, z );
 					
 					theta = theta + Step;
 					counter++;
 				}
-				deviceLink.Reset();
+				gl.End();
 				
 				// ---
 				
-				deviceLink.Reserve( 6u );
-				deviceLink.SetVector( 0.6f, 0.5f, 0.9f );
-				deviceLink.SetViewport( 0.0, CubeSize, 0.0 );
+				gl.Begin( 6u );
+				gl.Color( 0.6f, 0.5f, 0.9f );
+				gl.Vertex( 0.0, CubeSize, 0.0 );
 				
 				counter = 0;
 				theta = 0.0;
@@ -167,21 +167,21 @@ namespace App
 					double x = Radius*Math.Cos( theta );
 					
 					if(counter % 2 == 0)
-						deviceLink.SetVector( 0.8f, 0.5f, 0.8f );
+						gl.Color( 0.8f, 0.5f, 0.8f );
 					else
-						deviceLink.SetVector( 0.8f, 0f, 0.8f );
+						gl.Color( 0.8f, 0f, 0.8f );
 					
-					deviceLink.SetViewport( x, CubeSize, z );
+					gl.Vertex( x, CubeSize, z );
 					
 					theta = theta + Step;
 					counter++;
 				}
-				deviceLink.Reset();
+				gl.End();
 			}
 			else if (Axis3D == 3)
 			{
-				deviceLink.Reserve( 8u );
-				deviceLink.SetVector( 1f, 0.5f, 0f );
+				gl.Begin( 8u );
+				gl.Color( 1f, 0.5f, 0f );
 				
 				theta = 0.0;
 				while( theta <= TwoPi )
@@ -190,23 +190,23 @@ namespace App
 					double y = Radius*Math.Cos( theta );
 					
 					if(counter % 2 == 0)
-						deviceLink.SetVector( 1f, 0.5f, 1f );
+						gl.Color( 1f, 0.5f, 1f );
 					else
-						deviceLink.SetVector( 1f, 0f, 1f );
+						gl.Color( 1f, 0f, 1f );
 					
-					deviceLink.SetViewport( x, y, -CubeSize );
-					deviceLink.SetViewport( x, y, CubeSize );
+					gl.Vertex( x, y, -CubeSize );
+					gl.Vertex( x, y, CubeSize );
 					
 					theta = theta + Step;
 					counter++;
 				}
-				deviceLink.Reset();
+				gl.End();
 				
 				// ---
 				
-				deviceLink.Reserve( 6u );
-				deviceLink.SetVector( 0.2f, 0.5f, 0.9f );
-				deviceLink.SetViewport( 0.0, 0.0, -CubeSize );
+				gl.Begin( 6u );
+				gl.Color( 0.2f, 0.5f, 0.9f );
+				gl.Vertex( 0.0, 0.0, -CubeSize );
 				
 				counter = 0;
 				theta = 0.0;
@@ -216,22 +216,22 @@ namespace App
 					double y = Radius*Math.Cos( theta );
 					
 					if(counter % 2 == 0)
-						deviceLink.SetVector( 1f, 0.5f, 1f );
+						gl.Color( 1f, 0.5f, 1f );
 					else
-						deviceLink.SetVector( 1f, 0f, 1f );
+						gl.Color( 1f, 0f, 1f );
 					
-					deviceLink.SetViewport( x, y, -CubeSize );
+					gl.Vertex( x, y, -CubeSize );
 					
 					theta = theta + Step;
 					counter++;
 				}
-				deviceLink.Reset();
+				gl.End();
 				
 				// ---
 				
-				deviceLink.Reserve( 6u );
-				deviceLink.SetVector( 0.6f, 0.5f, 0.9f );
-				deviceLink.SetViewport( 0.0, 0.0, CubeSize );
+				gl.Begin( 6u );
+				gl.Color( 0.6f, 0.5f, 0.9f );
+				gl.Vertex( 0.0, 0.0, CubeSize );
 				
 				counter = 0;
 				theta = 0.0;
@@ -241,31 +241,31 @@ namespace App
 					double y = Radius*Math.Cos( theta );
 					
 					if(counter % 2 == 0)
-						deviceLink.SetVector( 0.8f, 0.5f, 0.8f );
+						gl.Color( 0.8f, 0.5f, 0.8f );
 					else
-						deviceLink.SetVector( 0.8f, 0f, 0.8f );
+						gl.Color( 0.8f, 0f, 0.8f );
 					
-					deviceLink.SetViewport( x, y, CubeSize );
+					gl.Vertex( x, y, CubeSize );
 					
 					theta = theta + Step;
 					counter++;
 				}
-				deviceLink.Reset();
+				gl.End();
 			}
 		}
 		
 		private void InitializeGl()
 		{
-			deviceLink.Rotate( 90f, 1f, 0f, 0f );
-			deviceLink.SetStride( 3553u );
+			gl.Rotate( 90f, 1f, 0f, 0f );
+			gl.Enable( 3553u );
 			// displayList is passed to every following call, so it has to be fetched first.
-			displayList = deviceLink.GetAddress();
-			deviceLink.SetDrawStyle( displayList, 100012u );
-			deviceLink.SetNormals( displayList, 100000 );
-			deviceLink.SetTexture( displayList, 1 );
-			deviceLink.DrawSphere( displayList, 1.0, 20, 20 );
-			deviceLink.SetPriority( 3553u );
-			deviceLink.SetBufferHandle( displayList );
+			displayList = gl.NewQuadric();
+			gl.QuadricDrawStyle( displayList, 100012u );
+			gl.QuadricNormals( displayList, 100000 );
+			gl.QuadricTexture( displayList, 1 );
+			gl.Sphere( displayList, 1.0, 20, 20 );
+			gl.Disable( 3553u );
+			gl.DeleteQuadric( displayList );
 		}
 		
 		private void OnMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)

@@ -367,7 +367,7 @@ namespace App
         public float SmoothingX = 0, SmoothingY = 0, SmoothingZ;
         private AxisInputGroup eulerOption, quaternionOption, angleAxisOption, dcmOption, pitchAxisGroup;
 
-        private CommandBuffer deviceLink;
+        private CommandBuffer gl;
 
         /// <summary>
         /// An IntPtr field starts as IntPtr.Zero until assigned.
