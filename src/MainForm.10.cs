@@ -28,7 +28,7 @@ namespace App {
         // Initialize
         BoolSuccessTCPSend = false;
 
-        if (SendWorker.CancellationPending) {
+        if (LiveWorker.CancellationPending) {
           return false;
         }
 
@@ -95,7 +95,7 @@ namespace App {
                 DummyEnum == TransmitMsgType.StopError ||
                 DummyEnum == TransmitMsgType.Sent) {
 
-              SendWorker.ReportProgress((int)DummyEnum);
+              LiveWorker.ReportProgress((int)DummyEnum);
               System.Threading.Thread.Sleep(0);
               RangeMessage = string.Format(
                 "Transmit Message Received From Server={0}",
@@ -160,7 +160,7 @@ namespace App {
 
           messageLength++;
 
-          SendWorker.ReportProgress(messageLength);
+          LiveWorker.ReportProgress(messageLength);
 
           if (EnableTls) {
             // Show The Data Received From The Server...
@@ -305,20 +305,20 @@ namespace App {
       //end of if(chartRenderer.Visible)...
 
       if (isSending) {
-        RotationTextZ.Text = Calculator.W.ToString(ValueFormat);
-        RotationTextY.Text = Calculator.X.ToString(ValueFormat);
-        RotationTextX.Text = Calculator.Y.ToString(ValueFormat);
-        RotationTextSpeed.Text = Calculator.Z.ToString(ValueFormat);
+        RotationTextW.Text = Calculator.W.ToString(ValueFormat);
+        RotationTextX.Text = Calculator.X.ToString(ValueFormat);
+        RotationTextY.Text = Calculator.Y.ToString(ValueFormat);
+        RotationTextZ.Text = Calculator.Z.ToString(ValueFormat);
         return;
       }
       //end of if(isSending)...
 
-      RotationTextZ.Text = Calculator.W.ToString(ValueFormat);
-      RotationTextY.Text = Calculator.X.ToString(ValueFormat);
-      RotationTextX.Text = Calculator.Y.ToString(ValueFormat);
-      RotationTextSpeed.Text = Calculator.Z.ToString(ValueFormat);
+      RotationTextW.Text = Calculator.W.ToString(ValueFormat);
+      RotationTextX.Text = Calculator.X.ToString(ValueFormat);
+      RotationTextY.Text = Calculator.Y.ToString(ValueFormat);
+      RotationTextZ.Text = Calculator.Z.ToString(ValueFormat);
 
-      RotationTrackSpeed.Value =
+      RotationTrackW.Value =
         (int)(MillisecondsPerSecond * Calculator.W);
       RotationTrackX.Value =
         (int)(MillisecondsPerSecond * Calculator.X);
@@ -378,9 +378,9 @@ namespace App {
 
       axisVector = Calculator.RotateVector(eulerBuffer, ShowAxes);
 
-      FilterInputGain.Text = axisVector[0].ToString(EulerFormat);
-      FilterInputHigh.Text = axisVector[1].ToString(EulerFormat);
-      FilterInputLow.Text = axisVector[2].ToString(EulerFormat);
+      VectorOutputX.Text = axisVector[0].ToString(EulerFormat);
+      VectorOutputY.Text = axisVector[1].ToString(EulerFormat);
+      VectorOutputZ.Text = axisVector[2].ToString(EulerFormat);
     }
     //end of UpdateVectorDisplay
 
@@ -394,12 +394,12 @@ namespace App {
         InputCell01.Text = ZeroText;
         InputCell02.Text = ZeroText;
         InputValue3.Text = ZeroText;
-        ConnectionTimeoutText.Text = ZeroText;
-        ConnectionUserText.Text = ZeroText;
-        ConnectionPasswordText.Text = ZeroText;
-        ConnectionHostText.Text = ZeroText;
+        InputCell10.Text = ZeroText;
+        InputCell11.Text = ZeroText;
+        InputCell12.Text = ZeroText;
+        InputCell20.Text = ZeroText;
         InputCell21.Text = ZeroText;
-        ConnectionPortText.Text = ZeroText;
+        InputCell22.Text = ZeroText;
 
         SetAllTextFields(false, format);
 
@@ -411,10 +411,10 @@ namespace App {
       }
       //end of if(includeInputs)...
 
-      LogTextDetail.Text = ZeroText;
-      LogTextRaw.Text = ZeroText;
-      LogTextTrace.Text = ZeroText;
-      LogTextNotes.Text = ZeroText;
+      OutputCell00.Text = ZeroText;
+      OutputCell01.Text = ZeroText;
+      OutputCell02.Text = ZeroText;
+      OutputValue3.Text = ZeroText;
       OutputCell10.Text = ZeroText;
       OutputCell11.Text = ZeroText;
       OutputCell12.Text = ZeroText;
@@ -427,16 +427,16 @@ namespace App {
     private void SetStatusIndicator(bool show) {
 
       if (show) {
-        HeaderLabelClock.Show();
-        HeaderLabelClock.ForeColor = Color.WhiteSmoke;
-        HeaderLabelClock.BackColor = Color.Red;
+        SingularityLabel.Show();
+        SingularityLabel.ForeColor = Color.WhiteSmoke;
+        SingularityLabel.BackColor = Color.Red;
         return;
       }
       //end of if(show)...
 
-      HeaderLabelClock.Hide();
-      HeaderLabelClock.ForeColor = SystemColors.Control;
-      HeaderLabelClock.BackColor = SystemColors.Control;
+      SingularityLabel.Hide();
+      SingularityLabel.ForeColor = SystemColors.Control;
+      SingularityLabel.BackColor = SystemColors.Control;
     }
     //end of SetStatusIndicator
 

@@ -17,7 +17,7 @@ namespace App
             {
                 while (!listener.Pending())
                 {
-                    if (SendWorker.CancellationPending)
+                    if (LiveWorker.CancellationPending)
                         return false;
                     Thread.Sleep(10);
                 }
@@ -25,7 +25,7 @@ namespace App
                 networkStream = client.GetStream();
                 remoteIp = ((IPEndPoint)client.Client.RemoteEndPoint).Address;
                 BufferSize = client.ReceiveBufferSize;
-                SendWorker.ReportProgress(0);
+                LiveWorker.ReportProgress(0);
                 return true;
             }
             catch (Exception ex)

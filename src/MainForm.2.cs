@@ -60,15 +60,15 @@ namespace App
 
             // Holds four bars, while the angle lists hold three.
             quatTrackBars = new List<TrackBar>();
-            quatTrackBars.Add(RotationTrackSpeed);
+            quatTrackBars.Add(RotationTrackW);
             quatTrackBars.Add(RotationTrackX);
             quatTrackBars.Add(RotationTrackY);
             quatTrackBars.Add(RotationTrackZ);
 
             inputBoxes = new List<MaskedTextBox>();
-            inputBoxes.Add(OffsetInputZ);
-            inputBoxes.Add(OffsetInputY);
-            inputBoxes.Add(OffsetInputX);
+            inputBoxes.Add(VectorInputX);
+            inputBoxes.Add(VectorInputY);
+            inputBoxes.Add(VectorInputZ);
 
             inputAngleFormats = new string[3];
             inputAngleFormats[0] = Strings.Get(19706);
@@ -86,7 +86,7 @@ namespace App
             // physical string versus the virtual string are computed properly.
             CommandBuffer.SetFont(displayFont);
 
-            LogFilePath = Options.Buffer.GetVersionString();
+            LogFilePath = GlView.Buffer.GetVersionString();
 
             // A settings failure is only reported. Construction continues with the field defaults.
             try

@@ -61,9 +61,9 @@ namespace App
             // shows 1 and X shows 0.
             eulerBuffer[0] = 1; eulerBuffer[1] = 0; eulerBuffer[2] = 0;
 
-            OffsetInputZ.Text = eulerBuffer[0].ToString(EulerFormat);
-            OffsetInputY.Text = eulerBuffer[1].ToString(EulerFormat);
-            OffsetInputX.Text = eulerBuffer[2].ToString(EulerFormat);
+            VectorInputX.Text = eulerBuffer[0].ToString(EulerFormat);
+            VectorInputY.Text = eulerBuffer[1].ToString(EulerFormat);
+            VectorInputZ.Text = eulerBuffer[2].ToString(EulerFormat);
 
             #endregion Default values
 
@@ -149,10 +149,10 @@ namespace App
             // The worker is only cancelled while mirroring is on and it is running. CancelAsync
             // only requests a stop; it does not wait for the worker to finish.
             if (IsMirrored)
-                if (ReceiveWorker.IsBusy)
+                if (PlaybackWorker.IsBusy)
                 {
-                    ReceiveWorker.CancelAsync();
-                    ReceiveWorker.Dispose();
+                    PlaybackWorker.CancelAsync();
+                    PlaybackWorker.Dispose();
                 }
 
             try
@@ -458,7 +458,7 @@ namespace App
         {
             isSending = true;
             // Slider positions are integers; SmallStep converts them to rotation components.
-            Calculator.W = RotationTrackSpeed.Value * SmallStep;
+            Calculator.W = RotationTrackW.Value * SmallStep;
             Calculator.SolveComponent(0);
             UpdateDisplay();
             UpdateDisplay();

@@ -43,17 +43,17 @@ namespace App {
 				case ConvertList.DCM:
 
 				// Matrix values are row-major, so Values[i] goes to row i / 3, column i % 3. For
-				// example, Values[5] goes to ConnectionPasswordText, which the readers below parse
+				// example, Values[5] goes to InputCell12, which the readers below parse
 				// as matrix[1, 2]. All three mappings must stay in step.
 				InputCell00.Text = dcmOption.Values[0].ToString(MatrixFormat);
 				InputCell01.Text = dcmOption.Values[1].ToString(MatrixFormat);
 				InputCell02.Text = dcmOption.Values[2].ToString(MatrixFormat);
-				ConnectionTimeoutText.Text = dcmOption.Values[3].ToString(MatrixFormat);
-				ConnectionUserText.Text = dcmOption.Values[4].ToString(MatrixFormat);
-				ConnectionPasswordText.Text = dcmOption.Values[5].ToString(MatrixFormat);
-				ConnectionHostText.Text = dcmOption.Values[6].ToString(MatrixFormat);
+				InputCell10.Text = dcmOption.Values[3].ToString(MatrixFormat);
+				InputCell11.Text = dcmOption.Values[4].ToString(MatrixFormat);
+				InputCell12.Text = dcmOption.Values[5].ToString(MatrixFormat);
+				InputCell20.Text = dcmOption.Values[6].ToString(MatrixFormat);
 				InputCell21.Text = dcmOption.Values[7].ToString(MatrixFormat);
-				ConnectionPortText.Text = dcmOption.Values[8].ToString(MatrixFormat);
+				InputCell22.Text = dcmOption.Values[8].ToString(MatrixFormat);
 
 				break;
 			}
@@ -68,12 +68,12 @@ namespace App {
 			matrix[0, 0] = ParseInput(InputCell00, Strings.Get(13088));
 			matrix[0, 1] = ParseInput(InputCell01, Strings.Get(13121));
 			matrix[0, 2] = ParseInput(InputCell02, Strings.Get(13154));
-			matrix[1, 0] = ParseInput(ConnectionTimeoutText, Strings.Get(13187));
-			matrix[1, 1] = ParseInput(ConnectionUserText, Strings.Get(13220));
-			matrix[1, 2] = ParseInput(ConnectionPasswordText, Strings.Get(13253));
-			matrix[2, 0] = ParseInput(ConnectionHostText, Strings.Get(13286));
+			matrix[1, 0] = ParseInput(InputCell10, Strings.Get(13187));
+			matrix[1, 1] = ParseInput(InputCell11, Strings.Get(13220));
+			matrix[1, 2] = ParseInput(InputCell12, Strings.Get(13253));
+			matrix[2, 0] = ParseInput(InputCell20, Strings.Get(13286));
 			matrix[2, 1] = ParseInput(InputCell21, Strings.Get(13319));
-			matrix[2, 2] = ParseInput(ConnectionPortText, Strings.Get(13352));
+			matrix[2, 2] = ParseInput(InputCell22, Strings.Get(13352));
 			double[] errors = Quaternion.GetOrthogonalityErrors(matrix);
 			errors[0] *= PercentScale;
 			errors[1] *= PercentScale;
@@ -96,22 +96,22 @@ namespace App {
 			matrix[0, 0] = ParseInput(InputCell00, Strings.Get(13088));
 			matrix[0, 1] = ParseInput(InputCell01, Strings.Get(13121));
 			matrix[0, 2] = ParseInput(InputCell02, Strings.Get(13154));
-			matrix[1, 0] = ParseInput(ConnectionTimeoutText, Strings.Get(13187));
-			matrix[1, 1] = ParseInput(ConnectionUserText, Strings.Get(13220));
-			matrix[1, 2] = ParseInput(ConnectionPasswordText, Strings.Get(13253));
-			matrix[2, 0] = ParseInput(ConnectionHostText, Strings.Get(13286));
+			matrix[1, 0] = ParseInput(InputCell10, Strings.Get(13187));
+			matrix[1, 1] = ParseInput(InputCell11, Strings.Get(13220));
+			matrix[1, 2] = ParseInput(InputCell12, Strings.Get(13253));
+			matrix[2, 0] = ParseInput(InputCell20, Strings.Get(13286));
 			matrix[2, 1] = ParseInput(InputCell21, Strings.Get(13319));
-			matrix[2, 2] = ParseInput(ConnectionPortText, Strings.Get(13352));
+			matrix[2, 2] = ParseInput(InputCell22, Strings.Get(13352));
 			orthonormal = Quaternion.Orthonormalize(matrix);
 			InputCell00.Text = orthonormal[0, 0].ToString(MatrixFormat);
 			InputCell01.Text = orthonormal[0, 1].ToString(MatrixFormat);
 			InputCell02.Text = orthonormal[0, 2].ToString(MatrixFormat);
-			ConnectionTimeoutText.Text = orthonormal[1, 0].ToString(MatrixFormat);
-			ConnectionUserText.Text = orthonormal[1, 1].ToString(MatrixFormat);
-			ConnectionPasswordText.Text = orthonormal[1, 2].ToString(MatrixFormat);
-			ConnectionHostText.Text = orthonormal[2, 0].ToString(MatrixFormat);
+			InputCell10.Text = orthonormal[1, 0].ToString(MatrixFormat);
+			InputCell11.Text = orthonormal[1, 1].ToString(MatrixFormat);
+			InputCell12.Text = orthonormal[1, 2].ToString(MatrixFormat);
+			InputCell20.Text = orthonormal[2, 0].ToString(MatrixFormat);
 			InputCell21.Text = orthonormal[2, 1].ToString(MatrixFormat);
-			ConnectionPortText.Text = orthonormal[2, 2].ToString(MatrixFormat);
+			InputCell22.Text = orthonormal[2, 2].ToString(MatrixFormat);
 		}
 
 		/// <summary>
@@ -178,7 +178,7 @@ namespace App {
 		}
 
 		private void InitializeRendering(object a, EventArgs b) {
-			gl = Options.Buffer;
+			gl = GlView.Buffer;
 
 			gl.ClearColor(0.69f, 0.878f, 0.902f, 1.0f);
 			gl.Enable(2848);

@@ -90,7 +90,7 @@ namespace App
 				FirstAngleInput.Enabled = false;
 				PositionInputY.Enabled = false;
 				PositionInputX.Enabled = false;
-				RotationTrackSpeed.Enabled = false;
+				RotationTrackW.Enabled = false;
 				RotationTrackX.Enabled = false;
 				RotationTrackY.Enabled = false;
 				RotationTrackZ.Enabled = false;
@@ -125,7 +125,7 @@ namespace App
 				FirstAngleInput.Enabled = true;
 				PositionInputY.Enabled = true;
 				PositionInputX.Enabled = true;
-				RotationTrackSpeed.Enabled = true;
+				RotationTrackW.Enabled = true;
 				RotationTrackX.Enabled = true;
 				RotationTrackY.Enabled = true;
 				RotationTrackZ.Enabled = true;
@@ -170,18 +170,18 @@ namespace App
 				linkContact.Enabled = false;
 				linkHelp.Enabled = false;
 				linkDonate.Enabled = false;
-				if (ReceiveWorker.IsBusy)
+				if (PlaybackWorker.IsBusy)
 				{
-					ReceiveWorker.CancelAsync();
+					PlaybackWorker.CancelAsync();
 					// The worker stops only when it next looks at the request, and it must be idle
 					// before it is started again.
-					while (ReceiveWorker.IsBusy)
+					while (PlaybackWorker.IsBusy)
 					{
 						System.Threading.Thread.Sleep(0);
 						Application.DoEvents();
 					}
 				}
-				ReceiveWorker.RunWorkerAsync();
+				PlaybackWorker.RunWorkerAsync();
 			}
 		}
 		private void CancelProcessing()
@@ -189,12 +189,12 @@ namespace App
 			if (displayMode == StreamKind.Loading)
 				return;
 
-			if (ReceiveWorker.IsBusy)
+			if (PlaybackWorker.IsBusy)
 			{
 				displayMode = StreamKind.Cancel;
 				// Only requests cancellation and marks the mode. The reset below runs on a later
 				// call, once the worker is idle.
-				ReceiveWorker.CancelAsync();
+				PlaybackWorker.CancelAsync();
 				return;
 			}
 
@@ -232,12 +232,12 @@ namespace App
 			if (displayMode == StreamKind.Saved)
 				return;
 
-			if (ReceiveWorker.IsBusy)
+			if (PlaybackWorker.IsBusy)
 			{
 				// Same pattern: the final state is applied on a later call, after the worker has
 				// stopped.
 				displayMode = StreamKind.Finish;
-				ReceiveWorker.CancelAsync();
+				PlaybackWorker.CancelAsync();
 				return;
 			}
 

@@ -39,12 +39,12 @@ Strings.Get(12361),MessageBoxButtons.OK,MessageBoxIcon.Exclamation);}else{Finish
 private void SetRunningState(bool running){var title=Strings.Get(11138);if(running){Text = title+Strings.Get(15315);ViewMenuExport.Enabled
 = false;if(MainTabs.TabPages.Contains(ExtraTab)){MainTabs.TabPages.Remove(ExtraTab);}
 FirstAngleBar.Enabled = false;PositionTrackY.Enabled = false;PositionTrackZ.Enabled = false;FirstAngleInput.Enabled
-= false;PositionInputY.Enabled = false;PositionInputX.Enabled = false;RotationTrackSpeed.Enabled = false;RotationTrackX.Enabled
+= false;PositionInputY.Enabled = false;PositionInputX.Enabled = false;RotationTrackW.Enabled = false;RotationTrackX.Enabled
 = false;RotationTrackY.Enabled = false;RotationTrackZ.Enabled = false;LinkSupport.Enabled = false;LinkRelease.LinkColor
 = Color.Crimson;StatusBarPanel.Show();}else{Text = title;ViewMenuExport.Enabled = true;if(!MainTabs.TabPages.Contains(ExtraTab))
 {MainTabs.TabPages.Add(ExtraTab);}MainTabs.Update();FirstAngleBar.Enabled = true;PositionTrackY.Enabled
 = true;PositionTrackZ.Enabled = true;FirstAngleInput.Enabled = true;PositionInputY.Enabled = true;PositionInputX.Enabled
-= true;RotationTrackSpeed.Enabled = true;RotationTrackX.Enabled = true;RotationTrackY.Enabled = true;RotationTrackZ.Enabled
+= true;RotationTrackW.Enabled = true;RotationTrackX.Enabled = true;RotationTrackY.Enabled = true;RotationTrackZ.Enabled
 = true;LinkSupport.Enabled = true;LinkRelease.LinkColor = Color.Blue;StatusBarPanel.Hide();}}
 private bool StartListening(){if(AutoReconnect){return true;}remoteIp = IPAddress.None;BufferSize = 
 int.MinValue;BannerCopyright.Text = string.Empty;BannerAuthor.Text = string.Empty;LogoCaption.Text = string.Empty;StatusBarLabel.ForeColor
@@ -53,20 +53,20 @@ Strings.Get(15356);var result=MessageBox.Show(StatusMessage,Strings.Get(15512),M
 EnableTls = false;}try{listener = new TcpListener(LocalAddress,LocalPort);
 var created=listener;if(created == null){StatusMessage = Strings.Get(15541);return false;}listener.Start(1); 
 formatter = new BinaryFormatter();formatter.Binder = new TypeBinder();} catch(Exception ex){StatusMessage = ex.Message;return false;}
-if(SendWorker.IsBusy){listener.Stop();StatusMessage = Strings.Get(15596);return false;}SendWorker.RunWorkerAsync();AutoReconnect = true;return true;}
+if(LiveWorker.IsBusy){listener.Stop();StatusMessage = Strings.Get(15596);return false;}LiveWorker.RunWorkerAsync();AutoReconnect = true;return true;}
 private void StopListening(){if(!AutoReconnect){return;}try{listener.Stop();listener = null;}
-catch(Exception){listener = null;}AutoReconnect = false;if(SendWorker.IsBusy){SendWorker.CancelAsync();Thread.Sleep(0);}}
+catch(Exception){listener = null;}AutoReconnect = false;if(LiveWorker.IsBusy){LiveWorker.CancelAsync();Thread.Sleep(0);}}
 private void ReceiveLoop(object sender, DoWorkEventArgs e){for(;;){client = null;networkStream = null;
-memoryStream = null;if(SendWorker.CancellationPending){e.Cancel = true;return;}
-StatusMessage = Strings.Get(15715);ConversionSucceeded = AcceptClient();if(!ConversionSucceeded){if(SendWorker.CancellationPending)
-{e.Cancel = true;return;}SendWorker.ReportProgress(-4);Thread.Sleep(0);return;}isReceiving=client.Connected;
+memoryStream = null;if(LiveWorker.CancellationPending){e.Cancel = true;return;}
+StatusMessage = Strings.Get(15715);ConversionSucceeded = AcceptClient();if(!ConversionSucceeded){if(LiveWorker.CancellationPending)
+{e.Cancel = true;return;}LiveWorker.ReportProgress(-4);Thread.Sleep(0);return;}isReceiving=client.Connected;
 if(!isReceiving){StatusMessage = Strings.Get(15780);var result=MessageBox.Show(
-StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);SendWorker.ReportProgress(-4);
+StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);LiveWorker.ReportProgress(-4);
 Thread.Sleep(0);return;}if(!networkStream.CanRead){StatusMessage = Strings.Get(15946);
 var failure=MessageBox.Show(StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);
-CloseConnection();SendWorker.ReportProgress(-4);Thread.Sleep(0);return;}sendBuffer = new byte[4];ackBuffer = new byte[1024];
+CloseConnection();LiveWorker.ReportProgress(-4);Thread.Sleep(0);return;}sendBuffer = new byte[4];ackBuffer = new byte[1024];
 memoryStream = new MemoryStream();messageLength = 0;var keepReading=true;StatusMessage = string.Empty;
-for(;keepReading;){keepReading = ReceiveMessage();}SendWorker.ReportProgress(-4);Thread.Sleep(0);CloseConnection();}}
+for(;keepReading;){keepReading = ReceiveMessage();}LiveWorker.ReportProgress(-4);Thread.Sleep(0);CloseConnection();}}
 private void OnReceiveProgress(object sender, ProgressChangedEventArgs e){var progress=e.ProgressPercentage;if(progress == 0){BannerCopyright.Text
 = remoteIp.ToString();BannerAuthor.Text = BufferSize.ToString();LogoCaption.Text = messageLength.ToString();
 StatusBarLabel.ForeColor = Color.ForestGreen;HintLabel.ForeColor = Color.Crimson;IsReady = true;

@@ -48,11 +48,11 @@ namespace App {
             this.RotationTrackX = new System.Windows.Forms.TrackBar();
             this.RotationTrackY = new System.Windows.Forms.TrackBar();
             this.RotationTrackZ = new System.Windows.Forms.TrackBar();
-            this.RotationTextX = new System.Windows.Forms.TextBox();
             this.RotationTextY = new System.Windows.Forms.TextBox();
+            this.RotationTextX = new System.Windows.Forms.TextBox();
+            this.RotationTextW = new System.Windows.Forms.TextBox();
+            this.RotationTrackW = new System.Windows.Forms.TrackBar();
             this.RotationTextZ = new System.Windows.Forms.TextBox();
-            this.RotationTrackSpeed = new System.Windows.Forms.TrackBar();
-            this.RotationTextSpeed = new System.Windows.Forms.TextBox();
             this.ScaleGroup = new System.Windows.Forms.GroupBox();
             this.ScaleLabelMin = new System.Windows.Forms.Label();
             this.ScaleLabelMax = new System.Windows.Forms.Label();
@@ -60,14 +60,14 @@ namespace App {
             this.ScaleUnitCombo = new System.Windows.Forms.ComboBox();
             this.OffsetGroup = new System.Windows.Forms.GroupBox();
             this.OffsetLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.OffsetInputX = new System.Windows.Forms.MaskedTextBox();
-            this.OffsetInputY = new System.Windows.Forms.MaskedTextBox();
-            this.OffsetInputZ = new System.Windows.Forms.MaskedTextBox();
+            this.VectorInputZ = new System.Windows.Forms.MaskedTextBox();
+            this.VectorInputY = new System.Windows.Forms.MaskedTextBox();
+            this.VectorInputX = new System.Windows.Forms.MaskedTextBox();
             this.FilterGroup = new System.Windows.Forms.GroupBox();
             this.FilterLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.FilterInputLow = new System.Windows.Forms.MaskedTextBox();
-            this.FilterInputHigh = new System.Windows.Forms.MaskedTextBox();
-            this.FilterInputGain = new System.Windows.Forms.MaskedTextBox();
+            this.VectorOutputZ = new System.Windows.Forms.MaskedTextBox();
+            this.VectorOutputY = new System.Windows.Forms.MaskedTextBox();
+            this.VectorOutputX = new System.Windows.Forms.MaskedTextBox();
             this.ExportGroup = new System.Windows.Forms.GroupBox();
             this.ImportGroup = new System.Windows.Forms.GroupBox();
             this.CalibrationLayout = new System.Windows.Forms.TableLayoutPanel();
@@ -104,11 +104,11 @@ namespace App {
             this.ConnectionPortCombo = new System.Windows.Forms.ComboBox();
             this.ConnectionProtocolCombo = new System.Windows.Forms.ComboBox();
             this.ConnectionLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.ConnectionHostText = new System.Windows.Forms.TextBox();
-            this.ConnectionPortText = new System.Windows.Forms.TextBox();
-            this.ConnectionUserText = new System.Windows.Forms.TextBox();
-            this.ConnectionPasswordText = new System.Windows.Forms.TextBox();
-            this.ConnectionTimeoutText = new System.Windows.Forms.TextBox();
+            this.InputCell20 = new System.Windows.Forms.TextBox();
+            this.InputCell22 = new System.Windows.Forms.TextBox();
+            this.InputCell11 = new System.Windows.Forms.TextBox();
+            this.InputCell12 = new System.Windows.Forms.TextBox();
+            this.InputCell10 = new System.Windows.Forms.TextBox();
             this.SensorGroup = new System.Windows.Forms.GroupBox();
             this.SensorLabelAccel = new System.Windows.Forms.Label();
             this.SensorLabelGyro = new System.Windows.Forms.Label();
@@ -148,10 +148,10 @@ namespace App {
             this.InputCell02 = new System.Windows.Forms.TextBox();
             this.InputCell01 = new System.Windows.Forms.TextBox();
             this.InputCell00 = new System.Windows.Forms.TextBox();
-            this.LogTextDetail = new System.Windows.Forms.TextBox();
-            this.LogTextNotes = new System.Windows.Forms.TextBox();
-            this.LogTextTrace = new System.Windows.Forms.TextBox();
-            this.LogTextRaw = new System.Windows.Forms.TextBox();
+            this.OutputCell00 = new System.Windows.Forms.TextBox();
+            this.OutputValue3 = new System.Windows.Forms.TextBox();
+            this.OutputCell02 = new System.Windows.Forms.TextBox();
+            this.OutputCell01 = new System.Windows.Forms.TextBox();
             this.InputCell21 = new System.Windows.Forms.TextBox();
             this.LogContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.LogMenuCopy = new System.Windows.Forms.ToolStripMenuItem();
@@ -160,7 +160,7 @@ namespace App {
             this.HeaderLabelMode = new System.Windows.Forms.Label();
             this.HeaderLabelPort = new System.Windows.Forms.Label();
             this.HeaderLabelHost = new System.Windows.Forms.Label();
-            this.HeaderLabelClock = new System.Windows.Forms.Label();
+            this.SingularityLabel = new System.Windows.Forms.Label();
             this.SensorContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.SensorMenuShow = new System.Windows.Forms.ToolStripMenuItem();
             this.SensorMenuHide = new System.Windows.Forms.ToolStripMenuItem();
@@ -199,13 +199,13 @@ namespace App {
             this.ContentLabelSubtitle = new System.Windows.Forms.Label();
             this.ContentLabelNote = new System.Windows.Forms.Label();
             this.ContentLabelFooter = new System.Windows.Forms.Label();
-            this.ReceiveWorker = new System.ComponentModel.BackgroundWorker();
+            this.PlaybackWorker = new System.ComponentModel.BackgroundWorker();
             this.ProgressLabel = new System.Windows.Forms.Label();
             this.ProgressTrack = new System.Windows.Forms.TrackBar();
             this.ProgressPanel = new System.Windows.Forms.Panel();
             this.ProgressTextLabel = new System.Windows.Forms.Label();
             this.LinkRelease = new System.Windows.Forms.LinkLabel();
-            this.SendWorker = new System.ComponentModel.BackgroundWorker();
+            this.LiveWorker = new System.ComponentModel.BackgroundWorker();
             this.StatusBarLabel = new System.Windows.Forms.Label();
             this.StatusBarPanel = new System.Windows.Forms.Panel();
             this.BannerTitle = new System.Windows.Forms.Label();
@@ -218,7 +218,7 @@ namespace App {
             this.LogoSubcaption = new System.Windows.Forms.Label();
             this.LinkHelpOnline = new System.Windows.Forms.LinkLabel();
             this.helpLookup = new System.Windows.Forms.HelpProvider();
-            this.Options = new ExportOptions();
+            this.GlView = new ExportOptions();
             this.HintLabel = new System.Windows.Forms.Label();
             this.GraphContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.GraphMenuZoom = new System.Windows.Forms.ToolStripMenuItem();
@@ -229,7 +229,7 @@ namespace App {
             this.GraphMenuSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.GraphMenuSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.GraphMenuSave = new System.Windows.Forms.ToolStripMenuItem();
-            ((System.ComponentModel.ISupportInitialize)(this.Options)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GlView)).BeginInit();
             this.ContentPanel.SuspendLayout();
             this.ProgressPanel.SuspendLayout();
             this.StatusBarPanel.SuspendLayout();
@@ -268,7 +268,7 @@ namespace App {
             ((System.ComponentModel.ISupportInitialize)(this.FirstAngleBar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PositionTrackY)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PositionTrackZ)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.RotationTrackSpeed)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RotationTrackW)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RotationTrackX)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RotationTrackY)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RotationTrackZ)).BeginInit();
@@ -283,20 +283,20 @@ namespace App {
             ((System.ComponentModel.ISupportInitialize)(this.CalibrationTrack1)).BeginInit();
             this.SuspendLayout();
             // 
-            // Options
+            // GlView
             // 
-            this.Options.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.Options.BackColor = System.Drawing.Color.Black;
-            this.Options.Location = new System.Drawing.Point(8, 8);
-            this.Options.Name = "Options";
-            this.Options.Size = new System.Drawing.Size(480, 440);
-            this.Options.TabIndex = 0;
-            this.HintTooltip.SetToolTip(this.Options, "Drag to turn the view, right-drag or use the wheel to zoom, double-click to reset.");
-            this.Options.Paint += new System.Windows.Forms.PaintEventHandler(this.RenderScene);
-            this.Options.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnMouseDown);
-            this.Options.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMouseMove);
-            this.Options.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.OnMouseWheel);
-            this.Options.DoubleClick += new System.EventHandler(this.OnResetClick);
+            this.GlView.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.GlView.BackColor = System.Drawing.Color.Black;
+            this.GlView.Location = new System.Drawing.Point(8, 8);
+            this.GlView.Name = "GlView";
+            this.GlView.Size = new System.Drawing.Size(480, 440);
+            this.GlView.TabIndex = 0;
+            this.HintTooltip.SetToolTip(this.GlView, "Drag to turn the view, right-drag or use the wheel to zoom, double-click to reset.");
+            this.GlView.Paint += new System.Windows.Forms.PaintEventHandler(this.RenderScene);
+            this.GlView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnMouseDown);
+            this.GlView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMouseMove);
+            this.GlView.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.OnMouseWheel);
+            this.GlView.DoubleClick += new System.EventHandler(this.OnResetClick);
             // 
             // LinkDocumentation
             // 
@@ -745,7 +745,7 @@ namespace App {
             // 
             this.ScaleGroup.Controls.Add(this.ScaleLabelUnit);
             this.ScaleGroup.Controls.Add(this.ScaleUnitCombo);
-            this.ScaleGroup.Controls.Add(this.HeaderLabelClock);
+            this.ScaleGroup.Controls.Add(this.SingularityLabel);
             this.ScaleGroup.Controls.Add(this.ScaleLabelMin);
             this.ScaleGroup.Controls.Add(this.ScaleLabelMax);
             this.ScaleGroup.Location = new System.Drawing.Point(6, 6);
@@ -774,20 +774,20 @@ namespace App {
             this.ScaleUnitCombo.TabIndex = 1;
             this.ScaleUnitCombo.SelectedIndexChanged += new System.EventHandler(this.OnRotationOrderChanged);
             // 
-            // HeaderLabelClock
+            // SingularityLabel
             // 
-            this.HeaderLabelClock.AutoSize = false;
-            this.HeaderLabelClock.BackColor = System.Drawing.Color.Red;
-            this.HeaderLabelClock.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.HeaderLabelClock.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.HeaderLabelClock.Location = new System.Drawing.Point(156, 18);
-            this.HeaderLabelClock.Name = "HeaderLabelClock";
-            this.HeaderLabelClock.Size = new System.Drawing.Size(90, 21);
-            this.HeaderLabelClock.TabIndex = 2;
-            this.HeaderLabelClock.Text = "Singular";
-            this.HeaderLabelClock.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.HintTooltip.SetToolTip(this.HeaderLabelClock, "The rotation is at a singularity of this rotation order");
-            this.HeaderLabelClock.Visible = false;
+            this.SingularityLabel.AutoSize = false;
+            this.SingularityLabel.BackColor = System.Drawing.Color.Red;
+            this.SingularityLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SingularityLabel.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.SingularityLabel.Location = new System.Drawing.Point(156, 18);
+            this.SingularityLabel.Name = "SingularityLabel";
+            this.SingularityLabel.Size = new System.Drawing.Size(90, 21);
+            this.SingularityLabel.TabIndex = 2;
+            this.SingularityLabel.Text = "Singular";
+            this.SingularityLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.HintTooltip.SetToolTip(this.SingularityLabel, "The rotation is at a singularity of this rotation order");
+            this.SingularityLabel.Visible = false;
             // 
             // ScaleLabelMin
             // 
@@ -1024,17 +1024,17 @@ namespace App {
             // RotationLayout
             // 
             this.RotationLayout.Controls.Add(this.RotationUnitLabel, 0, 0);
-            this.RotationLayout.Controls.Add(this.RotationTrackSpeed, 1, 0);
-            this.RotationLayout.Controls.Add(this.RotationTextZ, 2, 0);
+            this.RotationLayout.Controls.Add(this.RotationTrackW, 1, 0);
+            this.RotationLayout.Controls.Add(this.RotationTextW, 2, 0);
             this.RotationLayout.Controls.Add(this.RotationHintLabel, 0, 1);
             this.RotationLayout.Controls.Add(this.RotationTrackX, 1, 1);
-            this.RotationLayout.Controls.Add(this.RotationTextY, 2, 1);
+            this.RotationLayout.Controls.Add(this.RotationTextX, 2, 1);
             this.RotationLayout.Controls.Add(this.RotationRangeLabel, 0, 2);
             this.RotationLayout.Controls.Add(this.RotationTrackY, 1, 2);
-            this.RotationLayout.Controls.Add(this.RotationTextX, 2, 2);
+            this.RotationLayout.Controls.Add(this.RotationTextY, 2, 2);
             this.RotationLayout.Controls.Add(this.RotationValueLabel, 0, 3);
             this.RotationLayout.Controls.Add(this.RotationTrackZ, 1, 3);
-            this.RotationLayout.Controls.Add(this.RotationTextSpeed, 2, 3);
+            this.RotationLayout.Controls.Add(this.RotationTextZ, 2, 3);
             this.RotationLayout.ColumnCount = 3;
             this.RotationLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.RotationLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
@@ -1058,32 +1058,32 @@ namespace App {
             this.RotationUnitLabel.TabIndex = 0;
             this.RotationUnitLabel.Text = "W";
             // 
-            // RotationTrackSpeed
+            // RotationTrackW
             // 
-            this.RotationTrackSpeed.AutoSize = false;
-            this.RotationTrackSpeed.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.RotationTrackSpeed.LargeChange = 100;
-            this.RotationTrackSpeed.Margin = new System.Windows.Forms.Padding(0, 2, 0, 0);
-            this.RotationTrackSpeed.Maximum = 1000;
-            this.RotationTrackSpeed.Minimum = -1000;
-            this.RotationTrackSpeed.Name = "RotationTrackSpeed";
-            this.RotationTrackSpeed.Size = new System.Drawing.Size(100, 30);
-            this.RotationTrackSpeed.SmallChange = 10;
-            this.RotationTrackSpeed.TabIndex = 1;
-            this.RotationTrackSpeed.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.RotationTrackSpeed.Scroll += new System.EventHandler(this.OnRotationXChanged);
+            this.RotationTrackW.AutoSize = false;
+            this.RotationTrackW.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.RotationTrackW.LargeChange = 100;
+            this.RotationTrackW.Margin = new System.Windows.Forms.Padding(0, 2, 0, 0);
+            this.RotationTrackW.Maximum = 1000;
+            this.RotationTrackW.Minimum = -1000;
+            this.RotationTrackW.Name = "RotationTrackW";
+            this.RotationTrackW.Size = new System.Drawing.Size(100, 30);
+            this.RotationTrackW.SmallChange = 10;
+            this.RotationTrackW.TabIndex = 1;
+            this.RotationTrackW.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.RotationTrackW.Scroll += new System.EventHandler(this.OnRotationXChanged);
             // 
-            // RotationTextZ
+            // RotationTextW
             // 
-            this.RotationTextZ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.RotationTextZ.BackColor = System.Drawing.SystemColors.Window;
-            this.RotationTextZ.Name = "RotationTextZ";
-            this.RotationTextZ.ReadOnly = true;
-            this.RotationTextZ.Size = new System.Drawing.Size(80, 20);
-            this.RotationTextZ.TabIndex = 2;
-            this.RotationTextZ.TabStop = false;
-            this.RotationTextZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.RotationTextZ.TextChanged += new System.EventHandler(this.OnTypeZeroSelected);
+            this.RotationTextW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.RotationTextW.BackColor = System.Drawing.SystemColors.Window;
+            this.RotationTextW.Name = "RotationTextW";
+            this.RotationTextW.ReadOnly = true;
+            this.RotationTextW.Size = new System.Drawing.Size(80, 20);
+            this.RotationTextW.TabIndex = 2;
+            this.RotationTextW.TabStop = false;
+            this.RotationTextW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.RotationTextW.TextChanged += new System.EventHandler(this.OnTypeZeroSelected);
             // 
             // RotationHintLabel
             // 
@@ -1109,17 +1109,17 @@ namespace App {
             this.RotationTrackX.TickStyle = System.Windows.Forms.TickStyle.None;
             this.RotationTrackX.Scroll += new System.EventHandler(this.OnRotationYChanged);
             // 
-            // RotationTextY
+            // RotationTextX
             // 
-            this.RotationTextY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.RotationTextY.BackColor = System.Drawing.SystemColors.Window;
-            this.RotationTextY.Name = "RotationTextY";
-            this.RotationTextY.ReadOnly = true;
-            this.RotationTextY.Size = new System.Drawing.Size(80, 20);
-            this.RotationTextY.TabIndex = 5;
-            this.RotationTextY.TabStop = false;
-            this.RotationTextY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.RotationTextY.TextChanged += new System.EventHandler(this.OnTypeOneSelected);
+            this.RotationTextX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.RotationTextX.BackColor = System.Drawing.SystemColors.Window;
+            this.RotationTextX.Name = "RotationTextX";
+            this.RotationTextX.ReadOnly = true;
+            this.RotationTextX.Size = new System.Drawing.Size(80, 20);
+            this.RotationTextX.TabIndex = 5;
+            this.RotationTextX.TabStop = false;
+            this.RotationTextX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.RotationTextX.TextChanged += new System.EventHandler(this.OnTypeOneSelected);
             // 
             // RotationRangeLabel
             // 
@@ -1145,17 +1145,17 @@ namespace App {
             this.RotationTrackY.TickStyle = System.Windows.Forms.TickStyle.None;
             this.RotationTrackY.Scroll += new System.EventHandler(this.OnRotationZChanged);
             // 
-            // RotationTextX
+            // RotationTextY
             // 
-            this.RotationTextX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.RotationTextX.BackColor = System.Drawing.SystemColors.Window;
-            this.RotationTextX.Name = "RotationTextX";
-            this.RotationTextX.ReadOnly = true;
-            this.RotationTextX.Size = new System.Drawing.Size(80, 20);
-            this.RotationTextX.TabIndex = 8;
-            this.RotationTextX.TabStop = false;
-            this.RotationTextX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.RotationTextX.TextChanged += new System.EventHandler(this.OnTypeTwoSelected);
+            this.RotationTextY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.RotationTextY.BackColor = System.Drawing.SystemColors.Window;
+            this.RotationTextY.Name = "RotationTextY";
+            this.RotationTextY.ReadOnly = true;
+            this.RotationTextY.Size = new System.Drawing.Size(80, 20);
+            this.RotationTextY.TabIndex = 8;
+            this.RotationTextY.TabStop = false;
+            this.RotationTextY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.RotationTextY.TextChanged += new System.EventHandler(this.OnTypeTwoSelected);
             // 
             // RotationValueLabel
             // 
@@ -1181,17 +1181,17 @@ namespace App {
             this.RotationTrackZ.TickStyle = System.Windows.Forms.TickStyle.None;
             this.RotationTrackZ.Scroll += new System.EventHandler(this.OnRotationWChanged);
             // 
-            // RotationTextSpeed
+            // RotationTextZ
             // 
-            this.RotationTextSpeed.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.RotationTextSpeed.BackColor = System.Drawing.SystemColors.Window;
-            this.RotationTextSpeed.Name = "RotationTextSpeed";
-            this.RotationTextSpeed.ReadOnly = true;
-            this.RotationTextSpeed.Size = new System.Drawing.Size(80, 20);
-            this.RotationTextSpeed.TabIndex = 11;
-            this.RotationTextSpeed.TabStop = false;
-            this.RotationTextSpeed.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.RotationTextSpeed.TextChanged += new System.EventHandler(this.OnTypeThreeSelected);
+            this.RotationTextZ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.RotationTextZ.BackColor = System.Drawing.SystemColors.Window;
+            this.RotationTextZ.Name = "RotationTextZ";
+            this.RotationTextZ.ReadOnly = true;
+            this.RotationTextZ.Size = new System.Drawing.Size(80, 20);
+            this.RotationTextZ.TabIndex = 11;
+            this.RotationTextZ.TabStop = false;
+            this.RotationTextZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.RotationTextZ.TextChanged += new System.EventHandler(this.OnTypeThreeSelected);
             // 
             // RotationLabelBottom
             // 
@@ -1508,9 +1508,9 @@ namespace App {
             // 
             // OffsetLayout
             // 
-            this.OffsetLayout.Controls.Add(this.OffsetInputZ, 0, 0);
-            this.OffsetLayout.Controls.Add(this.OffsetInputY, 1, 0);
-            this.OffsetLayout.Controls.Add(this.OffsetInputX, 2, 0);
+            this.OffsetLayout.Controls.Add(this.VectorInputX, 0, 0);
+            this.OffsetLayout.Controls.Add(this.VectorInputY, 1, 0);
+            this.OffsetLayout.Controls.Add(this.VectorInputZ, 2, 0);
             this.OffsetLayout.ColumnCount = 3;
             this.OffsetLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
             this.OffsetLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
@@ -1522,32 +1522,32 @@ namespace App {
             this.OffsetLayout.Size = new System.Drawing.Size(222, 30);
             this.OffsetLayout.TabIndex = 0;
             // 
-            // OffsetInputZ
+            // VectorInputX
             // 
-            this.OffsetInputZ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.OffsetInputZ.Name = "OffsetInputZ";
-            this.OffsetInputZ.Size = new System.Drawing.Size(80, 20);
-            this.OffsetInputZ.TabIndex = 0;
-            this.OffsetInputZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.OffsetInputZ.TextChanged += new System.EventHandler(this.OnModeZeroSelected);
+            this.VectorInputX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.VectorInputX.Name = "VectorInputX";
+            this.VectorInputX.Size = new System.Drawing.Size(80, 20);
+            this.VectorInputX.TabIndex = 0;
+            this.VectorInputX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.VectorInputX.TextChanged += new System.EventHandler(this.OnModeZeroSelected);
             // 
-            // OffsetInputY
+            // VectorInputY
             // 
-            this.OffsetInputY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.OffsetInputY.Name = "OffsetInputY";
-            this.OffsetInputY.Size = new System.Drawing.Size(80, 20);
-            this.OffsetInputY.TabIndex = 1;
-            this.OffsetInputY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.OffsetInputY.TextChanged += new System.EventHandler(this.OnModeOneSelected);
+            this.VectorInputY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.VectorInputY.Name = "VectorInputY";
+            this.VectorInputY.Size = new System.Drawing.Size(80, 20);
+            this.VectorInputY.TabIndex = 1;
+            this.VectorInputY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.VectorInputY.TextChanged += new System.EventHandler(this.OnModeOneSelected);
             // 
-            // OffsetInputX
+            // VectorInputZ
             // 
-            this.OffsetInputX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.OffsetInputX.Name = "OffsetInputX";
-            this.OffsetInputX.Size = new System.Drawing.Size(80, 20);
-            this.OffsetInputX.TabIndex = 2;
-            this.OffsetInputX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.OffsetInputX.TextChanged += new System.EventHandler(this.OnModeTwoSelected);
+            this.VectorInputZ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.VectorInputZ.Name = "VectorInputZ";
+            this.VectorInputZ.Size = new System.Drawing.Size(80, 20);
+            this.VectorInputZ.TabIndex = 2;
+            this.VectorInputZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.VectorInputZ.TextChanged += new System.EventHandler(this.OnModeTwoSelected);
             // 
             // FilterGroup
             // 
@@ -1563,9 +1563,9 @@ namespace App {
             // 
             // FilterLayout
             // 
-            this.FilterLayout.Controls.Add(this.FilterInputGain, 0, 0);
-            this.FilterLayout.Controls.Add(this.FilterInputHigh, 1, 0);
-            this.FilterLayout.Controls.Add(this.FilterInputLow, 2, 0);
+            this.FilterLayout.Controls.Add(this.VectorOutputX, 0, 0);
+            this.FilterLayout.Controls.Add(this.VectorOutputY, 1, 0);
+            this.FilterLayout.Controls.Add(this.VectorOutputZ, 2, 0);
             this.FilterLayout.ColumnCount = 3;
             this.FilterLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
             this.FilterLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
@@ -1577,38 +1577,38 @@ namespace App {
             this.FilterLayout.Size = new System.Drawing.Size(222, 30);
             this.FilterLayout.TabIndex = 0;
             // 
-            // FilterInputGain
+            // VectorOutputX
             // 
-            this.FilterInputGain.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.FilterInputGain.BackColor = System.Drawing.SystemColors.Window;
-            this.FilterInputGain.Name = "FilterInputGain";
-            this.FilterInputGain.ReadOnly = true;
-            this.FilterInputGain.Size = new System.Drawing.Size(80, 20);
-            this.FilterInputGain.TabIndex = 0;
-            this.FilterInputGain.TabStop = false;
-            this.FilterInputGain.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.VectorOutputX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.VectorOutputX.BackColor = System.Drawing.SystemColors.Window;
+            this.VectorOutputX.Name = "VectorOutputX";
+            this.VectorOutputX.ReadOnly = true;
+            this.VectorOutputX.Size = new System.Drawing.Size(80, 20);
+            this.VectorOutputX.TabIndex = 0;
+            this.VectorOutputX.TabStop = false;
+            this.VectorOutputX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // FilterInputHigh
+            // VectorOutputY
             // 
-            this.FilterInputHigh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.FilterInputHigh.BackColor = System.Drawing.SystemColors.Window;
-            this.FilterInputHigh.Name = "FilterInputHigh";
-            this.FilterInputHigh.ReadOnly = true;
-            this.FilterInputHigh.Size = new System.Drawing.Size(80, 20);
-            this.FilterInputHigh.TabIndex = 1;
-            this.FilterInputHigh.TabStop = false;
-            this.FilterInputHigh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.VectorOutputY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.VectorOutputY.BackColor = System.Drawing.SystemColors.Window;
+            this.VectorOutputY.Name = "VectorOutputY";
+            this.VectorOutputY.ReadOnly = true;
+            this.VectorOutputY.Size = new System.Drawing.Size(80, 20);
+            this.VectorOutputY.TabIndex = 1;
+            this.VectorOutputY.TabStop = false;
+            this.VectorOutputY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // FilterInputLow
+            // VectorOutputZ
             // 
-            this.FilterInputLow.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.FilterInputLow.BackColor = System.Drawing.SystemColors.Window;
-            this.FilterInputLow.Name = "FilterInputLow";
-            this.FilterInputLow.ReadOnly = true;
-            this.FilterInputLow.Size = new System.Drawing.Size(80, 20);
-            this.FilterInputLow.TabIndex = 2;
-            this.FilterInputLow.TabStop = false;
-            this.FilterInputLow.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.VectorOutputZ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.VectorOutputZ.BackColor = System.Drawing.SystemColors.Window;
+            this.VectorOutputZ.Name = "VectorOutputZ";
+            this.VectorOutputZ.ReadOnly = true;
+            this.VectorOutputZ.Size = new System.Drawing.Size(80, 20);
+            this.VectorOutputZ.TabIndex = 2;
+            this.VectorOutputZ.TabStop = false;
+            this.VectorOutputZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // PresetGroup
             // 
@@ -1780,12 +1780,12 @@ namespace App {
             this.ConnectionLayout.Controls.Add(this.InputCell01, 1, 0);
             this.ConnectionLayout.Controls.Add(this.InputCell02, 2, 0);
             this.ConnectionLayout.Controls.Add(this.InputValue3, 3, 0);
-            this.ConnectionLayout.Controls.Add(this.ConnectionTimeoutText, 0, 1);
-            this.ConnectionLayout.Controls.Add(this.ConnectionUserText, 1, 1);
-            this.ConnectionLayout.Controls.Add(this.ConnectionPasswordText, 2, 1);
-            this.ConnectionLayout.Controls.Add(this.ConnectionHostText, 0, 2);
+            this.ConnectionLayout.Controls.Add(this.InputCell10, 0, 1);
+            this.ConnectionLayout.Controls.Add(this.InputCell11, 1, 1);
+            this.ConnectionLayout.Controls.Add(this.InputCell12, 2, 1);
+            this.ConnectionLayout.Controls.Add(this.InputCell20, 0, 2);
             this.ConnectionLayout.Controls.Add(this.InputCell21, 1, 2);
-            this.ConnectionLayout.Controls.Add(this.ConnectionPortText, 2, 2);
+            this.ConnectionLayout.Controls.Add(this.InputCell22, 2, 2);
             this.ConnectionLayout.ColumnCount = 4;
             this.ConnectionLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.ConnectionLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
@@ -1836,41 +1836,41 @@ namespace App {
             this.InputValue3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.InputValue3.TextChanged += new System.EventHandler(this.OnFourthFieldReset);
             // 
-            // ConnectionTimeoutText
+            // InputCell10
             // 
-            this.ConnectionTimeoutText.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.ConnectionTimeoutText.Name = "ConnectionTimeoutText";
-            this.ConnectionTimeoutText.Size = new System.Drawing.Size(80, 20);
-            this.ConnectionTimeoutText.TabIndex = 4;
-            this.ConnectionTimeoutText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ConnectionTimeoutText.TextChanged += new System.EventHandler(this.OnFifthFieldReset);
+            this.InputCell10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.InputCell10.Name = "InputCell10";
+            this.InputCell10.Size = new System.Drawing.Size(80, 20);
+            this.InputCell10.TabIndex = 4;
+            this.InputCell10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.InputCell10.TextChanged += new System.EventHandler(this.OnFifthFieldReset);
             // 
-            // ConnectionUserText
+            // InputCell11
             // 
-            this.ConnectionUserText.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.ConnectionUserText.Name = "ConnectionUserText";
-            this.ConnectionUserText.Size = new System.Drawing.Size(80, 20);
-            this.ConnectionUserText.TabIndex = 5;
-            this.ConnectionUserText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ConnectionUserText.TextChanged += new System.EventHandler(this.OnSixthFieldReset);
+            this.InputCell11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.InputCell11.Name = "InputCell11";
+            this.InputCell11.Size = new System.Drawing.Size(80, 20);
+            this.InputCell11.TabIndex = 5;
+            this.InputCell11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.InputCell11.TextChanged += new System.EventHandler(this.OnSixthFieldReset);
             // 
-            // ConnectionPasswordText
+            // InputCell12
             // 
-            this.ConnectionPasswordText.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.ConnectionPasswordText.Name = "ConnectionPasswordText";
-            this.ConnectionPasswordText.Size = new System.Drawing.Size(80, 20);
-            this.ConnectionPasswordText.TabIndex = 6;
-            this.ConnectionPasswordText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ConnectionPasswordText.TextChanged += new System.EventHandler(this.OnSeventhFieldReset);
+            this.InputCell12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.InputCell12.Name = "InputCell12";
+            this.InputCell12.Size = new System.Drawing.Size(80, 20);
+            this.InputCell12.TabIndex = 6;
+            this.InputCell12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.InputCell12.TextChanged += new System.EventHandler(this.OnSeventhFieldReset);
             // 
-            // ConnectionHostText
+            // InputCell20
             // 
-            this.ConnectionHostText.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.ConnectionHostText.Name = "ConnectionHostText";
-            this.ConnectionHostText.Size = new System.Drawing.Size(80, 20);
-            this.ConnectionHostText.TabIndex = 7;
-            this.ConnectionHostText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ConnectionHostText.TextChanged += new System.EventHandler(this.OnEighthFieldReset);
+            this.InputCell20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.InputCell20.Name = "InputCell20";
+            this.InputCell20.Size = new System.Drawing.Size(80, 20);
+            this.InputCell20.TabIndex = 7;
+            this.InputCell20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.InputCell20.TextChanged += new System.EventHandler(this.OnEighthFieldReset);
             // 
             // InputCell21
             // 
@@ -1881,14 +1881,14 @@ namespace App {
             this.InputCell21.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.InputCell21.TextChanged += new System.EventHandler(this.OnNinthFieldReset);
             // 
-            // ConnectionPortText
+            // InputCell22
             // 
-            this.ConnectionPortText.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.ConnectionPortText.Name = "ConnectionPortText";
-            this.ConnectionPortText.Size = new System.Drawing.Size(80, 20);
-            this.ConnectionPortText.TabIndex = 9;
-            this.ConnectionPortText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ConnectionPortText.TextChanged += new System.EventHandler(this.OnTenthFieldReset);
+            this.InputCell22.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.InputCell22.Name = "InputCell22";
+            this.InputCell22.Size = new System.Drawing.Size(80, 20);
+            this.InputCell22.TabIndex = 9;
+            this.InputCell22.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.InputCell22.TextChanged += new System.EventHandler(this.OnTenthFieldReset);
             // 
             // SensorGroup
             // 
@@ -1974,10 +1974,10 @@ namespace App {
             // 
             // SensorLayout
             // 
-            this.SensorLayout.Controls.Add(this.LogTextDetail, 0, 0);
-            this.SensorLayout.Controls.Add(this.LogTextRaw, 1, 0);
-            this.SensorLayout.Controls.Add(this.LogTextTrace, 2, 0);
-            this.SensorLayout.Controls.Add(this.LogTextNotes, 3, 0);
+            this.SensorLayout.Controls.Add(this.OutputCell00, 0, 0);
+            this.SensorLayout.Controls.Add(this.OutputCell01, 1, 0);
+            this.SensorLayout.Controls.Add(this.OutputCell02, 2, 0);
+            this.SensorLayout.Controls.Add(this.OutputValue3, 3, 0);
             this.SensorLayout.Controls.Add(this.OutputCell10, 0, 1);
             this.SensorLayout.Controls.Add(this.OutputCell11, 1, 1);
             this.SensorLayout.Controls.Add(this.OutputCell12, 2, 1);
@@ -1998,49 +1998,49 @@ namespace App {
             this.SensorLayout.Size = new System.Drawing.Size(404, 84);
             this.SensorLayout.TabIndex = 7;
             // 
-            // LogTextDetail
+            // OutputCell00
             // 
-            this.LogTextDetail.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.LogTextDetail.BackColor = System.Drawing.SystemColors.Window;
-            this.LogTextDetail.Name = "LogTextDetail";
-            this.LogTextDetail.ReadOnly = true;
-            this.LogTextDetail.Size = new System.Drawing.Size(80, 20);
-            this.LogTextDetail.TabIndex = 0;
-            this.LogTextDetail.TabStop = false;
-            this.LogTextDetail.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.OutputCell00.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.OutputCell00.BackColor = System.Drawing.SystemColors.Window;
+            this.OutputCell00.Name = "OutputCell00";
+            this.OutputCell00.ReadOnly = true;
+            this.OutputCell00.Size = new System.Drawing.Size(80, 20);
+            this.OutputCell00.TabIndex = 0;
+            this.OutputCell00.TabStop = false;
+            this.OutputCell00.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // LogTextRaw
+            // OutputCell01
             // 
-            this.LogTextRaw.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.LogTextRaw.BackColor = System.Drawing.SystemColors.Window;
-            this.LogTextRaw.Name = "LogTextRaw";
-            this.LogTextRaw.ReadOnly = true;
-            this.LogTextRaw.Size = new System.Drawing.Size(80, 20);
-            this.LogTextRaw.TabIndex = 1;
-            this.LogTextRaw.TabStop = false;
-            this.LogTextRaw.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.OutputCell01.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.OutputCell01.BackColor = System.Drawing.SystemColors.Window;
+            this.OutputCell01.Name = "OutputCell01";
+            this.OutputCell01.ReadOnly = true;
+            this.OutputCell01.Size = new System.Drawing.Size(80, 20);
+            this.OutputCell01.TabIndex = 1;
+            this.OutputCell01.TabStop = false;
+            this.OutputCell01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // LogTextTrace
+            // OutputCell02
             // 
-            this.LogTextTrace.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.LogTextTrace.BackColor = System.Drawing.SystemColors.Window;
-            this.LogTextTrace.Name = "LogTextTrace";
-            this.LogTextTrace.ReadOnly = true;
-            this.LogTextTrace.Size = new System.Drawing.Size(80, 20);
-            this.LogTextTrace.TabIndex = 2;
-            this.LogTextTrace.TabStop = false;
-            this.LogTextTrace.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.OutputCell02.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.OutputCell02.BackColor = System.Drawing.SystemColors.Window;
+            this.OutputCell02.Name = "OutputCell02";
+            this.OutputCell02.ReadOnly = true;
+            this.OutputCell02.Size = new System.Drawing.Size(80, 20);
+            this.OutputCell02.TabIndex = 2;
+            this.OutputCell02.TabStop = false;
+            this.OutputCell02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // LogTextNotes
+            // OutputValue3
             // 
-            this.LogTextNotes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.LogTextNotes.BackColor = System.Drawing.SystemColors.Window;
-            this.LogTextNotes.Name = "LogTextNotes";
-            this.LogTextNotes.ReadOnly = true;
-            this.LogTextNotes.Size = new System.Drawing.Size(80, 20);
-            this.LogTextNotes.TabIndex = 3;
-            this.LogTextNotes.TabStop = false;
-            this.LogTextNotes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.OutputValue3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.OutputValue3.BackColor = System.Drawing.SystemColors.Window;
+            this.OutputValue3.Name = "OutputValue3";
+            this.OutputValue3.ReadOnly = true;
+            this.OutputValue3.Size = new System.Drawing.Size(80, 20);
+            this.OutputValue3.TabIndex = 3;
+            this.OutputValue3.TabStop = false;
+            this.OutputValue3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // OutputCell10
             // 
@@ -2607,21 +2607,21 @@ namespace App {
             this.RefreshTimer.Interval = 33;
             this.RefreshTimer.Tick += new System.EventHandler(this.OnIdleTick);
             // 
-            // ReceiveWorker
+            // PlaybackWorker
             // 
-            this.ReceiveWorker.WorkerReportsProgress = true;
-            this.ReceiveWorker.WorkerSupportsCancellation = true;
-            this.ReceiveWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.RunTimingLoop);
-            this.ReceiveWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.OnTimingProgress);
-            this.ReceiveWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnTimingCompleted);
+            this.PlaybackWorker.WorkerReportsProgress = true;
+            this.PlaybackWorker.WorkerSupportsCancellation = true;
+            this.PlaybackWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.RunTimingLoop);
+            this.PlaybackWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.OnTimingProgress);
+            this.PlaybackWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnTimingCompleted);
             // 
-            // SendWorker
+            // LiveWorker
             // 
-            this.SendWorker.WorkerReportsProgress = true;
-            this.SendWorker.WorkerSupportsCancellation = true;
-            this.SendWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ReceiveLoop);
-            this.SendWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.OnReceiveProgress);
-            this.SendWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnReceiveCompleted);
+            this.LiveWorker.WorkerReportsProgress = true;
+            this.LiveWorker.WorkerSupportsCancellation = true;
+            this.LiveWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ReceiveLoop);
+            this.LiveWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.OnReceiveProgress);
+            this.LiveWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnReceiveCompleted);
             // 
             // MainForm
             // 
@@ -2640,7 +2640,7 @@ namespace App {
             this.Controls.Add(this.ProgressPanel);
             this.Controls.Add(this.ContentPanel);
             this.Controls.Add(this.LinkDocumentation);
-            this.Controls.Add(this.Options);
+            this.Controls.Add(this.GlView);
             this.MinimumSize = new System.Drawing.Size(1016, 738);
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -2711,7 +2711,7 @@ namespace App {
             ((System.ComponentModel.ISupportInitialize)(this.FirstAngleBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PositionTrackY)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PositionTrackZ)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.RotationTrackSpeed)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RotationTrackW)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RotationTrackX)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RotationTrackY)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RotationTrackZ)).EndInit();
@@ -2724,7 +2724,7 @@ namespace App {
             ((System.ComponentModel.ISupportInitialize)(this.CalibrationTrack4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CalibrationTrack3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CalibrationTrack1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Options)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GlView)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -2783,22 +2783,22 @@ namespace App {
                             return;
 
                         d[0, 2] = v;
-                        v = ParseInput(this.ConnectionTimeoutText, @"Element-21");
+                        v = ParseInput(this.InputCell10, @"Element-21");
                         if (double.IsNaN(v))
                             return;
 
                         d[1, 0] = v;
-                        v = ParseInput(this.ConnectionUserText, @"Element-22");
+                        v = ParseInput(this.InputCell11, @"Element-22");
                         if (double.IsNaN(v))
                             return;
 
                         d[1, 1] = v;
-                        v = ParseInput(this.ConnectionPasswordText, @"Element-23");
+                        v = ParseInput(this.InputCell12, @"Element-23");
                         if (double.IsNaN(v))
                             return;
 
                         d[1, 2] = v;
-                        v = ParseInput(this.ConnectionHostText, @"Element-31");
+                        v = ParseInput(this.InputCell20, @"Element-31");
                         if (double.IsNaN(v))
                             return;
 
@@ -2808,7 +2808,7 @@ namespace App {
                             return;
 
                         d[2, 1] = v;
-                        v = ParseInput(this.ConnectionPortText, @"Element-33");
+                        v = ParseInput(this.InputCell22, @"Element-33");
                         if (double.IsNaN(v))
                             return;
 
@@ -2961,16 +2961,16 @@ namespace App {
                 switch (OutputType) {
                     case ns_quaternion.ConvertList.AngleAxis:
                         var s = (double[])r;
-                        LogTextDetail.Text = s[0].ToString(AngleFormat);
-                        LogTextRaw.Text = s[1].ToString(ValueFormat);
-                        LogTextTrace.Text = s[2].ToString(ValueFormat);
-                        LogTextNotes.Text = s[3].ToString(ValueFormat);
+                        OutputCell00.Text = s[0].ToString(AngleFormat);
+                        OutputCell01.Text = s[1].ToString(ValueFormat);
+                        OutputCell02.Text = s[2].ToString(ValueFormat);
+                        OutputValue3.Text = s[3].ToString(ValueFormat);
                         break;
                     case ns_quaternion.ConvertList.DCM:
                         var t = (double[,])r;
-                        LogTextDetail.Text = t[0, 0].ToString(MatrixFormat);
-                        LogTextRaw.Text = t[0, 1].ToString(MatrixFormat);
-                        LogTextTrace.Text = t[0, 2].ToString(MatrixFormat);
+                        OutputCell00.Text = t[0, 0].ToString(MatrixFormat);
+                        OutputCell01.Text = t[0, 1].ToString(MatrixFormat);
+                        OutputCell02.Text = t[0, 2].ToString(MatrixFormat);
                         OutputCell10.Text = t[1, 0].ToString(MatrixFormat);
                         OutputCell11.Text = t[1, 1].ToString(MatrixFormat);
                         OutputCell12.Text = t[1, 2].ToString(MatrixFormat);
@@ -2980,16 +2980,16 @@ namespace App {
                         break;
                     case ns_quaternion.ConvertList.EulerAngles:
                         var u = (double[])r;
-                        LogTextDetail.Text = u[0].ToString(AngleFormat);
-                        LogTextRaw.Text = u[1].ToString(AngleFormat);
-                        LogTextTrace.Text = u[2].ToString(AngleFormat);
+                        OutputCell00.Text = u[0].ToString(AngleFormat);
+                        OutputCell01.Text = u[1].ToString(AngleFormat);
+                        OutputCell02.Text = u[2].ToString(AngleFormat);
                         break;
                     case ns_quaternion.ConvertList.Quaternion:
                         var v = (Quaternion) r;
-                        LogTextDetail.Text = v.W.ToString(ValueFormat);
-                        LogTextRaw.Text = v.X.ToString(ValueFormat);
-                        LogTextTrace.Text = v.Y.ToString(ValueFormat);
-                        LogTextNotes.Text = v.Z.ToString(ValueFormat);
+                        OutputCell00.Text = v.W.ToString(ValueFormat);
+                        OutputCell01.Text = v.X.ToString(ValueFormat);
+                        OutputCell02.Text = v.Y.ToString(ValueFormat);
+                        OutputValue3.Text = v.Z.ToString(ValueFormat);
                         break;
                 }
             } catch (Exception e) {

@@ -102,11 +102,11 @@ namespace App
         private System.Windows.Forms.TrackBar RotationTrackX;
         private System.Windows.Forms.TrackBar RotationTrackY;
         private System.Windows.Forms.TrackBar RotationTrackZ;
-        private System.Windows.Forms.TextBox RotationTextX;
         private System.Windows.Forms.TextBox RotationTextY;
+        private System.Windows.Forms.TextBox RotationTextX;
+        private System.Windows.Forms.TextBox RotationTextW;
+        private System.Windows.Forms.TrackBar RotationTrackW;
         private System.Windows.Forms.TextBox RotationTextZ;
-        private System.Windows.Forms.TrackBar RotationTrackSpeed;
-        private System.Windows.Forms.TextBox RotationTextSpeed;
         private System.Windows.Forms.GroupBox ScaleGroup;
         private System.Windows.Forms.Label ScaleLabelMin;
         private System.Windows.Forms.Label ScaleLabelMax;
@@ -114,14 +114,14 @@ namespace App
         private System.Windows.Forms.ComboBox ScaleUnitCombo;
         private System.Windows.Forms.GroupBox OffsetGroup;
         private System.Windows.Forms.TableLayoutPanel OffsetLayout;
-        private System.Windows.Forms.MaskedTextBox OffsetInputX;
-        private System.Windows.Forms.MaskedTextBox OffsetInputY;
-        private System.Windows.Forms.MaskedTextBox OffsetInputZ;
+        private System.Windows.Forms.MaskedTextBox VectorInputZ;
+        private System.Windows.Forms.MaskedTextBox VectorInputY;
+        private System.Windows.Forms.MaskedTextBox VectorInputX;
         private System.Windows.Forms.GroupBox FilterGroup;
         private System.Windows.Forms.TableLayoutPanel FilterLayout;
-        private System.Windows.Forms.MaskedTextBox FilterInputLow;
-        private System.Windows.Forms.MaskedTextBox FilterInputHigh;
-        private System.Windows.Forms.MaskedTextBox FilterInputGain;
+        private System.Windows.Forms.MaskedTextBox VectorOutputZ;
+        private System.Windows.Forms.MaskedTextBox VectorOutputY;
+        private System.Windows.Forms.MaskedTextBox VectorOutputX;
         private System.Windows.Forms.GroupBox ExportGroup;
         private System.Windows.Forms.GroupBox ImportGroup;
         private System.Windows.Forms.TableLayoutPanel CalibrationLayout;
@@ -158,11 +158,11 @@ namespace App
         private System.Windows.Forms.ComboBox ConnectionPortCombo;
         private System.Windows.Forms.ComboBox ConnectionProtocolCombo;
         private System.Windows.Forms.TableLayoutPanel ConnectionLayout;
-        private System.Windows.Forms.TextBox ConnectionHostText;
-        private System.Windows.Forms.TextBox ConnectionPortText;
-        private System.Windows.Forms.TextBox ConnectionUserText;
-        private System.Windows.Forms.TextBox ConnectionPasswordText;
-        private System.Windows.Forms.TextBox ConnectionTimeoutText;
+        private System.Windows.Forms.TextBox InputCell20;
+        private System.Windows.Forms.TextBox InputCell22;
+        private System.Windows.Forms.TextBox InputCell11;
+        private System.Windows.Forms.TextBox InputCell12;
+        private System.Windows.Forms.TextBox InputCell10;
         private System.Windows.Forms.GroupBox SensorGroup;
         private System.Windows.Forms.Label SensorLabelAccel;
         private System.Windows.Forms.Label SensorLabelGyro;
@@ -202,10 +202,10 @@ namespace App
         private System.Windows.Forms.TextBox InputCell02;
         private System.Windows.Forms.TextBox InputCell01;
         private System.Windows.Forms.TextBox InputCell00;
-        private System.Windows.Forms.TextBox LogTextDetail;
-        private System.Windows.Forms.TextBox LogTextNotes;
-        private System.Windows.Forms.TextBox LogTextTrace;
-        private System.Windows.Forms.TextBox LogTextRaw;
+        private System.Windows.Forms.TextBox OutputCell00;
+        private System.Windows.Forms.TextBox OutputValue3;
+        private System.Windows.Forms.TextBox OutputCell02;
+        private System.Windows.Forms.TextBox OutputCell01;
         private System.Windows.Forms.TextBox InputCell21;
         private System.Windows.Forms.ContextMenuStrip LogContextMenu;
         private System.Windows.Forms.ToolStripMenuItem LogMenuCopy;
@@ -214,7 +214,7 @@ namespace App
         private System.Windows.Forms.Label HeaderLabelMode;
         private System.Windows.Forms.Label HeaderLabelPort;
         private System.Windows.Forms.Label HeaderLabelHost;
-        private System.Windows.Forms.Label HeaderLabelClock;
+        private System.Windows.Forms.Label SingularityLabel;
 
         private System.Windows.Forms.ContextMenuStrip SensorContextMenu;
         private System.Windows.Forms.ToolStripMenuItem SensorMenuShow;
@@ -269,16 +269,16 @@ namespace App
         /// which come back on the UI thread when the worker is started from it, or through
         /// Control.Invoke.
         /// </summary>
-        private System.ComponentModel.BackgroundWorker ReceiveWorker;
+        private System.ComponentModel.BackgroundWorker PlaybackWorker;
         private System.Windows.Forms.Label ProgressLabel;
         private System.Windows.Forms.TrackBar ProgressTrack;
         private System.Windows.Forms.Panel ProgressPanel;
         private System.Windows.Forms.Label ProgressTextLabel;
         private System.Windows.Forms.LinkLabel LinkRelease;
         /// <summary>
-        /// The same threading rule as for ReceiveWorker applies to this worker.
+        /// The same threading rule as for PlaybackWorker applies to this worker.
         /// </summary>
-        private System.ComponentModel.BackgroundWorker SendWorker;
+        private System.ComponentModel.BackgroundWorker LiveWorker;
         private System.Windows.Forms.Label StatusBarLabel;
         private System.Windows.Forms.Panel StatusBarPanel;
         private System.Windows.Forms.Label BannerTitle;
@@ -291,7 +291,7 @@ namespace App
         private System.Windows.Forms.Label LogoSubcaption;
         private System.Windows.Forms.LinkLabel LinkHelpOnline;
         private System.Windows.Forms.HelpProvider helpLookup;
-        public ExportOptions Options;
+        public ExportOptions GlView;
         private System.Windows.Forms.Label HintLabel;
         private System.Windows.Forms.ContextMenuStrip GraphContextMenu;
         private System.Windows.Forms.ToolStripMenuItem GraphMenuZoom;

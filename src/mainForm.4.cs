@@ -213,11 +213,9 @@ namespace App
                 eulerBuffer[1] = pitchAxisGroup.Values[1];
                 eulerBuffer[2] = pitchAxisGroup.Values[2];
 
-                // The boxes are filled in reverse: slot 0 goes to the Z box and slot 2 to the X
-                // box.
-                OffsetInputZ.Text = eulerBuffer[0].ToString(EulerFormat);
-                OffsetInputY.Text = eulerBuffer[1].ToString(EulerFormat);
-                OffsetInputX.Text = eulerBuffer[2].ToString(EulerFormat);
+                VectorInputX.Text = eulerBuffer[0].ToString(EulerFormat);
+                VectorInputY.Text = eulerBuffer[1].ToString(EulerFormat);
+                VectorInputZ.Text = eulerBuffer[2].ToString(EulerFormat);
             }
 
             UpdateVectorDisplay();
@@ -242,27 +240,27 @@ namespace App
             switch (OutputType)
             {
                 case ns_quaternion.ConvertList.EulerAngles:
-                    eulerOption.Values[0] = ParseInput(LogTextDetail, Strings.Get(12661));
-                    eulerOption.Values[1] = ParseInput(LogTextRaw, Strings.Get(12688));
-                    eulerOption.Values[2] = ParseInput(LogTextTrace, Strings.Get(12715));
+                    eulerOption.Values[0] = ParseInput(OutputCell00, Strings.Get(12661));
+                    eulerOption.Values[1] = ParseInput(OutputCell01, Strings.Get(12688));
+                    eulerOption.Values[2] = ParseInput(OutputCell02, Strings.Get(12715));
                     break;
                 case ns_quaternion.ConvertList.AngleAxis:
-                    angleAxisOption.Values[0] = ParseInput(LogTextDetail, Strings.Get(12742));
-                    angleAxisOption.Values[1] = ParseInput(LogTextRaw, Strings.Get(12765));
-                    angleAxisOption.Values[2] = ParseInput(LogTextTrace, Strings.Get(12810));
-                    angleAxisOption.Values[3] = ParseInput(LogTextNotes, Strings.Get(12855));
+                    angleAxisOption.Values[0] = ParseInput(OutputCell00, Strings.Get(12742));
+                    angleAxisOption.Values[1] = ParseInput(OutputCell01, Strings.Get(12765));
+                    angleAxisOption.Values[2] = ParseInput(OutputCell02, Strings.Get(12810));
+                    angleAxisOption.Values[3] = ParseInput(OutputValue3, Strings.Get(12855));
                     break;
                 case ns_quaternion.ConvertList.Quaternion:
-                    quaternionOption.Values[0] = ParseInput(LogTextDetail, Strings.Get(12900));
-                    quaternionOption.Values[1] = ParseInput(LogTextRaw, Strings.Get(12947));
-                    quaternionOption.Values[2] = ParseInput(LogTextTrace, Strings.Get(12994));
-                    quaternionOption.Values[3] = ParseInput(LogTextNotes, Strings.Get(13041));
+                    quaternionOption.Values[0] = ParseInput(OutputCell00, Strings.Get(12900));
+                    quaternionOption.Values[1] = ParseInput(OutputCell01, Strings.Get(12947));
+                    quaternionOption.Values[2] = ParseInput(OutputCell02, Strings.Get(12994));
+                    quaternionOption.Values[3] = ParseInput(OutputValue3, Strings.Get(13041));
                     break;
                 // The nine matrix entries use the same row-major slots as FlattenMatrixToBuffer.
                 case ns_quaternion.ConvertList.DCM:
-                    dcmOption.Values[0] = ParseInput(LogTextDetail, Strings.Get(13088));
-                    dcmOption.Values[1] = ParseInput(LogTextRaw, Strings.Get(13121));
-                    dcmOption.Values[2] = ParseInput(LogTextTrace, Strings.Get(13154));
+                    dcmOption.Values[0] = ParseInput(OutputCell00, Strings.Get(13088));
+                    dcmOption.Values[1] = ParseInput(OutputCell01, Strings.Get(13121));
+                    dcmOption.Values[2] = ParseInput(OutputCell02, Strings.Get(13154));
                     dcmOption.Values[3] = ParseInput(OutputCell10, Strings.Get(13187));
                     dcmOption.Values[4] = ParseInput(OutputCell11, Strings.Get(13220));
                     dcmOption.Values[5] = ParseInput(OutputCell12, Strings.Get(13253));
@@ -300,12 +298,12 @@ namespace App
                     dcmOption.Values[0] = ParseInput(InputCell00, Strings.Get(13088));
                     dcmOption.Values[1] = ParseInput(InputCell01, Strings.Get(13121));
                     dcmOption.Values[2] = ParseInput(InputCell02, Strings.Get(13154));
-                    dcmOption.Values[3] = ParseInput(ConnectionTimeoutText, Strings.Get(13187));
-                    dcmOption.Values[4] = ParseInput(ConnectionUserText, Strings.Get(13220));
-                    dcmOption.Values[5] = ParseInput(ConnectionPasswordText, Strings.Get(13253));
-                    dcmOption.Values[6] = ParseInput(ConnectionHostText, Strings.Get(13286));
+                    dcmOption.Values[3] = ParseInput(InputCell10, Strings.Get(13187));
+                    dcmOption.Values[4] = ParseInput(InputCell11, Strings.Get(13220));
+                    dcmOption.Values[5] = ParseInput(InputCell12, Strings.Get(13253));
+                    dcmOption.Values[6] = ParseInput(InputCell20, Strings.Get(13286));
                     dcmOption.Values[7] = ParseInput(InputCell21, Strings.Get(13319));
-                    dcmOption.Values[8] = ParseInput(ConnectionPortText, Strings.Get(13352));
+                    dcmOption.Values[8] = ParseInput(InputCell22, Strings.Get(13352));
                     break;
             }
         }

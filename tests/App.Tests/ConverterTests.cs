@@ -10,8 +10,8 @@ namespace App.Tests
     /// <summary>Converter tab, its panel menus, the DCM tools, the about box and the help link.</summary>
     public class ConverterTests
     {
-        private static readonly string[] InputDcm = { "InputCell00", "InputCell01", "InputCell02", "ConnectionTimeoutText", "ConnectionUserText", "ConnectionPasswordText", "ConnectionHostText", "InputCell21", "ConnectionPortText" };
-        private static readonly string[] OutputDcm = { "LogTextDetail", "LogTextRaw", "LogTextTrace", "OutputCell10", "OutputCell11", "OutputCell12", "OutputCell20", "OutputCell21", "OutputCell22" };
+        private static readonly string[] InputDcm = { "InputCell00", "InputCell01", "InputCell02", "InputCell10", "InputCell11", "InputCell12", "InputCell20", "InputCell21", "InputCell22" };
+        private static readonly string[] OutputDcm = { "OutputCell00", "OutputCell01", "OutputCell02", "OutputCell10", "OutputCell11", "OutputCell12", "OutputCell20", "OutputCell21", "OutputCell22" };
 
         private static string[] InputFields(ConvertList kind)
         {
@@ -20,7 +20,7 @@ namespace App.Tests
 
         private static string[] OutputFields(ConvertList kind)
         {
-            return kind == ConvertList.DCM ? OutputDcm : OutputDcm.Take(3).Concat(kind == ConvertList.EulerAngles ? new string[0] : new[] { "LogTextNotes" }).ToArray();
+            return kind == ConvertList.DCM ? OutputDcm : OutputDcm.Take(3).Concat(kind == ConvertList.EulerAngles ? new string[0] : new[] { "OutputValue3" }).ToArray();
         }
 
         private static readonly ConvertList[] Kinds = { ConvertList.EulerAngles, ConvertList.Quaternion, ConvertList.AngleAxis, ConvertList.DCM };
@@ -69,7 +69,7 @@ namespace App.Tests
                 {
                     Choose(form, "PresetCombo", kind);
                     Assert.Equal(kind == ConvertList.Quaternion || kind == ConvertList.AngleAxis, Box(form, "InputValue3").Visible);
-                    Assert.Equal(kind == ConvertList.DCM, Box(form, "ConnectionPortText").Visible);
+                    Assert.Equal(kind == ConvertList.DCM, Box(form, "InputCell22").Visible);
                     Assert.Equal(kind == ConvertList.EulerAngles, Ui.Get<ComboBox>(form, "ConnectionProtocolCombo").Visible);
                     var targets = Ui.Get<ComboBox>(form, "ConnectionPortCombo").Items.Cast<ConvertList>().ToList();
                     Assert.Equal(kind == ConvertList.EulerAngles, targets.Contains(kind));
@@ -79,7 +79,7 @@ namespace App.Tests
                 foreach (var kind in Kinds)
                 {
                     Choose(form, "ConnectionPortCombo", kind);
-                    Assert.Equal(kind == ConvertList.Quaternion || kind == ConvertList.AngleAxis, Box(form, "LogTextNotes").Visible);
+                    Assert.Equal(kind == ConvertList.Quaternion || kind == ConvertList.AngleAxis, Box(form, "OutputValue3").Visible);
                     Assert.Equal(kind == ConvertList.DCM, Box(form, "OutputCell22").Visible);
                     Assert.Equal(kind == ConvertList.EulerAngles, Ui.Get<ComboBox>(form, "SensorRateCombo").Visible);
                 }
@@ -99,10 +99,10 @@ namespace App.Tests
                 Assert.StartsWith("Double Value Required", Ui.Shown[0]);
 
                 Ui.Call(form, "SetConnectionState", true);
-                Box(form, "LogTextDetail").Text = "0.5";
+                Box(form, "OutputCell00").Text = "0.5";
                 Box(form, "InputCell01").Text = "0.5";
                 Assert.True(Ui.Get<Label>(form, "FooterLabelLeft").Visible);
-                Assert.Equal(0.0, double.Parse(Box(form, "LogTextDetail").Text));
+                Assert.Equal(0.0, double.Parse(Box(form, "OutputCell00").Text));
             });
         }
 
@@ -114,7 +114,7 @@ namespace App.Tests
             WithConverter(form =>
             {
                 Choose(form, "PresetCombo", ConvertList.DCM);
-                foreach (var name in new[] { "InputCell00", "ConnectionUserText", "ConnectionPortText" })
+                foreach (var name in new[] { "InputCell00", "InputCell11", "InputCell22" })
                     Box(form, name).Text = "0.99991";
                 Ui.Answer = DialogResult.Yes;
                 Ui.Shown.Clear();

@@ -47,7 +47,7 @@ namespace App.Tests
             Ui.Run(() =>
             {
                 Ui.Call(form, "StopListening");
-                var worker = Ui.Get<System.ComponentModel.BackgroundWorker>(form, "SendWorker");
+                var worker = Ui.Get<System.ComponentModel.BackgroundWorker>(form, "LiveWorker");
                 for (var i = 0; i < 100 && worker.IsBusy; i++) Ui.Pump(20);
                 Assert.False(worker.IsBusy);
                 form.Close();
@@ -134,10 +134,10 @@ namespace App.Tests
                         // Being connected alone leaves the shown rotation as it was.
                         Ui.Run(() =>
                         {
-                            var shown = Ui.Get<TextBox>(form, "RotationTextZ").Text;
+                            var shown = Ui.Get<TextBox>(form, "RotationTextW").Text;
                             Assert.True(PumpUntil(() => Ui.Get<Label>(form, "BannerCopyright").Text == "127.0.0.1"));
                             Ui.Pump(100);
-                            Assert.Equal(shown, Ui.Get<TextBox>(form, "RotationTextZ").Text);
+                            Assert.Equal(shown, Ui.Get<TextBox>(form, "RotationTextW").Text);
                         });
                         var q = Quat(angles[0], angles[1], angles[2]);
                         Send(c, 0.5, q[0], q[1], q[2], q[3], angles[0] < 0);
@@ -145,10 +145,10 @@ namespace App.Tests
                         Ui.Run(() =>
                         {
                             Assert.True(PumpUntil(() => Angles(form) == expected), Angles(form) + " <> " + expected);
-                            Assert.Equal(q[0].ToString("F4"), Ui.Get<TextBox>(form, "RotationTextZ").Text);
-                            Assert.Equal(q[1].ToString("F4"), Ui.Get<TextBox>(form, "RotationTextY").Text);
-                            Assert.Equal(q[2].ToString("F4"), Ui.Get<TextBox>(form, "RotationTextX").Text);
-                            Assert.Equal(q[3].ToString("F4"), Ui.Get<TextBox>(form, "RotationTextSpeed").Text);
+                            Assert.Equal(q[0].ToString("F4"), Ui.Get<TextBox>(form, "RotationTextW").Text);
+                            Assert.Equal(q[1].ToString("F4"), Ui.Get<TextBox>(form, "RotationTextX").Text);
+                            Assert.Equal(q[2].ToString("F4"), Ui.Get<TextBox>(form, "RotationTextY").Text);
+                            Assert.Equal(q[3].ToString("F4"), Ui.Get<TextBox>(form, "RotationTextZ").Text);
                         });
                     }
                 }
@@ -187,7 +187,7 @@ namespace App.Tests
                     else
                     {
                         Send(c, 0.5, 0, 0, 0, 1);
-                        Ui.Run(() => Assert.True(PumpUntil(() => Ui.Get<TextBox>(form, "RotationTextSpeed").Text == 1.0.ToString("F4"))));
+                        Ui.Run(() => Assert.True(PumpUntil(() => Ui.Get<TextBox>(form, "RotationTextZ").Text == 1.0.ToString("F4"))));
                     }
                 }
             }

@@ -20,8 +20,8 @@ namespace App.Tests
                 Assert.Equal(expected.X, form.Calculator.X, 6);
                 Assert.Equal(expected.Y, form.Calculator.Y, 6);
                 Assert.Equal(expected.Z, form.Calculator.Z, 6);
-                Assert.Equal(expected.W.ToString("F4"), Ui.Get<TextBox>(form, "RotationTextZ").Text);
-                Assert.Equal(expected.Z.ToString("F4"), Ui.Get<TextBox>(form, "RotationTextSpeed").Text);
+                Assert.Equal(expected.W.ToString("F4"), Ui.Get<TextBox>(form, "RotationTextW").Text);
+                Assert.Equal(expected.Z.ToString("F4"), Ui.Get<TextBox>(form, "RotationTextZ").Text);
             });
         }
     }

@@ -20,14 +20,14 @@ namespace App.Tests
             Assert.Equal(q.X, form.Calculator.X, 6);
             Assert.Equal(q.Y, form.Calculator.Y, 6);
             Assert.Equal(q.Z, form.Calculator.Z, 6);
-            Assert.Equal(q.W.ToString("F4"), Text(form, "RotationTextZ"));
-            Assert.Equal(q.Z.ToString("F4"), Text(form, "RotationTextSpeed"));
+            Assert.Equal(q.W.ToString("F4"), Text(form, "RotationTextW"));
+            Assert.Equal(q.Z.ToString("F4"), Text(form, "RotationTextZ"));
             Assert.Equal((int)(1000 * q.X), Ui.Get<TrackBar>(form, "RotationTrackX").Value);
             var m = new Quaternion(q).ToRotationMatrix();
             Assert.Equal(m[0, 1].ToString("F5"), Text(form, "CalibrationText2"));
             Assert.Equal(m[2, 0].ToString("F5"), Text(form, "CalibrationText7"));
             var v = new Quaternion(q).RotateVector(new double[] { 1, 0, 0 }, false);
-            Assert.Equal(v[1].ToString("F3"), Text(form, "FilterInputHigh"));
+            Assert.Equal(v[1].ToString("F3"), Text(form, "VectorOutputY"));
         }
 
         [Fact]
@@ -106,7 +106,7 @@ namespace App.Tests
                 }
 
                 combo.SelectedIndex = (int)RotationOrder.Xyz;
-                var clock = Ui.Get<Label>(form, "HeaderLabelClock");
+                var clock = Ui.Get<Label>(form, "SingularityLabel");
                 Type(form, "PositionInputY", "90");
                 Assert.True(clock.Visible);
                 Type(form, "PositionInputY", "-90");
@@ -121,16 +121,16 @@ namespace App.Tests
         {
             Ui.WithForm(form =>
             {
-                Type(form, "OffsetInputY", "2");
+                Type(form, "VectorInputY", "2");
                 var v = new double[] { 1, 2, 0 };
                 var q = new Quaternion(form.Calculator);
-                var outBoxes = new[] { "FilterInputGain", "FilterInputHigh", "FilterInputLow" };
+                var outBoxes = new[] { "VectorOutputX", "VectorOutputY", "VectorOutputZ" };
                 var active = q.RotateVector(v, false);
                 for (int i = 0; i < 3; i++)
                     Assert.Equal(active[i].ToString("F3"), Text(form, outBoxes[i]));
 
                 form.ShowAxes = true;
-                Type(form, "OffsetInputX", "0.0");
+                Type(form, "VectorInputZ", "0.0");
                 var passive = q.RotateVector(v, true);
                 for (int i = 0; i < 3; i++)
                     Assert.Equal(passive[i].ToString("F3"), Text(form, outBoxes[i]));
@@ -200,10 +200,10 @@ namespace App.Tests
 
                 OpenedOn(form, "FilterGroup");
                 Click(form, "ToolsMenuOpen");                        // copy the rotated vector
-                var rotated = Text(form, "FilterInputGain");
+                var rotated = Text(form, "VectorOutputX");
                 OpenedOn(form, "OffsetGroup");
                 Click(form, "ToolsMenuClose");                       // paste it as the vector in
-                Assert.Equal(rotated, Text(form, "OffsetInputZ"));
+                Assert.Equal(rotated, Text(form, "VectorInputX"));
             });
         }
 

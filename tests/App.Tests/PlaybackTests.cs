@@ -164,7 +164,7 @@ namespace App.Tests
                 PumpUntil(() => Frame(form) >= 5, 3000);
                 // Play pressed again while playing goes on playing.
                 Click(form, "OnAnimationTick");
-                Assert.True(Ui.Get<System.ComponentModel.BackgroundWorker>(form, "ReceiveWorker").IsBusy);
+                Assert.True(Ui.Get<System.ComponentModel.BackgroundWorker>(form, "PlaybackWorker").IsBusy);
                 Click(form, "OnRedrawRequested");
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 1000);
                 int k = Frame(form);
@@ -185,7 +185,7 @@ namespace App.Tests
                 Click(form, "OnStateChanged");
                 PumpUntil(() => Mode(form) == StreamKind.Loading, 1000);
                 Assert.Equal(0, Frame(form));
-                Assert.False(Ui.Get<System.ComponentModel.BackgroundWorker>(form, "ReceiveWorker").IsBusy);
+                Assert.False(Ui.Get<System.ComponentModel.BackgroundWorker>(form, "PlaybackWorker").IsBusy);
 
                 Click(form, "OnAnimationTick");
                 PumpUntil(() => Frame(form) >= 3, 3000);

@@ -150,7 +150,7 @@ namespace App.Tests
         {
             Ui.WithForm(form =>
             {
-                var view = Ui.Get<ExportOptions>(form, "Options");
+                var view = Ui.Get<ExportOptions>(form, "GlView");
                 int shown = Ui.Shown.Count;
                 Func<ViewSettings, int> drawn = shape =>
                 {
@@ -199,7 +199,7 @@ namespace App.Tests
                 Assert.Equal(3, form.AngleDecimals);
                 Assert.Equal("-30.000", Ui.Get<MaskedTextBox>(form, "FirstAngleInput").Text);
                 Assert.Equal(2, form.DecimalQuat);
-                Assert.Equal(form.Calculator.W.ToString("F2"), Ui.Get<TextBox>(form, "RotationTextZ").Text);
+                Assert.Equal(form.Calculator.W.ToString("F2"), Ui.Get<TextBox>(form, "RotationTextW").Text);
                 Assert.Equal(3, form.DecimalDcm);
                 Assert.Equal(0, form.DecimalVector);
                 Assert.True(form.AnimStyleB);
