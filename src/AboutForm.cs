@@ -58,8 +58,8 @@ namespace App
 
 		private void AboutForm_Load(object sender, EventArgs e)
 		{
-			this.configPathLabel.Text = this.mainForm.ConfigPath;
-			this.hostAddressLabel.Text = this.mainForm.HostAddress;
+			this.configPathLabel.Text = this.mainForm.VersionText;
+			this.hostAddressLabel.Text = this.mainForm.BuildDateText;
 			this.closing = false;
 			this.fadeTimer.Start();
 		}
@@ -123,9 +123,9 @@ namespace App
 				return;
 			}
 			base.Cursor = Cursors.Default;
-			// A response equal to the owner's ConfigPath counts as the current release. Any other
+			// A response equal to the owner's VersionText counts as the current release. Any other
 			// text is parsed as a date stamp and reported.
-			if (text == this.mainForm.ConfigPath)
+			if (text == this.mainForm.VersionText)
 			{
 				DialogResult dialogResult2 = MessageBox.Show(Strings.Get(27432), Strings.Get(27517), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;

@@ -80,11 +80,11 @@ namespace App
         
         private void UpdateAngleFromInput(int index)
         {
-            // A set isConnected skips parsing and rebuilds from the stored angles, clearing itself
+            // A set angleSetBySlider skips parsing and rebuilds from the stored angles, clearing itself
             // after one use.
-            if (this.isConnected)
+            if (this.angleSetBySlider)
             {
-                this.isConnected = false;
+                this.angleSetBySlider = false;
                 this.RecalculateRotation();
                 return;
             }
@@ -101,7 +101,7 @@ namespace App
             // the last accepted angle is shown again.
             if (NormalizeAngle(ref this.lastAngle, this.angleBars[index].Minimum, (double)this.angleBars[index].Maximum))
             {
-                if (this.AskOnOutOfRange)
+                if (this.IsAnimating)
                 {
                     this.Stop();
                 }
@@ -114,9 +114,9 @@ namespace App
             // exact 45.7.
             this.angleBars[index].Value = (int)this.lastAngle;
             this.currentAngles[index] = this.lastAngle;
-            if (this.isLogging)
+            if (this.angleSetFromModel)
             {
-                this.isLogging = false;
+                this.angleSetFromModel = false;
                 return;
             }
             this.RecalculateRotation();
@@ -124,12 +124,12 @@ namespace App
         
         private void UpdateScaledBars(int index)
         {
-            // While isSending is set, the angles are refreshed from the quaternion instead of
+            // While quatSetBySlider is set, the angles are refreshed from the quaternion instead of
             // moving a bar, and the flag is cleared after one use.
-            if (this.isSending)
+            if (this.quatSetBySlider)
             {
                 this.RefreshAnglesFromModel();
-                this.isSending = false;
+                this.quatSetBySlider = false;
                 return;
             }
             // Components are scaled by 1000 and truncated to int, e.g. W = 0.7071 gives 707; a
@@ -151,17 +151,17 @@ namespace App
             }
         }
         
-        private void UpdateQuaternionComponent(int index)
+        private void UpdateVectorComponent(int index)
         {
             // Invalid text restores the last raw entry; eulerBuffer always holds raw values and
             // CurrentValues their normalized form.
-            this.filterGain = ParseInput(this.inputBoxes[index], this.inputAngleFormats[index]);
-            if (double.IsNaN(this.filterGain))
+            this.enteredComponent = ParseInput(this.inputBoxes[index], this.inputAngleFormats[index]);
+            if (double.IsNaN(this.enteredComponent))
             {
                 this.inputBoxes[index].Text = this.eulerBuffer[index].ToString(this.EulerFormat);
                 return;
             }
-            this.eulerBuffer[index] = this.filterGain;
+            this.eulerBuffer[index] = this.enteredComponent;
             this.CurrentValues = Quaternion.NormalizeVector(this.eulerBuffer);
             this.UpdateVectorDisplay();
         }
@@ -204,11 +204,11 @@ namespace App
             // UpdateAngleFromInput clears this flag and returns without recalculating, so it is
             // set again before each of the three writes. Each write may then store its angle
             // without rebuilding the quaternion from angles that were just derived from it.
-            this.isLogging = true;
+            this.angleSetFromModel = true;
             this.FirstAngleInput.Text = this.currentAngles[0].ToString(this.AngleFormat);
-            this.isLogging = true;
+            this.angleSetFromModel = true;
             this.PositionInputY.Text = this.currentAngles[1].ToString(this.AngleFormat);
-            this.isLogging = true;
+            this.angleSetFromModel = true;
             this.PositionInputX.Text = this.currentAngles[2].ToString(this.AngleFormat);
             this.UpdateMatrixDisplay();
             this.UpdateVectorDisplay();

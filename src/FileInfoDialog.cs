@@ -21,13 +21,13 @@ namespace App
         private void formLoad(object sender, EventArgs e)
         {
             fileNameTxtBx.Text = oldSettings.PlaybackFile;
-            // PacketCount counts every line of the file, header and tail included. ProbeIndex
+            // LineCount counts every line of the file, header and tail included. ProbeIndex
             // counts the records held, the placeholder at index 0 included.
-            lineCountTxtBx.Text = string.Format("{0}", oldSettings.PacketCount);
+            lineCountTxtBx.Text = string.Format("{0}", oldSettings.LineCount);
             recordCountTxtBx.Text = string.Format("{0}", oldSettings.ProbeIndex);
-            // TimeOffset is the first time and TimeScale the time of the last record.
-            firstTimeTxtBx.Text = string.Format("{0}", oldSettings.TimeOffset);
-            lastTimeTxtBx.Text = string.Format("{0}", oldSettings.TimeScale);
+            // FirstTime is the first time and LastTime the time of the last record.
+            firstTimeTxtBx.Text = string.Format("{0}", oldSettings.FirstTime);
+            lastTimeTxtBx.Text = string.Format("{0}", oldSettings.LastTime);
             okButton.Focus();
         }
 

@@ -150,7 +150,7 @@ namespace App {
             client.ReceiveTimeout = TimeoutMs;
             client.SendTimeout = TimeoutMs;
             // The log is opened here, on this thread, so the first message is written to it too.
-            if (EnableTls) {
+            if (IsLogOn) {
               StatusMessage = Strings.Get(16118);
               if (!OpenLogFile()) {
                 return false;
@@ -162,7 +162,7 @@ namespace App {
 
           LiveWorker.ReportProgress(messageLength);
 
-          if (EnableTls) {
+          if (IsLogOn) {
             // Show The Data Received From The Server...
             RangeMessage = string.Format("Time={0:0.000}\n " +
               "Quat[0]={1}\n Quat[1]={2}\n " +
@@ -175,7 +175,7 @@ namespace App {
 
             // Write The Data Also
             WriteLogLine(RangeMessage);
-          } // End of if(EnableTls)...
+          } // End of if(IsLogOn)...
 
         } // End of if(BoolSuccessTCPSend==true)...
 
@@ -304,14 +304,14 @@ namespace App {
       }
       //end of if(chartRenderer.Visible)...
 
-      if (isSending) {
+      if (quatSetBySlider) {
         RotationTextW.Text = Calculator.W.ToString(ValueFormat);
         RotationTextX.Text = Calculator.X.ToString(ValueFormat);
         RotationTextY.Text = Calculator.Y.ToString(ValueFormat);
         RotationTextZ.Text = Calculator.Z.ToString(ValueFormat);
         return;
       }
-      //end of if(isSending)...
+      //end of if(quatSetBySlider)...
 
       RotationTextW.Text = Calculator.W.ToString(ValueFormat);
       RotationTextX.Text = Calculator.X.ToString(ValueFormat);

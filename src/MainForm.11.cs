@@ -53,7 +53,7 @@ namespace App
             // Attitude Reference
             ShowAxes = Properties.Settings.Default.OptionVectorReference == 'a';
             // Vector Plot
-            InvertAxis = Properties.Settings.Default.OptionVectorPlot;
+            PlotVector = Properties.Settings.Default.OptionVectorPlot;
             // Vector Plot Color
             VectorColor = Properties.Settings.Default.OptionVectorColor;        
             // Euler Decimal
@@ -112,23 +112,23 @@ namespace App
             // These three keys are read into fields with different names. SaveSettings writes the
             // same fields back to the same keys, so any change to the pairing has to be made in
             // both methods.
-            EnableTls = Properties.Settings.Default.ServerLogOn;
-            Endpoint = Properties.Settings.Default.ServerLogPath;
-            RemotePort = Properties.Settings.Default.ServerTimeout;
+            IsLogOn = Properties.Settings.Default.ServerLogOn;
+            LogFolder = Properties.Settings.Default.ServerLogPath;
+            ServerTimeout = Properties.Settings.Default.ServerTimeout;
 
             // An empty path is kept as it is and is not resolved against the working directory.
-            if (Endpoint != string.Empty)
+            if (LogFolder != string.Empty)
             {
                 try
                 {
                     // Turns a relative stored path into an absolute one based on the current
                     // working directory.
-                    Endpoint = System.IO.Path.GetFullPath(Endpoint);
+                    LogFolder = System.IO.Path.GetFullPath(LogFolder);
                 }
                 catch
                 {
                     // GetFullPath throws on malformed paths. Because this is the last step,
-                    // returning here only leaves Endpoint holding the raw stored text.
+                    // returning here only leaves LogFolder holding the raw stored text.
                     return;
                 }
 
@@ -158,7 +158,7 @@ namespace App
             // Attitude Reference
             Properties.Settings.Default.OptionVectorReference = ShowAxes ? 'a' : 'b';
             // Vector Plot
-            Properties.Settings.Default.OptionVectorPlot = InvertAxis;
+            Properties.Settings.Default.OptionVectorPlot = PlotVector;
             // Vector Plot Color
             Properties.Settings.Default.OptionVectorColor = VectorColor;
             // Euler Decimal
@@ -208,9 +208,9 @@ namespace App
 
             // Same key-to-field pairing as in LoadSettings.
             Properties.Settings.Default.ServerPort = LocalPort;
-            Properties.Settings.Default.ServerLogOn = EnableTls;
-            Properties.Settings.Default.ServerLogPath = Endpoint;
-            Properties.Settings.Default.ServerTimeout = RemotePort;
+            Properties.Settings.Default.ServerLogOn = IsLogOn;
+            Properties.Settings.Default.ServerLogPath = LogFolder;
+            Properties.Settings.Default.ServerTimeout = ServerTimeout;
 
             // Write Settings
             Properties.Settings.Default.Save();
@@ -224,7 +224,7 @@ namespace App
         public void ResetDefaults()
         {
             ShowAxes = false;
-            InvertAxis = false;     
+            PlotVector = false;     
             VectorColor = Color.LavenderBlush;   
             AngleDecimals = 1;
             DecimalQuat = 4;

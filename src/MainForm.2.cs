@@ -25,9 +25,9 @@ namespace App
             currentProcess = System.Diagnostics.Process.GetCurrentProcess();
 
             // The executing assembly's version string is the input ParseDateStamp reads from.
-            ConfigPath = (System.Reflection.Assembly.GetExecutingAssembly().GetName().Version).ToString();
-            buildDate = ParseDateStamp(ConfigPath);
-            HostAddress = buildDate.ToString(Strings.Get(19685));
+            VersionText = (System.Reflection.Assembly.GetExecutingAssembly().GetName().Version).ToString();
+            buildDate = ParseDateStamp(VersionText);
+            BuildDateText = buildDate.ToString(Strings.Get(19685));
 
             Calculator = new Quaternion();
             rotationMatrix = new double[3, 3];
@@ -86,7 +86,7 @@ namespace App
             // physical string versus the virtual string are computed properly.
             CommandBuffer.SetFont(displayFont);
 
-            LogFilePath = GlView.Buffer.GetVersionString();
+            GlVersion = GlView.Buffer.GetVersionString();
 
             // A settings failure is only reported. Construction continues with the field defaults.
             try
@@ -103,9 +103,9 @@ namespace App
             // Channels are scaled from 0..255 to 0..1, so the default colour gives R 255 → 1.0 and
             // G 240 → about 0.941. This runs after LoadSettings, so the loaded colour and decimals
             // are the ones shown.
-            SmoothingX = ((float)(VectorColor.R)) / 255f;
-            SmoothingY = ((float)(VectorColor.G)) / 255f;
-            SmoothingZ = ((float)(VectorColor.B)) / 255f;
+            VectorRed = ((float)(VectorColor.R)) / 255f;
+            VectorGreen = ((float)(VectorColor.G)) / 255f;
+            VectorBlue = ((float)(VectorColor.B)) / 255f;
 
             PositionGroup.MouseDoubleClick += new MouseEventHandler(ResetValueLabels);
 

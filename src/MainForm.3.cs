@@ -146,9 +146,9 @@ namespace App
         {
             #region Perform final clean up before exiting the application form
 
-            // The worker is only cancelled while mirroring is on and it is running. CancelAsync
+            // The worker is only cancelled while playback is on and it is running. CancelAsync
             // only requests a stop; it does not wait for the worker to finish.
-            if (IsMirrored)
+            if (IsPlaybackOn)
                 if (PlaybackWorker.IsBusy)
                 {
                     PlaybackWorker.CancelAsync();
@@ -217,9 +217,9 @@ namespace App
         private void ResetValueLabels(object sender, EventArgs e)
         {
             // Labels are only reset when none of these modes is active.
-            if (AskOnOutOfRange) return;
-            if (IsVerbose) return;
-            if (IsMirrored) return;
+            if (IsAnimating) return;
+            if (IsLiveOn) return;
+            if (IsPlaybackOn) return;
 
             FirstAngleInput.Text = Strings.Get(3714);
             PositionInputY.Text = Strings.Get(3714);
@@ -320,13 +320,13 @@ namespace App
             // gives 0.001.
             DcmTolerance = Math.Pow(10.0, -dialog.comboLimit.SelectedIndex - 1);
             Calculator.SetTolerance(DcmTolerance);
-            InvertAxis = dialog.checkBoxOption.Checked;
+            PlotVector = dialog.checkBoxOption.Checked;
             VectorColor = dialog.selectedColor;
             // Colour channels from 0 to 255 are scaled to the range 0 to 1. For example, R = 51
             // gives 0.2.
-            SmoothingX = VectorColor.R / 255f;
-            SmoothingY = VectorColor.G / 255f;
-            SmoothingZ = VectorColor.B / 255f;
+            VectorRed = VectorColor.R / 255f;
+            VectorGreen = VectorColor.G / 255f;
+            VectorBlue = VectorColor.B / 255f;
             Shape = (ViewSettings)dialog.comboMode.SelectedIndex;
             // The detail index is shifted by one so the smallest value is 1.
             Axis3D = dialog.comboDetail.SelectedIndex + 1;
@@ -353,21 +353,21 @@ namespace App
             dialog.Dispose();
         }
 
-        private void FocusOnLinkClick(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OnStopAnimationClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Stop();
             bool dummy = linkContact.Focus();
         }
 
-        private void EditValueDialog(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OpenPlaybackSettings(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (AskOnOutOfRange) Stop();
+            if (IsAnimating) Stop();
 
             SettingsDialog dialog = new SettingsDialog(this);
             DialogResult dr = dialog.ShowDialog(this);
             if (dr != DialogResult.OK) return;
 
-            if (IsMirrored)
+            if (IsPlaybackOn)
             {
                 ConversionSucceeded = LoadDataFile();
                 if (!ConversionSucceeded)
@@ -377,8 +377,8 @@ namespace App
                         RangeMessage,
                         Strings.Get(12138),
                         MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    // A failed load turns mirroring off, so SetBusyState below receives false.
-                    IsMirrored = false;
+                    // A failed load turns playback off, so SetBusyState below receives false.
+                    IsPlaybackOn = false;
                 }
                 // The reader is closed whether the load succeeded or failed.
                 if (fileReader != null)
@@ -393,25 +393,25 @@ namespace App
             else
                 ProgressTextLabel.Text = Strings.Get(12169);
 
-            SetBusyState(IsMirrored);
+            SetBusyState(IsPlaybackOn);
         }
 
-        private void ConfirmValueDialog(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OpenLiveSettings(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (AskOnOutOfRange) Stop();
+            if (IsAnimating) Stop();
 
             SettingsDialog2 dialog = new SettingsDialog2(this);
             DialogResult dr = dialog.ShowDialog(this);
             if (dr != DialogResult.OK) return;
 
-            if (IsVerbose)
+            if (IsLiveOn)
             {
                 ConversionSucceeded = StartListening();
                 if (!ConversionSucceeded)
                 {
                     DialogResult result = MessageBox.Show(StatusMessage, Strings.Get(12180));
-                    // A failed start clears IsVerbose, so SetRunningState below receives false.
-                    IsVerbose = false;
+                    // A failed start clears IsLiveOn, so SetRunningState below receives false.
+                    IsLiveOn = false;
                 }
             }
             else
@@ -419,7 +419,7 @@ namespace App
                 StopListening();
             }
 
-            SetRunningState(IsVerbose);
+            SetRunningState(IsLiveOn);
         }
 
         private void SwitchToSecondaryWindow(object sender, LinkLabelLinkClickedEventArgs e)
@@ -435,28 +435,28 @@ namespace App
 
         private void OnXSliderChanged(object sender, EventArgs e)
         {
-            isConnected = true;
+            angleSetBySlider = true;
             currentAngles[0] = FirstAngleBar.Value;
             FirstAngleInput.Text = currentAngles[0].ToString(AngleFormat);
         }
 
         private void OnYSliderChanged(object sender, EventArgs e)
         {
-            isConnected = true;
+            angleSetBySlider = true;
             currentAngles[1] = PositionTrackY.Value;
             PositionInputY.Text = currentAngles[1].ToString(AngleFormat);
         }
 
         private void OnZSliderChanged(object sender, EventArgs e)
         {
-            isConnected = true;
+            angleSetBySlider = true;
             currentAngles[2] = PositionTrackZ.Value;
             PositionInputX.Text = currentAngles[2].ToString(AngleFormat);
         }
 
-        private void OnRotationXChanged(object sender, EventArgs e)
+        private void OnQuatWSliderChanged(object sender, EventArgs e)
         {
-            isSending = true;
+            quatSetBySlider = true;
             // Slider positions are integers; SmallStep converts them to rotation components.
             Calculator.W = RotationTrackW.Value * SmallStep;
             Calculator.SolveComponent(0);
@@ -465,9 +465,9 @@ namespace App
             RefreshAnglesFromModel();
         }
 
-        private void OnRotationYChanged(object sender, EventArgs e)
+        private void OnQuatXSliderChanged(object sender, EventArgs e)
         {
-            isSending = true;
+            quatSetBySlider = true;
             Calculator.X = RotationTrackX.Value * SmallStep;
             Calculator.SolveComponent(1);
             UpdateDisplay();
@@ -475,9 +475,9 @@ namespace App
             RefreshAnglesFromModel();
         }
 
-        private void OnRotationZChanged(object sender, EventArgs e)
+        private void OnQuatYSliderChanged(object sender, EventArgs e)
         {
-            isSending = true;
+            quatSetBySlider = true;
             Calculator.Y = RotationTrackY.Value * SmallStep;
             Calculator.SolveComponent(2);
             UpdateDisplay();
@@ -485,9 +485,9 @@ namespace App
             RefreshAnglesFromModel();
         }
 
-        private void OnRotationWChanged(object sender, EventArgs e)
+        private void OnQuatZSliderChanged(object sender, EventArgs e)
         {
-            isSending = true;
+            quatSetBySlider = true;
             Calculator.Z = RotationTrackZ.Value * SmallStep;
             Calculator.SolveComponent(3);
             UpdateDisplay();
@@ -495,12 +495,12 @@ namespace App
             RefreshAnglesFromModel();
         }
 
-        private void OnKeyDownTrigger(object sender, KeyEventArgs e)
+        private void OnProgressTrackKeyDown(object sender, KeyEventArgs e)
         {
-            RunAnimationStep(sender, null);
+            PauseForSeek(sender, null);
         }
 
-        private void RunAnimationStep(object sender, MouseEventArgs e)
+        private void PauseForSeek(object sender, MouseEventArgs e)
         {
             // Only the first call pauses. Later calls return until isPaused is cleared elsewhere.
             if (isPaused) return;
@@ -545,7 +545,7 @@ namespace App
             ProgressLabel.Text = frameCount.ToString();
         }
 
-        private void OnResetFrameClicked(object sender, EventArgs e)
+        private void OnFirstAngleTextChanged(object sender, EventArgs e)
         {
             UpdateAngleFromInput(0);
         }

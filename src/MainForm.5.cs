@@ -11,7 +11,7 @@ namespace App {
 		/// Euler angles, four for angle-axis and quaternion, nine for the matrix. Angles use
 		/// AngleFormat, quaternion parts ValueFormat and matrix entries MatrixFormat.
 		/// </summary>
-		private void UpdateOutputFields(object a, EventArgs b) {
+		private void PasteConverterInput(object sender, EventArgs e) {
 
 			switch (SourceType) {
 				case ConvertList.EulerAngles:
@@ -63,7 +63,7 @@ namespace App {
 		/// Reads the nine fields into a matrix in the same row-major order and shows its three
 		/// orthogonality errors, scaled by PercentScale, in the dialog.
 		/// </summary>
-		private void ShowAngleInputDialog(object a, EventArgs b) {
+		private void ShowMatrixErrors(object sender, EventArgs e) {
 			double[,] matrix = new double[3, 3];
 			matrix[0, 0] = ParseInput(InputCell00, Strings.Get(13088));
 			matrix[0, 1] = ParseInput(InputCell01, Strings.Get(13121));
@@ -90,7 +90,7 @@ namespace App {
 		/// Orthonormalizes the entered matrix and writes the result back into the same nine fields,
 		/// replacing what the user typed.
 		/// </summary>
-		private void ShowTransposedMatrix(object a, EventArgs b) {
+		private void OrthonormalizeInputMatrix(object sender, EventArgs e) {
 			double[,] matrix = new double[3, 3];
 			double[,] orthonormal = new double[3, 3];
 			matrix[0, 0] = ParseInput(InputCell00, Strings.Get(13088));
@@ -118,7 +118,7 @@ namespace App {
 		/// The two export items are shown only while the source type is the matrix, and are hidden
 		/// for every other type.
 		/// </summary>
-		private void UpdatePanelVisibility(object a, CancelEventArgs b) {
+		private void OnConverterInputMenuOpening(object sender, CancelEventArgs e) {
 			switch (SourceType) {
 				case ConvertList.DCM:
 
@@ -136,27 +136,27 @@ namespace App {
 			}
 		}
 
-		private void OpenEulerView(object a, EventArgs b) {
-			ConfirmValueDialog(this, null);
+		private void OnFormMenuLiveSettings(object sender, EventArgs e) {
+			OpenLiveSettings(this, null);
 		}
 
-		private void OpenQuaternionView(object a, EventArgs b) {
-			EditValueDialog(this, null);
+		private void OnFormMenuPlaybackSettings(object sender, EventArgs e) {
+			OpenPlaybackSettings(this, null);
 		}
 
-		private void OpenDcmView(object a, EventArgs b) {
+		private void OnFormMenuOptions(object sender, EventArgs e) {
 			OpenOptionsDialog(this, null);
 		}
 
-		private void OpenAngleAxisView(object a, EventArgs b) {
+		private void OnFormMenuHelp(object sender, EventArgs e) {
 			OpenHelpFile(this, null);
 		}
 
-		private void OpenMatrixView(object a, EventArgs b) {
+		private void OnFormMenuAbout(object sender, EventArgs e) {
 			ShowAboutDialog(this, null);
 		}
 
-		private void OpenSettingsView(object a, EventArgs b) {
+		private void OnFormMenuExit(object sender, EventArgs e) {
 			CloseForm(this, null);
 		}
 
@@ -164,7 +164,7 @@ namespace App {
 		/// At least one of zoom and pan always stays enabled. If LinkSupport is disabled only zoom
 		/// is enabled, if LinkRelease is disabled only pan is enabled, and otherwise both are.
 		/// </summary>
-		private void UpdateButtonStates(object a, CancelEventArgs b) {
+		private void OnFormMenuOpening(object sender, CancelEventArgs e) {
 			if (!LinkSupport.Enabled) {
 				GraphMenuZoom.Enabled = true;
 				GraphMenuPan.Enabled = false;
@@ -246,38 +246,38 @@ namespace App {
 
 				case ViewSettings.Shape2:
 
-				DrawShape2();
+				DrawCone();
 
 				break;
 
 				case ViewSettings.Shape1:
 
-				DrawShape();
+				DrawCylinder();
 
 				break;
 
 				case ViewSettings.Custom:
 
-				InitializeGl();
+				DrawGlobe();
 
 				break;
 			}
 			// In the ShowAxes branch, the state is restored so the axis line is drawn unrotated,
 			// then saved again. This keeps the PopMatrix after this block paired with a saved state.
-			if (InvertAxis) {
+			if (PlotVector) {
 				gl.LineWidth(4.0f);
 				float length = 3.0f;
 				if (ShowAxes) {
 					gl.PopMatrix();
 					gl.Begin(1);
-					gl.Color(SmoothingX, SmoothingY, SmoothingZ);
+					gl.Color(VectorRed, VectorGreen, VectorBlue);
 					gl.Vertex(0.0f, 0.0f, 0.0f);
 					gl.Vertex(length * CurrentValues[0], length * CurrentValues[1], length * CurrentValues[2]);
 					gl.End();
 					gl.PushMatrix();
 				} else {
 					gl.Begin(1);
-					gl.Color(SmoothingX, SmoothingY, SmoothingZ);
+					gl.Color(VectorRed, VectorGreen, VectorBlue);
 					gl.Vertex(0.0f, 0.0f, 0.0f);
 					gl.Vertex(length * CurrentValues[0], length * CurrentValues[1], length * CurrentValues[2]);
 					gl.End();

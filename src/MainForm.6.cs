@@ -63,7 +63,7 @@ namespace App
         /// second from the origin. Ring points alternate between two Color values by the parity
         /// of i, which gives the stripes.
         /// </summary>
-        void DrawShape2()
+        void DrawCone()
         {
             int i = 0;
             switch (Axis3D)

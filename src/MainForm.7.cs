@@ -14,7 +14,7 @@ namespace App
 		/// Draws a band along the axis chosen by Axis3D (1 = x, 2 = y, 3 = z), then one cap at each
 		/// end. Any other value draws nothing.
 		/// </summary>
-		private void DrawShape()
+		private void DrawCylinder()
 		{
 			int counter = 0;
 			double theta;
@@ -254,7 +254,7 @@ namespace App
 			}
 		}
 		
-		private void InitializeGl()
+		private void DrawGlobe()
 		{
 			gl.Rotate( 90f, 1f, 0f, 0f );
 			gl.Enable( 3553u );
@@ -326,14 +326,14 @@ namespace App
 			speedZ = 1.0f;
 		}
 		
-		private void OnIdleTick(object sender, EventArgs e)
+		private void OnAnimationTimerTick(object sender, EventArgs e)
 		{
-			// The idle tick only advances while Start has set AskOnOutOfRange. Stop clears it.
-			if (AskOnOutOfRange)
+			// The idle tick only advances while Start has set IsAnimating. Stop clears it.
+			if (IsAnimating)
 				AdvanceAnimation();
 		}
 		
-		private void OnAnimationTick(object sender, EventArgs e)
+		private void OnPlayClicked(object sender, EventArgs e)
 		{
 			if (isPaused)
 			{
@@ -356,7 +356,7 @@ namespace App
 			StartWorker();
 		}
 		
-		private void OnStateChanged(object sender, EventArgs e)
+		private void OnStopClicked(object sender, EventArgs e)
 		{
 			if (Display == DisplayMode.Finished)
 				ProgressTextLabel.Text = Strings.Get(10221);
@@ -367,7 +367,7 @@ namespace App
 			CancelProcessing();
 		}
 		
-		private void OnRedrawRequested(object sender, EventArgs e)
+		private void OnPauseClicked(object sender, EventArgs e)
 		{
 			FinishProcessing();
 			// A pause asked of a running playback rebases the time on the next Play.
@@ -419,7 +419,7 @@ namespace App
 			}
 		}
 		
-		private void OnAboutClicked(object sender, EventArgs e)
+		private void ShowFileInfo(object sender, EventArgs e)
 		{
 			FileInfoDialog f = new FileInfoDialog(this);
 			DialogResult result = f.ShowDialog(this);
@@ -432,7 +432,7 @@ namespace App
 			// that is already running.
 			if( RefreshTimer.Enabled == false )
 			{
-				AskOnOutOfRange = true;
+				IsAnimating = true;
 				// The cast truncates, so 1000 ms at a Frequency of 60 gives a 16 ms interval.
 				RefreshTimer.Interval = (int)(MillisecondsPerSecond/Frequency);
 				RefreshTimer.Start();
@@ -448,7 +448,7 @@ namespace App
 			if( RefreshTimer.Enabled == true )
 			{
 				RefreshTimer.Stop();
-				AskOnOutOfRange = false;
+				IsAnimating = false;
 				ViewMenuExport.Text = "Start RendTimer";
 				
 				LinkDocumentation.Hide();

@@ -268,7 +268,7 @@ namespace App
 					fileReader = null;
 				}
 
-				PacketCount = CountLines(PlaybackFile);
+				LineCount = CountLines(PlaybackFile);
 				fileReader = new StreamReader(PlaybackFile);
 
 				for (ii = 0; ii < PlaybackLinesHeader; ii++)
@@ -279,7 +279,7 @@ namespace App
 				StatusMessage = 
 					string.Format(Strings.Get(13572), PlaybackFile, e.ToString());
 				
-				IsMirrored = false;
+				IsPlaybackOn = false;
 				ProbeIndex = 0;
 
 				if (fileReader != null)
@@ -293,7 +293,7 @@ namespace App
 			// Index 0 holds a placeholder record, so one slot is added to the data line count. For
 			// example, 105 lines with 2 header and 1 tail lines give 102 file records plus the
 			// placeholder, for 103 entries.
-			ProbeIndex = (int)PacketCount - PlaybackLinesHeader - PlaybackLinesTail + 1;
+			ProbeIndex = (int)LineCount - PlaybackLinesHeader - PlaybackLinesTail + 1;
 
 			if (ProbeIndex > MaxSampleCount)
 			{
@@ -331,7 +331,7 @@ namespace App
 					if (StatusMessage == string.Empty)
 						StatusMessage = string.Format(Strings.Get(14081));
 
-					IsMirrored = false;
+					IsPlaybackOn = false;
 
 					if (fileReader != null)
 						fileReader.Close();
@@ -348,8 +348,8 @@ namespace App
 
 			// The first record read from the file gives the first time (the placeholder's where
 			// the file holds none), and the time of the last record sets the total playback span.
-			TimeOffset = probeRecords[Math.Min(1, ProbeIndex - 1)].Time;	// First Time
-			TimeScale = probeRecords[ProbeIndex - 1].Time;
+			FirstTime = probeRecords[Math.Min(1, ProbeIndex - 1)].Time;	// First Time
+			LastTime = probeRecords[ProbeIndex - 1].Time;
 
 			//진행률 바 초기화
 			frameCount = 0;

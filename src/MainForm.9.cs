@@ -46,16 +46,16 @@ FirstAngleBar.Enabled = false;PositionTrackY.Enabled = false;PositionTrackZ.Enab
 = true;PositionTrackZ.Enabled = true;FirstAngleInput.Enabled = true;PositionInputY.Enabled = true;PositionInputX.Enabled
 = true;RotationTrackW.Enabled = true;RotationTrackX.Enabled = true;RotationTrackY.Enabled = true;RotationTrackZ.Enabled
 = true;LinkSupport.Enabled = true;LinkRelease.LinkColor = Color.Blue;StatusBarPanel.Hide();}}
-private bool StartListening(){if(AutoReconnect){return true;}remoteIp = IPAddress.None;BufferSize = 
+private bool StartListening(){if(IsListenerStarted){return true;}remoteIp = IPAddress.None;BufferSize = 
 int.MinValue;BannerCopyright.Text = string.Empty;BannerAuthor.Text = string.Empty;LogoCaption.Text = string.Empty;StatusBarLabel.ForeColor
-= Color.Crimson;if(EnableTls && !Directory.Exists(Endpoint)){StatusMessage = 
+= Color.Crimson;if(IsLogOn && !Directory.Exists(LogFolder)){StatusMessage = 
 Strings.Get(15356);var result=MessageBox.Show(StatusMessage,Strings.Get(15512),MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
-EnableTls = false;}try{listener = new TcpListener(LocalAddress,LocalPort);
+IsLogOn = false;}try{listener = new TcpListener(LocalAddress,LocalPort);
 var created=listener;if(created == null){StatusMessage = Strings.Get(15541);return false;}listener.Start(1); 
 formatter = new BinaryFormatter();formatter.Binder = new TypeBinder();} catch(Exception ex){StatusMessage = ex.Message;return false;}
-if(LiveWorker.IsBusy){listener.Stop();StatusMessage = Strings.Get(15596);return false;}LiveWorker.RunWorkerAsync();AutoReconnect = true;return true;}
-private void StopListening(){if(!AutoReconnect){return;}try{listener.Stop();listener = null;}
-catch(Exception){listener = null;}AutoReconnect = false;if(LiveWorker.IsBusy){LiveWorker.CancelAsync();Thread.Sleep(0);}}
+if(LiveWorker.IsBusy){listener.Stop();StatusMessage = Strings.Get(15596);return false;}LiveWorker.RunWorkerAsync();IsListenerStarted = true;return true;}
+private void StopListening(){if(!IsListenerStarted){return;}try{listener.Stop();listener = null;}
+catch(Exception){listener = null;}IsListenerStarted = false;if(LiveWorker.IsBusy){LiveWorker.CancelAsync();Thread.Sleep(0);}}
 private void ReceiveLoop(object sender, DoWorkEventArgs e){for(;;){client = null;networkStream = null;
 memoryStream = null;if(LiveWorker.CancellationPending){e.Cancel = true;return;}
 StatusMessage = Strings.Get(15715);ConversionSucceeded = AcceptClient();if(!ConversionSucceeded){if(LiveWorker.CancellationPending)
@@ -74,8 +74,8 @@ IsConnected = false;networkStream.ReadTimeout = -1;return;}if(progress == 1){Sta
 HintLabel.ForeColor = Color.ForestGreen;IsReady = true;IsConnected = true;
 networkStream.ReadTimeout = TimeoutMs;}if(progress == -3
 || progress == -2 || progress == -1){HintLabel.ForeColor = Color.Crimson;IsReady = true;IsConnected = false;
-networkStream.ReadTimeout = -1;messageLength = 0;if(EnableTls && logWriter != null)
-{logWriter.Close();logWriter = null;}return;}if(progress == -4){messageLength = 0;if(EnableTls 
+networkStream.ReadTimeout = -1;messageLength = 0;if(IsLogOn && logWriter != null)
+{logWriter.Close();logWriter = null;}return;}if(progress == -4){messageLength = 0;if(IsLogOn 
 && logWriter != null){logWriter.Close();logWriter = null;}StatusBarLabel.ForeColor
 = Color.Crimson;HintLabel.ForeColor = Color.Crimson;BannerCopyright.Text = string.Empty;BannerAuthor.Text = string.Empty;
 LogoCaption.Text = string.Empty;IsReady = false;IsConnected = false;return;}LogoCaption.Text
@@ -83,14 +83,14 @@ LogoCaption.Text = string.Empty;IsReady = false;IsConnected = false;return;}Logo
 pendingQuatMessage.q1;Calculator.Y = pendingQuatMessage.q2;Calculator.Z =
 pendingQuatMessage.q3;UpdateDisplay();RefreshAnglesFromModel();if(chartRenderer.Visible)
 {UpdateAxisLabels();}}
-private void OnReceiveCompleted(object sender, RunWorkerCompletedEventArgs e){IsVerbose = false;SetRunningState(IsVerbose);}
+private void OnReceiveCompleted(object sender, RunWorkerCompletedEventArgs e){IsLiveOn = false;SetRunningState(IsLiveOn);}
 private bool OpenLogFile(){var now=DateTime.UtcNow;var stamp=now.ToString(Strings.Get(16173));
-var path=string.Format(Strings.Get(16204),Endpoint,stamp);try{logWriter = new StreamWriter(path);
+var path=string.Format(Strings.Get(16204),LogFolder,stamp);try{logWriter = new StreamWriter(path);
 }catch(Exception ex){if(logWriter != null){logWriter.Close();}logWriter = null;StatusMessage = 
 Strings.Get(16245) +ex.Message + Strings.Get(16302);var answer=MessageBox.Show(
 StatusMessage,Strings.Get(15512),MessageBoxButtons.YesNo,MessageBoxIcon.Question);if(answer==DialogResult.Yes)
-{EnableTls = false;return true;}return false;}RangeMessage = string.Format(Strings.Get(16438), 
-ConfigPath, stamp);WriteLogLine(RangeMessage);return true;}
+{IsLogOn = false;return true;}return false;}RangeMessage = string.Format(Strings.Get(16438), 
+VersionText, stamp);WriteLogLine(RangeMessage);return true;}
 private void WriteLogLine(string line){var writer=logWriter;if(writer == null){return;}try{logWriter.WriteLine(line);logWriter.Flush();
 }catch(Exception ex){logWriter.Close();logWriter = null;StatusMessage = 
 Strings.Get(16513)+ex.ToString()+ Strings.Get(16588);var result=MessageBox.Show(StatusMessage,Strings.Get(16641),

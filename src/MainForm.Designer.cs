@@ -309,7 +309,7 @@ namespace App {
             this.LinkDocumentation.TabStop = true;
             this.LinkDocumentation.Text = "Stop animation";
             this.HintTooltip.SetToolTip(this.LinkDocumentation, "Stop the animation");
-            this.LinkDocumentation.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.FocusOnLinkClick);
+            this.LinkDocumentation.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnStopAnimationClicked);
             // 
             // ContentPanel
             // 
@@ -336,7 +336,7 @@ namespace App {
             this.ContentLabelSubtitle.Size = new System.Drawing.Size(40, 16);
             this.ContentLabelSubtitle.TabIndex = 0;
             this.ContentLabelSubtitle.Text = "Play";
-            this.ContentLabelSubtitle.Click += new System.EventHandler(this.OnAnimationTick);
+            this.ContentLabelSubtitle.Click += new System.EventHandler(this.OnPlayClicked);
             this.ContentLabelSubtitle.MouseEnter += new System.EventHandler(this.ActivateFirstLabel);
             this.ContentLabelSubtitle.MouseLeave += new System.EventHandler(this.DeactivateFirstLabel);
             // 
@@ -351,7 +351,7 @@ namespace App {
             this.ContentLabelNote.Size = new System.Drawing.Size(49, 16);
             this.ContentLabelNote.TabIndex = 1;
             this.ContentLabelNote.Text = "Pause";
-            this.ContentLabelNote.Click += new System.EventHandler(this.OnRedrawRequested);
+            this.ContentLabelNote.Click += new System.EventHandler(this.OnPauseClicked);
             this.ContentLabelNote.MouseEnter += new System.EventHandler(this.ActivateSecondLabel);
             this.ContentLabelNote.MouseLeave += new System.EventHandler(this.DeactivateSecondLabel);
             // 
@@ -366,7 +366,7 @@ namespace App {
             this.ContentLabelTitle.Size = new System.Drawing.Size(40, 16);
             this.ContentLabelTitle.TabIndex = 2;
             this.ContentLabelTitle.Text = "Stop";
-            this.ContentLabelTitle.Click += new System.EventHandler(this.OnStateChanged);
+            this.ContentLabelTitle.Click += new System.EventHandler(this.OnStopClicked);
             this.ContentLabelTitle.MouseEnter += new System.EventHandler(this.ActivateThirdLabel);
             this.ContentLabelTitle.MouseLeave += new System.EventHandler(this.DeactivateThirdLabel);
             // 
@@ -404,8 +404,8 @@ namespace App {
             this.ProgressTrack.TabIndex = 0;
             this.ProgressTrack.TickStyle = System.Windows.Forms.TickStyle.None;
             this.HintTooltip.SetToolTip(this.ProgressTrack, "Grab to pause the playback and pick a frame");
-            this.ProgressTrack.MouseDown += new System.Windows.Forms.MouseEventHandler(this.RunAnimationStep);
-            this.ProgressTrack.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDownTrigger);
+            this.ProgressTrack.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PauseForSeek);
+            this.ProgressTrack.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnProgressTrackKeyDown);
             this.ProgressTrack.Scroll += new System.EventHandler(this.OnFrameIndexChanged);
             // 
             // ProgressLabel
@@ -429,7 +429,7 @@ namespace App {
             this.ProgressTextLabel.Text = "";
             this.ProgressTextLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.HintTooltip.SetToolTip(this.ProgressTextLabel, "Double-click for information about the playback file");
-            this.ProgressTextLabel.DoubleClick += new System.EventHandler(this.OnAboutClicked);
+            this.ProgressTextLabel.DoubleClick += new System.EventHandler(this.ShowFileInfo);
             // 
             // StatusBarPanel
             // 
@@ -624,7 +624,7 @@ namespace App {
             this.LinkSupport.TabIndex = 0;
             this.LinkSupport.TabStop = true;
             this.LinkSupport.Text = "Playback settings";
-            this.LinkSupport.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.EditValueDialog);
+            this.LinkSupport.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OpenPlaybackSettings);
             // 
             // LinkRelease
             // 
@@ -635,7 +635,7 @@ namespace App {
             this.LinkRelease.TabIndex = 1;
             this.LinkRelease.TabStop = true;
             this.LinkRelease.Text = "Live settings";
-            this.LinkRelease.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ConfirmValueDialog);
+            this.LinkRelease.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OpenLiveSettings);
             // 
             // linkHomepage
             // 
@@ -901,7 +901,7 @@ namespace App {
             this.FirstAngleInput.Size = new System.Drawing.Size(80, 20);
             this.FirstAngleInput.TabIndex = 4;
             this.FirstAngleInput.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.FirstAngleInput.TextChanged += new System.EventHandler(this.OnResetFrameClicked);
+            this.FirstAngleInput.TextChanged += new System.EventHandler(this.OnFirstAngleTextChanged);
             // 
             // PositionRangeLabel
             // 
@@ -952,7 +952,7 @@ namespace App {
             this.PositionInputY.Size = new System.Drawing.Size(80, 20);
             this.PositionInputY.TabIndex = 9;
             this.PositionInputY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.PositionInputY.TextChanged += new System.EventHandler(this.OnPanelOneSelected);
+            this.PositionInputY.TextChanged += new System.EventHandler(this.OnSecondAngleTextChanged);
             // 
             // PositionValueLabel
             // 
@@ -1003,7 +1003,7 @@ namespace App {
             this.PositionInputX.Size = new System.Drawing.Size(80, 20);
             this.PositionInputX.TabIndex = 14;
             this.PositionInputX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.PositionInputX.TextChanged += new System.EventHandler(this.OnPanelTwoSelected);
+            this.PositionInputX.TextChanged += new System.EventHandler(this.OnThirdAngleTextChanged);
             // 
             // RotationGroup
             // 
@@ -1071,7 +1071,7 @@ namespace App {
             this.RotationTrackW.SmallChange = 10;
             this.RotationTrackW.TabIndex = 1;
             this.RotationTrackW.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.RotationTrackW.Scroll += new System.EventHandler(this.OnRotationXChanged);
+            this.RotationTrackW.Scroll += new System.EventHandler(this.OnQuatWSliderChanged);
             // 
             // RotationTextW
             // 
@@ -1083,7 +1083,7 @@ namespace App {
             this.RotationTextW.TabIndex = 2;
             this.RotationTextW.TabStop = false;
             this.RotationTextW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.RotationTextW.TextChanged += new System.EventHandler(this.OnTypeZeroSelected);
+            this.RotationTextW.TextChanged += new System.EventHandler(this.OnQuatWTextChanged);
             // 
             // RotationHintLabel
             // 
@@ -1107,7 +1107,7 @@ namespace App {
             this.RotationTrackX.SmallChange = 10;
             this.RotationTrackX.TabIndex = 4;
             this.RotationTrackX.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.RotationTrackX.Scroll += new System.EventHandler(this.OnRotationYChanged);
+            this.RotationTrackX.Scroll += new System.EventHandler(this.OnQuatXSliderChanged);
             // 
             // RotationTextX
             // 
@@ -1119,7 +1119,7 @@ namespace App {
             this.RotationTextX.TabIndex = 5;
             this.RotationTextX.TabStop = false;
             this.RotationTextX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.RotationTextX.TextChanged += new System.EventHandler(this.OnTypeOneSelected);
+            this.RotationTextX.TextChanged += new System.EventHandler(this.OnQuatXTextChanged);
             // 
             // RotationRangeLabel
             // 
@@ -1143,7 +1143,7 @@ namespace App {
             this.RotationTrackY.SmallChange = 10;
             this.RotationTrackY.TabIndex = 7;
             this.RotationTrackY.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.RotationTrackY.Scroll += new System.EventHandler(this.OnRotationZChanged);
+            this.RotationTrackY.Scroll += new System.EventHandler(this.OnQuatYSliderChanged);
             // 
             // RotationTextY
             // 
@@ -1155,7 +1155,7 @@ namespace App {
             this.RotationTextY.TabIndex = 8;
             this.RotationTextY.TabStop = false;
             this.RotationTextY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.RotationTextY.TextChanged += new System.EventHandler(this.OnTypeTwoSelected);
+            this.RotationTextY.TextChanged += new System.EventHandler(this.OnQuatYTextChanged);
             // 
             // RotationValueLabel
             // 
@@ -1179,7 +1179,7 @@ namespace App {
             this.RotationTrackZ.SmallChange = 10;
             this.RotationTrackZ.TabIndex = 10;
             this.RotationTrackZ.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.RotationTrackZ.Scroll += new System.EventHandler(this.OnRotationWChanged);
+            this.RotationTrackZ.Scroll += new System.EventHandler(this.OnQuatZSliderChanged);
             // 
             // RotationTextZ
             // 
@@ -1191,7 +1191,7 @@ namespace App {
             this.RotationTextZ.TabIndex = 11;
             this.RotationTextZ.TabStop = false;
             this.RotationTextZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.RotationTextZ.TextChanged += new System.EventHandler(this.OnTypeThreeSelected);
+            this.RotationTextZ.TextChanged += new System.EventHandler(this.OnQuatZTextChanged);
             // 
             // RotationLabelBottom
             // 
@@ -1529,7 +1529,7 @@ namespace App {
             this.VectorInputX.Size = new System.Drawing.Size(80, 20);
             this.VectorInputX.TabIndex = 0;
             this.VectorInputX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.VectorInputX.TextChanged += new System.EventHandler(this.OnModeZeroSelected);
+            this.VectorInputX.TextChanged += new System.EventHandler(this.OnVectorXTextChanged);
             // 
             // VectorInputY
             // 
@@ -1538,7 +1538,7 @@ namespace App {
             this.VectorInputY.Size = new System.Drawing.Size(80, 20);
             this.VectorInputY.TabIndex = 1;
             this.VectorInputY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.VectorInputY.TextChanged += new System.EventHandler(this.OnModeOneSelected);
+            this.VectorInputY.TextChanged += new System.EventHandler(this.OnVectorYTextChanged);
             // 
             // VectorInputZ
             // 
@@ -1547,7 +1547,7 @@ namespace App {
             this.VectorInputZ.Size = new System.Drawing.Size(80, 20);
             this.VectorInputZ.TabIndex = 2;
             this.VectorInputZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.VectorInputZ.TextChanged += new System.EventHandler(this.OnModeTwoSelected);
+            this.VectorInputZ.TextChanged += new System.EventHandler(this.OnVectorZTextChanged);
             // 
             // FilterGroup
             // 
@@ -2296,21 +2296,21 @@ namespace App {
             this.ViewMenuExport});
             this.ViewContextMenu.Name = "ViewContextMenu";
             this.ViewContextMenu.Size = new System.Drawing.Size(220, 246);
-            this.ViewContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.BlockClosingWhenIdle);
+            this.ViewContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.OnEulerMenuOpening);
             // 
             // ViewMenuZoomIn
             // 
             this.ViewMenuZoomIn.Name = "ViewMenuZoomIn";
             this.ViewMenuZoomIn.Size = new System.Drawing.Size(220, 22);
             this.ViewMenuZoomIn.Text = "Copy angles";
-            this.ViewMenuZoomIn.Click += new System.EventHandler(this.OnCopyVectorClicked);
+            this.ViewMenuZoomIn.Click += new System.EventHandler(this.OnCopyAnglesClicked);
             // 
             // ViewMenuZoomOut
             // 
             this.ViewMenuZoomOut.Name = "ViewMenuZoomOut";
             this.ViewMenuZoomOut.Size = new System.Drawing.Size(220, 22);
             this.ViewMenuZoomOut.Text = "Paste angles";
-            this.ViewMenuZoomOut.Click += new System.EventHandler(this.CopyFromEulerBuffer);
+            this.ViewMenuZoomOut.Click += new System.EventHandler(this.OnPasteAnglesClicked);
             // 
             // ViewMenuSeparator1
             // 
@@ -2329,7 +2329,7 @@ namespace App {
             this.ViewMenuFit.Name = "ViewMenuFit";
             this.ViewMenuFit.Size = new System.Drawing.Size(220, 22);
             this.ViewMenuFit.Text = "Negate angles";
-            this.ViewMenuFit.Click += new System.EventHandler(this.OnNegateVectorClicked);
+            this.ViewMenuFit.Click += new System.EventHandler(this.OnNegateAnglesClicked);
             // 
             // ViewMenuGrid
             // 
@@ -2343,21 +2343,21 @@ namespace App {
             this.ViewMenuAxes.Name = "ViewMenuAxes";
             this.ViewMenuAxes.Size = new System.Drawing.Size(220, 22);
             this.ViewMenuAxes.Text = "Reverse order and negate";
-            this.ViewMenuAxes.Click += new System.EventHandler(this.OnResetAllClicked);
+            this.ViewMenuAxes.Click += new System.EventHandler(this.OnReverseOrderAndNegateClicked);
             // 
             // ViewMenuLabels
             // 
             this.ViewMenuLabels.Name = "ViewMenuLabels";
             this.ViewMenuLabels.Size = new System.Drawing.Size(220, 22);
             this.ViewMenuLabels.Text = "Identity";
-            this.ViewMenuLabels.Click += new System.EventHandler(this.ReadRotationMatrixFromFile);
+            this.ViewMenuLabels.Click += new System.EventHandler(this.ResetToIdentity);
             // 
             // ViewMenuLegend
             // 
             this.ViewMenuLegend.Name = "ViewMenuLegend";
             this.ViewMenuLegend.Size = new System.Drawing.Size(220, 22);
             this.ViewMenuLegend.Text = "Transpose (inverse)";
-            this.ViewMenuLegend.Click += new System.EventHandler(this.WriteRotationMatrixToFile);
+            this.ViewMenuLegend.Click += new System.EventHandler(this.TransposeRotationMatrix);
             // 
             // ViewMenuSeparator2
             // 
@@ -2369,7 +2369,7 @@ namespace App {
             this.ViewMenuExport.Name = "ViewMenuExport";
             this.ViewMenuExport.Size = new System.Drawing.Size(220, 22);
             this.ViewMenuExport.Text = "Start RendTimer";
-            this.ViewMenuExport.Click += new System.EventHandler(this.HandleEnabledState);
+            this.ViewMenuExport.Click += new System.EventHandler(this.ToggleAnimation);
             // 
             // SensorContextMenu
             // 
@@ -2383,7 +2383,7 @@ namespace App {
             this.SensorMenuLoad});
             this.SensorContextMenu.Name = "SensorContextMenu";
             this.SensorContextMenu.Size = new System.Drawing.Size(220, 158);
-            this.SensorContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.BlockClosingWhenBusy);
+            this.SensorContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.OnQuaternionMenuOpening);
             // 
             // SensorMenuShow
             // 
@@ -2409,14 +2409,14 @@ namespace App {
             this.SensorMenuReset.Name = "SensorMenuReset";
             this.SensorMenuReset.Size = new System.Drawing.Size(220, 22);
             this.SensorMenuReset.Text = "Negate";
-            this.SensorMenuReset.Click += new System.EventHandler(this.ResetInputState);
+            this.SensorMenuReset.Click += new System.EventHandler(this.NegateQuaternion);
             // 
             // SensorMenuSave
             // 
             this.SensorMenuSave.Name = "SensorMenuSave";
             this.SensorMenuSave.Size = new System.Drawing.Size(220, 22);
             this.SensorMenuSave.Text = "Conjugate (inverse)";
-            this.SensorMenuSave.Click += new System.EventHandler(this.ApplyDefaultValues);
+            this.SensorMenuSave.Click += new System.EventHandler(this.ConjugateQuaternion);
             // 
             // SensorMenuSeparator2
             // 
@@ -2437,7 +2437,7 @@ namespace App {
             this.LogMenuClear});
             this.LogContextMenu.Name = "LogContextMenu";
             this.LogContextMenu.Size = new System.Drawing.Size(220, 48);
-            this.LogContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.BlockClosingOnExit);
+            this.LogContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.OnMatrixMenuOpening);
             // 
             // LogMenuCopy
             // 
@@ -2460,7 +2460,7 @@ namespace App {
             this.ToolsMenuClose});
             this.ToolsContextMenu.Name = "ToolsContextMenu";
             this.ToolsContextMenu.Size = new System.Drawing.Size(220, 48);
-            this.ToolsContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.BlockClosingOnReset);
+            this.ToolsContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.OnVectorMenuOpening);
             // 
             // ToolsMenuOpen
             // 
@@ -2485,35 +2485,35 @@ namespace App {
             this.ExportMenuPrint});
             this.ExportContextMenu.Name = "ExportContextMenu";
             this.ExportContextMenu.Size = new System.Drawing.Size(220, 92);
-            this.ExportContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.UpdatePanelVisibility);
+            this.ExportContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.OnConverterInputMenuOpening);
             // 
             // ExportMenuCsv
             // 
             this.ExportMenuCsv.Name = "ExportMenuCsv";
             this.ExportMenuCsv.Size = new System.Drawing.Size(220, 22);
             this.ExportMenuCsv.Text = "Copy input";
-            this.ExportMenuCsv.Click += new System.EventHandler(this.FillOutputForSelectedType);
+            this.ExportMenuCsv.Click += new System.EventHandler(this.CopyConverterInput);
             // 
             // ExportMenuJson
             // 
             this.ExportMenuJson.Name = "ExportMenuJson";
             this.ExportMenuJson.Size = new System.Drawing.Size(220, 22);
             this.ExportMenuJson.Text = "Paste input";
-            this.ExportMenuJson.Click += new System.EventHandler(this.UpdateOutputFields);
+            this.ExportMenuJson.Click += new System.EventHandler(this.PasteConverterInput);
             // 
             // ExportMenuXml
             // 
             this.ExportMenuXml.Name = "ExportMenuXml";
             this.ExportMenuXml.Size = new System.Drawing.Size(220, 22);
             this.ExportMenuXml.Text = "Check orthogonality";
-            this.ExportMenuXml.Click += new System.EventHandler(this.ShowAngleInputDialog);
+            this.ExportMenuXml.Click += new System.EventHandler(this.ShowMatrixErrors);
             // 
             // ExportMenuPrint
             // 
             this.ExportMenuPrint.Name = "ExportMenuPrint";
             this.ExportMenuPrint.Size = new System.Drawing.Size(220, 22);
             this.ExportMenuPrint.Text = "Orthonormalize";
-            this.ExportMenuPrint.Click += new System.EventHandler(this.ShowTransposedMatrix);
+            this.ExportMenuPrint.Click += new System.EventHandler(this.OrthonormalizeInputMatrix);
             // 
             // ChartContextMenu
             // 
@@ -2527,7 +2527,7 @@ namespace App {
             this.ChartMenuCopy.Name = "ChartMenuCopy";
             this.ChartMenuCopy.Size = new System.Drawing.Size(220, 22);
             this.ChartMenuCopy.Text = "Copy output";
-            this.ChartMenuCopy.Click += new System.EventHandler(this.FillDisplayForSelectedType);
+            this.ChartMenuCopy.Click += new System.EventHandler(this.CopyConverterOutput);
             // 
             // GraphContextMenu
             // 
@@ -2542,21 +2542,21 @@ namespace App {
             this.GraphMenuSave});
             this.GraphContextMenu.Name = "GraphContextMenu";
             this.GraphContextMenu.Size = new System.Drawing.Size(220, 180);
-            this.GraphContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.UpdateButtonStates);
+            this.GraphContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.OnFormMenuOpening);
             // 
             // GraphMenuZoom
             // 
             this.GraphMenuZoom.Name = "GraphMenuZoom";
             this.GraphMenuZoom.Size = new System.Drawing.Size(220, 22);
             this.GraphMenuZoom.Text = "Live settings";
-            this.GraphMenuZoom.Click += new System.EventHandler(this.OpenEulerView);
+            this.GraphMenuZoom.Click += new System.EventHandler(this.OnFormMenuLiveSettings);
             // 
             // GraphMenuPan
             // 
             this.GraphMenuPan.Name = "GraphMenuPan";
             this.GraphMenuPan.Size = new System.Drawing.Size(220, 22);
             this.GraphMenuPan.Text = "Playback settings";
-            this.GraphMenuPan.Click += new System.EventHandler(this.OpenQuaternionView);
+            this.GraphMenuPan.Click += new System.EventHandler(this.OnFormMenuPlaybackSettings);
             // 
             // GraphMenuSeparator1
             // 
@@ -2568,21 +2568,21 @@ namespace App {
             this.GraphMenuRotate.Name = "GraphMenuRotate";
             this.GraphMenuRotate.Size = new System.Drawing.Size(220, 22);
             this.GraphMenuRotate.Text = "Options";
-            this.GraphMenuRotate.Click += new System.EventHandler(this.OpenDcmView);
+            this.GraphMenuRotate.Click += new System.EventHandler(this.OnFormMenuOptions);
             // 
             // GraphMenuReset
             // 
             this.GraphMenuReset.Name = "GraphMenuReset";
             this.GraphMenuReset.Size = new System.Drawing.Size(220, 22);
             this.GraphMenuReset.Text = "Help";
-            this.GraphMenuReset.Click += new System.EventHandler(this.OpenAngleAxisView);
+            this.GraphMenuReset.Click += new System.EventHandler(this.OnFormMenuHelp);
             // 
             // GraphMenuExport
             // 
             this.GraphMenuExport.Name = "GraphMenuExport";
             this.GraphMenuExport.Size = new System.Drawing.Size(220, 22);
             this.GraphMenuExport.Text = "About";
-            this.GraphMenuExport.Click += new System.EventHandler(this.OpenMatrixView);
+            this.GraphMenuExport.Click += new System.EventHandler(this.OnFormMenuAbout);
             // 
             // GraphMenuSeparator2
             // 
@@ -2594,7 +2594,7 @@ namespace App {
             this.GraphMenuSave.Name = "GraphMenuSave";
             this.GraphMenuSave.Size = new System.Drawing.Size(220, 22);
             this.GraphMenuSave.Text = "Exit";
-            this.GraphMenuSave.Click += new System.EventHandler(this.OpenSettingsView);
+            this.GraphMenuSave.Click += new System.EventHandler(this.OnFormMenuExit);
             // 
             // HintTooltip
             // 
@@ -2605,7 +2605,7 @@ namespace App {
             // RefreshTimer
             // 
             this.RefreshTimer.Interval = 33;
-            this.RefreshTimer.Tick += new System.EventHandler(this.OnIdleTick);
+            this.RefreshTimer.Tick += new System.EventHandler(this.OnAnimationTimerTick);
             // 
             // PlaybackWorker
             // 
@@ -3082,7 +3082,7 @@ namespace App {
 
                 MessageBox.Show(RangeMessage, @"Double Value Required");
 
-                if (AskOnOutOfRange)
+                if (IsAnimating)
                     Stop();
             }
 

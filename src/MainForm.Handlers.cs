@@ -9,57 +9,57 @@ namespace App
 	public sealed partial class MainForm : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Panel selectors pass a fixed index of 1 or 2.
+		/// The second and third angle boxes pass a fixed index of 1 or 2.
 		/// </summary>
-		private void OnPanelOneSelected(object sender , System.EventArgs e)
+		private void OnSecondAngleTextChanged(object sender , System.EventArgs e)
 		{
 			UpdateAngleFromInput(  1   )  ;
 		}
 
-		private void OnPanelTwoSelected(object sender , System.EventArgs e)
+		private void OnThirdAngleTextChanged(object sender , System.EventArgs e)
 		{
 			UpdateAngleFromInput(  2   )  ;
 		}
 
 		/// <summary>
-		/// Type selectors pass a fixed index from 0 to 3.
+		/// The quaternion boxes pass a fixed index from 0 to 3.
 		/// </summary>
-		private void OnTypeZeroSelected(object sender , System.EventArgs e)
+		private void OnQuatWTextChanged(object sender , System.EventArgs e)
 		{
 			UpdateScaledBars(    0    )  ;
 		}
 
-		private void OnTypeOneSelected(object sender , System.EventArgs e)
+		private void OnQuatXTextChanged(object sender , System.EventArgs e)
 		{
 			UpdateScaledBars(    1    )  ;
 		}
 
-		private void OnTypeTwoSelected(object sender , System.EventArgs e)
+		private void OnQuatYTextChanged(object sender , System.EventArgs e)
 		{
 			UpdateScaledBars(    2    )  ;
 		}
 
-		private void OnTypeThreeSelected(object sender , System.EventArgs e)
+		private void OnQuatZTextChanged(object sender , System.EventArgs e)
 		{
 			UpdateScaledBars(    3    )  ;
 		}
 
 		/// <summary>
-		/// Mode selectors pass a fixed index from 0 to 2.
+		/// The vector boxes pass a fixed index from 0 to 2.
 		/// </summary>
-		private void OnModeZeroSelected(object sender , System.EventArgs e)
+		private void OnVectorXTextChanged(object sender , System.EventArgs e)
 		{
-			UpdateQuaternionComponent(    0   )  ;
+			UpdateVectorComponent(    0   )  ;
 		}
 
-		private void OnModeOneSelected(object sender , System.EventArgs e)
+		private void OnVectorYTextChanged(object sender , System.EventArgs e)
 		{
-			UpdateQuaternionComponent(    1   )  ;
+			UpdateVectorComponent(    1   )  ;
 		}
 
-		private void OnModeTwoSelected(object sender , System.EventArgs e)
+		private void OnVectorZTextChanged(object sender , System.EventArgs e)
 		{
-			UpdateQuaternionComponent(    2   )  ;
+			UpdateVectorComponent(    2   )  ;
 		}
 
 		/// <summary>
@@ -482,7 +482,7 @@ namespace App
 			ResetValueLabels( null , null )  ;
 		}
 
-		private void OnNegateVectorClicked(object sender , System.EventArgs e)
+		private void OnNegateAnglesClicked(object sender , System.EventArgs e)
 		{
 			// Negates each angle in place. For example, (10, -20, 30) becomes (-10, 20, -30).
 			currentAngles[	0 ] *= -1.0 ;
@@ -529,13 +529,13 @@ namespace App
 		/// Reverses the rotation order first, then negates the angles. Both handlers ignore their
 		/// sender and args, so passing null is accepted.
 		/// </summary>
-		private void OnResetAllClicked(object sender , System.EventArgs e)
+		private void OnReverseOrderAndNegateClicked(object sender , System.EventArgs e)
 		{
 			OnRotationOrderCycleClicked( null , null )  ;
-			OnNegateVectorClicked( null , null )  ;
+			OnNegateAnglesClicked( null , null )  ;
 		}
 
-		private void OnCopyVectorClicked(object sender , System.EventArgs e)
+		private void OnCopyAnglesClicked(object sender , System.EventArgs e)
 		{
 			// Copies element by element into the existing Angles array rather than sharing
 			// currentAngles, so a later negate does not change the copy. Angles must hold at least

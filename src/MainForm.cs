@@ -304,10 +304,10 @@ namespace App
         private System.Windows.Forms.ToolStripMenuItem GraphMenuSave;
         private bool isRecording = false;
 
-        public string ConfigPath;
-        public string LogFilePath;
+        public string VersionText;
+        public string GlVersion;
         private DateTime buildDate;
-        public string HostAddress;
+        public string BuildDateText;
         private System.Diagnostics.Process currentProcess;
         private string pendingMessage;
 
@@ -334,13 +334,13 @@ namespace App
         /// </summary>
         private List<TrackBar> angleBars, quatTrackBars;
 
-        private double filterGain;
+        private double enteredComponent;
         private string[] inputAngleFormats;
 
         private List<MaskedTextBox> inputBoxes;
-        private bool isConnected = false;
-        private bool isSending = false;
-        private bool isLogging = false;
+        private bool angleSetBySlider = false;
+        private bool quatSetBySlider = false;
+        private bool angleSetFromModel = false;
         private Point positionOrigin, rotationOrigin, scaleOrigin, offsetOrigin;
 
         private ns_quaternion.RotationOrder rotationOrder;
@@ -353,18 +353,18 @@ namespace App
         private String EulerFormat;
 
         public int AnimSpeed2 = 0;
-        public bool AskOnOutOfRange = false, AnimStyleB = false;
+        public bool IsAnimating = false, AnimStyleB = false;
         public double DcmTolerance;
         public bool ShowAxes = false;
         public ViewSettings Shape;
         public double Radius = 0, CubeSize = 0;
 
-        public bool InvertAxis = false;
+        public bool PlotVector = false;
         /// <summary>
-        /// Each initializer binds only to its own declarator, so SmoothingZ has none. As a field it
+        /// Each initializer binds only to its own declarator, so VectorBlue has none. As a field it
         /// still starts at 0, like the other two.
         /// </summary>
-        public float SmoothingX = 0, SmoothingY = 0, SmoothingZ;
+        public float VectorRed = 0, VectorGreen = 0, VectorBlue;
         private AxisInputGroup eulerOption, quaternionOption, angleAxisOption, dcmOption, pitchAxisGroup;
 
         private CommandBuffer gl;
@@ -385,7 +385,7 @@ namespace App
         private string StatusMessage;
         private string RangeMessage;
 
-        public bool IsMirrored;
+        public bool IsPlaybackOn;
         public ColorSetting Colors;
         public DisplayMode Display;
         public string PlaybackFile;
@@ -394,13 +394,13 @@ namespace App
         /// This is an unsigned 32-bit counter. In the default unchecked context it wraps from
         /// 4294967295 back to 0 instead of throwing.
         /// </summary>
-        public uint PacketCount;
+        public uint LineCount;
         public int PlaybackLinesTail = 0;
 
         private bool isPaused;
         private System.IO.StreamReader fileReader;
         private System.DateTime currentTime;
-        public double TimeOffset, TimeScale;
+        public double FirstTime, LastTime;
         private ProbeRecord currentProbe;
         public int ProbeIndex = 0;
         private int frameCount = 0;
@@ -425,13 +425,13 @@ namespace App
         private System.Net.Sockets.TcpListener listener;
         private string bindAddress;
         public System.Net.IPAddress LocalAddress;
-        public int LocalPort, RemotePort;
+        public int LocalPort, ServerTimeout;
         System.Net.IPAddress remoteIp;
         public int BufferSize = 0;
-        public bool IsVerbose = false;
-        public bool AutoReconnect = false;
-        public bool EnableTls = false;
-        public string Endpoint;
+        public bool IsLiveOn = false;
+        public bool IsListenerStarted = false;
+        public bool IsLogOn = false;
+        public string LogFolder;
         private System.IO.TextWriter logWriter;
         private RalviRia.QuatMessage pendingQuatMessage;
         private int messageLength;
@@ -446,10 +446,6 @@ namespace App
         private System.IO.StreamWriter networkWriter;
         private System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter;
         public bool IsReady = false;
-        /// <summary>
-        /// C# names are case-sensitive, so this public IsConnected and the private isConnected are
-        /// two separate flags. Setting one leaves the other unchanged.
-        /// </summary>
         public bool IsConnected = false;
     }
 }

@@ -454,12 +454,12 @@ namespace App
 
         private void playbackSettingsOKButtonClick(object sender, EventArgs e)
         {
-            // A failed save still closes the dialog with OK. The owner gets IsMirrored turned off,
+            // A failed save still closes the dialog with OK. The owner gets IsPlaybackOn turned off,
             // and whatever saveSettings wrote before failing stays written.
             returnFlag = saveSettings();
             if (returnFlag == false)
             {
-                oldSettings.IsMirrored = false;
+                oldSettings.IsPlaybackOn = false;
             }
 
             DialogResult = DialogResult.OK;
@@ -494,8 +494,8 @@ namespace App
 
         private void loadSettings()
         {
-            mirroredOnRB.Checked = oldSettings.IsMirrored;
-            mirroredOffRB.Checked = !oldSettings.IsMirrored;
+            mirroredOnRB.Checked = oldSettings.IsPlaybackOn;
+            mirroredOffRB.Checked = !oldSettings.IsPlaybackOn;
             playbackFileName.Text = oldSettings.PlaybackFile;
             scalarFirstRB.Checked = oldSettings.PlaybackQuatScalarFirst;
             scalarLastRB.Checked = !oldSettings.PlaybackQuatScalarFirst;
@@ -642,15 +642,15 @@ namespace App
 
             if (mirroredOnRB.Checked)
             {
-                oldSettings.IsMirrored = true;
+                oldSettings.IsPlaybackOn = true;
             }
             else
             {
-                oldSettings.IsMirrored = false;
+                oldSettings.IsPlaybackOn = false;
             }
 
             // The file is checked only when mirroring is on.
-            if (oldSettings.IsMirrored)
+            if (oldSettings.IsPlaybackOn)
             {
                 // Stored before the empty check, so an empty name is still written.
                 oldSettings.PlaybackFile = playbackFileName.Text;

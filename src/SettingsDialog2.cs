@@ -28,14 +28,14 @@ namespace App
 
         private void formLoad(object sender, EventArgs e)
         {
-            liveOnCheckBox.Checked = oldSettings.IsVerbose;
+            liveOnCheckBox.Checked = oldSettings.IsLiveOn;
             // LocalAddress stays null when no local address was found at start.
             localAddressTxtBx.Text = oldSettings.LocalAddress == null ?
                 string.Empty : oldSettings.LocalAddress.ToString();
             portTxtBx.Text = string.Format("{0}", oldSettings.LocalPort);
-            timeoutTxtBx.Text = string.Format("{0}", oldSettings.RemotePort);
-            logOnCheckBox.Checked = oldSettings.EnableTls;
-            logFolderTxtBx.Text = oldSettings.Endpoint;
+            timeoutTxtBx.Text = string.Format("{0}", oldSettings.ServerTimeout);
+            logOnCheckBox.Checked = oldSettings.IsLogOn;
+            logFolderTxtBx.Text = oldSettings.LogFolder;
             // Setting Checked to the value it already has raises no CheckedChanged, so the folder
             // controls are put in step here as well.
             logOnCheckedChanged(logOnCheckBox, EventArgs.Empty);
@@ -96,11 +96,11 @@ namespace App
 
             // A log folder that does not exist is not refused here: StartListening, which the
             // owner runs after OK when live is on, reports it and turns logging off.
-            oldSettings.IsVerbose = liveOnCheckBox.Checked;
+            oldSettings.IsLiveOn = liveOnCheckBox.Checked;
             oldSettings.LocalPort = port;
-            oldSettings.RemotePort = timeout;
-            oldSettings.EnableTls = logOnCheckBox.Checked;
-            oldSettings.Endpoint = logFolderTxtBx.Text.Trim();
+            oldSettings.ServerTimeout = timeout;
+            oldSettings.IsLogOn = logOnCheckBox.Checked;
+            oldSettings.LogFolder = logFolderTxtBx.Text.Trim();
 
             DialogResult = DialogResult.OK;
             Close();

@@ -31,7 +31,7 @@ namespace App
             comboLevelA.SelectedIndex = mainForm.AnimSpeed1;
             comboLevelB.SelectedIndex = mainForm.AnimSpeed2;
             comboLevelC.SelectedIndex = mainForm.AnimSpeed3;
-            checkBoxOption.Checked = mainForm.InvertAxis;
+            checkBoxOption.Checked = mainForm.PlotVector;
             selectedColor = mainForm.VectorColor;
             buttonColor.BackColor = selectedColor;
             // Matching hover and press colours keep the swatch showing the chosen colour.

@@ -10,7 +10,7 @@ namespace App
         /// Only the three Euler slots are copied. The axis labels are refreshed afterwards so they
         /// reflect the new angles.
         /// </summary>
-        void CopyFromEulerBuffer(object sender, EventArgs e)
+        void OnPasteAnglesClicked(object sender, EventArgs e)
         {
             currentAngles[0] = eulerOption.Values[0];
             currentAngles[1] = eulerOption.Values[1];
@@ -22,7 +22,7 @@ namespace App
         /// <summary>
         /// This toggles the timer: a running timer is stopped and a stopped one is started.
         /// </summary>
-        void HandleEnabledState(object sender, EventArgs e)
+        void ToggleAnimation(object sender, EventArgs e)
         {
             if (RefreshTimer.Enabled == true)
             {
@@ -38,20 +38,20 @@ namespace App
         /// Either flag alone cancels the close. Cancel is only ever set to true here, so a cancel
         /// set by an earlier handler is never cleared.
         /// </summary>
-        void BlockClosingWhenIdle(object sender, CancelEventArgs e)
+        void OnEulerMenuOpening(object sender, CancelEventArgs e)
         {
-            if (IsVerbose == true)
+            if (IsLiveOn == true)
             {
                 e.Cancel = true;
             }
 
-            if (IsMirrored == true)
+            if (IsPlaybackOn == true)
             {
                 e.Cancel = true;
             }
         }
 
-        void ReadRotationMatrixFromFile(object sender, EventArgs e)
+        void ResetToIdentity(object sender, EventArgs e)
         {
             // The matrix is reset to identity before it is pushed into Calculator, so the model
             // and both displays end up showing no rotation.
@@ -62,7 +62,7 @@ namespace App
             RefreshAnglesFromModel();
         }
 
-        void WriteRotationMatrixToFile(object sender, EventArgs e)
+        void TransposeRotationMatrix(object sender, EventArgs e)
         {
             // For a rotation matrix the transpose is its inverse, so transposing in place inverts
             // the rotation before the model is rebuilt from it.
@@ -110,17 +110,17 @@ namespace App
         }
 
         /// <summary>
-        /// This behaves the same as BlockClosingWhenIdle: either flag cancels, and Cancel is never
+        /// This behaves the same as OnEulerMenuOpening: either flag cancels, and Cancel is never
         /// reset to false.
         /// </summary>
-        void BlockClosingWhenBusy(object sender, CancelEventArgs e)
+        void OnQuaternionMenuOpening(object sender, CancelEventArgs e)
         {
-            if (IsVerbose == true)
+            if (IsLiveOn == true)
             {
                 e.Cancel = true;
             }
 
-            if (IsMirrored == true)
+            if (IsPlaybackOn == true)
             {
                 e.Cancel = true;
             }
@@ -133,7 +133,7 @@ namespace App
             ResetValueLabels(null, null);
         }
 
-        void ResetInputState(object sender, EventArgs e)
+        void NegateQuaternion(object sender, EventArgs e)
         {
             Calculator.NegateInPlace();
 
@@ -141,7 +141,7 @@ namespace App
             RefreshAnglesFromModel();
         }
 
-        void ApplyDefaultValues(object sender, EventArgs e)
+        void ConjugateQuaternion(object sender, EventArgs e)
         {
             // For a unit quaternion the conjugate is the inverse rotation.
             Calculator.ConjugateInPlace();
@@ -171,14 +171,14 @@ namespace App
             RefreshAnglesFromModel();
         }
 
-        void BlockClosingOnExit(object sender, CancelEventArgs e)
+        void OnMatrixMenuOpening(object sender, CancelEventArgs e)
         {
-            if (IsVerbose == true)
+            if (IsLiveOn == true)
             {
                 e.Cancel = true;
             }
 
-            if (IsMirrored == true)
+            if (IsPlaybackOn == true)
             {
                 e.Cancel = true;
             }
@@ -221,20 +221,20 @@ namespace App
             UpdateVectorDisplay();
         }
 
-        void BlockClosingOnReset(object sender, CancelEventArgs e)
+        void OnVectorMenuOpening(object sender, CancelEventArgs e)
         {
-            if (IsVerbose == true)
+            if (IsLiveOn == true)
             {
                 e.Cancel = true;
             }
 
-            if (IsMirrored == true)
+            if (IsPlaybackOn == true)
             {
                 e.Cancel = true;
             }
         }
 
-        void FillDisplayForSelectedType(object sender, EventArgs e)
+        void CopyConverterOutput(object sender, EventArgs e)
         {
             // There is no default case, so any other OutputType leaves every buffer unchanged.
             switch (OutputType)
@@ -271,9 +271,9 @@ namespace App
             }
         }
 
-        void FillOutputForSelectedType(object sender, EventArgs e)
+        void CopyConverterInput(object sender, EventArgs e)
         {
-            // This mirrors FillDisplayForSelectedType but reads the source-side controls. Each
+            // This mirrors CopyConverterOutput but reads the source-side controls. Each
             // slot keeps the same label key in both methods.
             switch (SourceType)
             {

@@ -143,9 +143,9 @@ namespace App.Tests
                     Choose(form, "PresetCombo", kind);
                     var fields = InputFields(kind);
                     for (int i = 0; i < fields.Length; i++) Box(form, fields[i]).Text = (0.5 * (i + 1)).ToString();
-                    Menu(form, "FillOutputForSelectedType");
+                    Menu(form, "CopyConverterInput");
                     foreach (var name in fields) Box(form, name).Text = "9";
-                    Menu(form, "UpdateOutputFields");
+                    Menu(form, "PasteConverterInput");
                     for (int i = 0; i < fields.Length; i++) Assert.Equal(0.5 * (i + 1), double.Parse(Box(form, fields[i]).Text));
                 }
                 foreach (var kind in Kinds)
@@ -154,11 +154,11 @@ namespace App.Tests
                     Choose(form, "ConnectionPortCombo", kind);
                     var outputs = OutputFields(kind);
                     for (int i = 0; i < outputs.Length; i++) Box(form, outputs[i]).Text = (-0.5 * (i + 1)).ToString();
-                    Menu(form, "FillDisplayForSelectedType");
+                    Menu(form, "CopyConverterOutput");
                     Choose(form, "PresetCombo", kind);
                     var fields = InputFields(kind);
                     foreach (var name in fields) Box(form, name).Text = "9";
-                    Menu(form, "UpdateOutputFields");
+                    Menu(form, "PasteConverterInput");
                     for (int i = 0; i < fields.Length; i++) Assert.Equal(-0.5 * (i + 1), double.Parse(Box(form, fields[i]).Text));
                 }
             });
@@ -170,7 +170,7 @@ namespace App.Tests
             WithConverter(form =>
             {
                 var xml = Ui.Get<ToolStripMenuItem>(form, "ExportMenuXml");
-                Ui.Call(form, "UpdatePanelVisibility", form, new CancelEventArgs());
+                Ui.Call(form, "OnConverterInputMenuOpening", form, new CancelEventArgs());
                 Assert.False(xml.Available);
 
                 // First column (2, 1, 0), a skew second column and a third column that would
@@ -178,16 +178,16 @@ namespace App.Tests
                 Choose(form, "PresetCombo", ConvertList.DCM);
                 double[] entered = { 2, 0.3, 0, 1, 1, 0, 0, 0.2, -1 };
                 for (int i = 0; i < 9; i++) Box(form, InputDcm[i]).Text = entered[i].ToString();
-                Ui.Call(form, "UpdatePanelVisibility", form, new CancelEventArgs());
+                Ui.Call(form, "OnConverterInputMenuOpening", form, new CancelEventArgs());
                 Assert.True(xml.Available);
                 Assert.True(Ui.Get<ToolStripMenuItem>(form, "ExportMenuPrint").Available);
 
                 Ui.Shown.Clear();
-                Menu(form, "ShowAngleInputDialog");
+                Menu(form, "ShowMatrixErrors");
                 Assert.Single(Ui.Shown);
                 Assert.Contains("Orthogonality errors", Ui.Shown[0]);
 
-                Menu(form, "ShowTransposedMatrix");
+                Menu(form, "OrthonormalizeInputMatrix");
                 var m = M(InputDcm.Select(n => double.Parse(Box(form, n).Text)).ToArray());
                 Assert.Equal(1, Quaternion.CheckRotationMatrix(m));
                 Assert.Equal(2 / Math.Sqrt(5), m[0, 0], 4);
@@ -213,7 +213,7 @@ namespace App.Tests
                     about.Show();
                     Ui.Pump(1000);
                     Assert.Equal(1.0, about.Opacity, 3);
-                    Assert.Equal(form.ConfigPath, Ui.Get<Label>(about, "configPathLabel").Text);
+                    Assert.Equal(form.VersionText, Ui.Get<Label>(about, "configPathLabel").Text);
                     Assert.Equal(Strings.Get(19685), Ui.Get<Label>(about, "hostAddressLabel").Text);
 
                     Ui.Shown.Clear();

@@ -22,7 +22,7 @@ namespace App.Tests
             return port;
         }
 
-        /// <summary>Builds the main window and starts listening on loopback as ConfirmValueDialog does.</summary>
+        /// <summary>Builds the main window and starts listening on loopback as OpenLiveSettings does.</summary>
         private static MainForm StartLive(bool log = false, string folder = null)
         {
             return Ui.Run(() =>
@@ -33,11 +33,11 @@ namespace App.Tests
                 Ui.Pump(200);
                 form.LocalAddress = IPAddress.Loopback;
                 form.LocalPort = FreePort();
-                form.IsVerbose = true;
-                form.EnableTls = log;
-                form.Endpoint = folder;
+                form.IsLiveOn = true;
+                form.IsLogOn = log;
+                form.LogFolder = folder;
                 Ui.Answer = DialogResult.OK;
-                Ui.Call(form, "ConfirmValueDialog", form, null);
+                Ui.Call(form, "OpenLiveSettings", form, null);
                 return form;
             });
         }
@@ -238,7 +238,7 @@ namespace App.Tests
             try
             {
                 Assert.Contains(Ui.Shown, s => s.StartsWith("15512|"));
-                Assert.False(form.EnableTls);
+                Assert.False(form.IsLogOn);
             }
             finally
             {
@@ -281,7 +281,7 @@ namespace App.Tests
                 form = new MainForm();
                 form.Show();
                 Ui.Pump(200);
-                Assert.Equal(new object[] { 6123, 750, true, dir }, new object[] { form.LocalPort, form.RemotePort, form.EnableTls, form.Endpoint });
+                Assert.Equal(new object[] { 6123, 750, true, dir }, new object[] { form.LocalPort, form.ServerTimeout, form.IsLogOn, form.LogFolder });
                 using (var d = new SettingsDialog2(form))
                 {
                     d.Show();
@@ -291,8 +291,8 @@ namespace App.Tests
                     Assert.True(Ui.Get<CheckBox>(d, "logOnCheckBox").Checked);
                     SetDialog(d, true, "6124", "750", false, dir);
                 }
-                Assert.True(form.IsVerbose);
-                Assert.False(form.EnableTls);
+                Assert.True(form.IsLiveOn);
+                Assert.False(form.IsLogOn);
                 form.Close();
                 form.Dispose();
                 RalviRia.Properties.Settings.Default.Reset();
@@ -322,7 +322,7 @@ namespace App.Tests
                     Assert.Single(Ui.Shown);
                 }
                 Assert.Equal(4321, form.LocalPort);
-                Assert.False(form.IsVerbose);
+                Assert.False(form.IsLiveOn);
                 form.Close();
                 form.Dispose();
             });

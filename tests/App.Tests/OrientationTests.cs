@@ -68,7 +68,7 @@ namespace App.Tests
             Ui.WithForm(form =>
             {
                 Ui.Get<TrackBar>(form, "RotationTrackX").Value = 500;
-                Ui.Call(form, "OnRotationYChanged", null, EventArgs.Empty);
+                Ui.Call(form, "OnQuatXSliderChanged", null, EventArgs.Empty);
 
                 var q = form.Calculator;
                 Assert.Equal(0.5, q.X, 9);
@@ -215,10 +215,10 @@ namespace App.Tests
         }
 
         [Theory]
-        [InlineData("BlockClosingWhenIdle", true)]
-        [InlineData("BlockClosingWhenBusy", false)]
-        [InlineData("BlockClosingOnExit", true)]
-        [InlineData("BlockClosingOnReset", false)]
+        [InlineData("OnEulerMenuOpening", true)]
+        [InlineData("OnQuaternionMenuOpening", false)]
+        [InlineData("OnMatrixMenuOpening", true)]
+        [InlineData("OnVectorMenuOpening", false)]
         public void PanelMenus_DoNotOpenDuringPlaybackOrLive(string opening, bool playback)
         {
             Ui.WithForm(form =>
@@ -226,10 +226,10 @@ namespace App.Tests
                 var e = new CancelEventArgs();
                 Ui.Call(form, opening, null, e);
                 Assert.False(e.Cancel);
-                Ui.Set(form, playback ? "IsMirrored" : "IsVerbose", true);
+                Ui.Set(form, playback ? "IsPlaybackOn" : "IsLiveOn", true);
                 Ui.Call(form, opening, null, e);
                 Assert.True(e.Cancel);
-                Ui.Set(form, playback ? "IsMirrored" : "IsVerbose", false);
+                Ui.Set(form, playback ? "IsPlaybackOn" : "IsLiveOn", false);
             });
         }
     }

@@ -97,38 +97,38 @@ namespace App.Tests
                     Ui.Get<MaskedTextBox>(d, "playbackRateTxtBx").Text = "50";
                 });
                 Assert.Equal(20, form.PlaybackDelayTime);
-                Ui.Call(form, "EditValueDialog", form, null);
+                Ui.Call(form, "OpenPlaybackSettings", form, null);
                 Ui.Pump(100);
 
-                Assert.True(form.IsMirrored, Ui.Get<string>(form, "StatusMessage"));
+                Assert.True(form.IsPlaybackOn, Ui.Get<string>(form, "StatusMessage"));
                 Assert.True(Ui.Get<Panel>(form, "ContentPanel").Visible);
                 Assert.False(Ui.Get<TabControl>(form, "MainTabs").TabPages.Contains(Ui.Get<TabPage>(form, "ExtraTab")));
                 Assert.False(Ui.Get<TrackBar>(form, "FirstAngleBar").Enabled);
                 Assert.Equal(5, Ui.Get<TrackBar>(form, "ProgressTrack").Maximum);
 
                 Ui.Shown.Clear();
-                Click(form, "OnAboutClicked");
+                Click(form, "ShowFileInfo");
                 Ui.Pump(200);
-                Assert.Equal(7u, form.PacketCount);
+                Assert.Equal(7u, form.LineCount);
                 Assert.Equal(6, form.ProbeIndex);
-                Assert.Equal(10.4, form.TimeScale, 9);
+                Assert.Equal(10.4, form.LastTime, 9);
                 Assert.Single(Ui.Shown);
                 Assert.Contains("|10|", Ui.Shown[0]);
                 Assert.EndsWith("|10.4", Ui.Shown[0]);
 
-                Click(form, "OnAnimationTick");
+                Click(form, "OnPlayClicked");
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 3000);
                 Assert.Equal(StreamKind.Saved, Mode(form));
                 Assert.Equal("5", Ui.Get<Label>(form, "ProgressLabel").Text);
                 AssertShows(form, 5);
 
-                Click(form, "OnStateChanged");
+                Click(form, "OnStopClicked");
                 Assert.Equal(StreamKind.Loading, Mode(form));
                 Assert.Equal(0, Ui.Get<TrackBar>(form, "ProgressTrack").Value);
                 Assert.Equal("0", Ui.Get<Label>(form, "ProgressLabel").Text);
 
-                form.IsMirrored = false;
-                Ui.Call(form, "EditValueDialog", form, null);
+                form.IsPlaybackOn = false;
+                Ui.Call(form, "OpenPlaybackSettings", form, null);
                 Ui.Pump(100);
                 Assert.False(Ui.Get<Panel>(form, "ContentPanel").Visible);
                 Assert.True(Ui.Get<TrackBar>(form, "FirstAngleBar").Enabled);
@@ -145,9 +145,9 @@ namespace App.Tests
             form.PlaybackFile = path;
             form.Display = mode;
             form.PlaybackDelayTime = delay;
-            form.IsMirrored = true;
-            Ui.Call(form, "EditValueDialog", form, null);
-            Assert.True(form.IsMirrored);
+            form.IsPlaybackOn = true;
+            Ui.Call(form, "OpenPlaybackSettings", form, null);
+            Assert.True(form.IsPlaybackOn);
             return form;
         }
 
@@ -159,44 +159,44 @@ namespace App.Tests
             {
                 var form = Loaded(path, DisplayMode.Locked, 20);
                 // The slider pressed at frame 0 before any Play, then played.
-                Ui.Call(form, "RunAnimationStep", form, null);
-                Click(form, "OnAnimationTick");
+                Ui.Call(form, "PauseForSeek", form, null);
+                Click(form, "OnPlayClicked");
                 PumpUntil(() => Frame(form) >= 5, 3000);
                 // Play pressed again while playing goes on playing.
-                Click(form, "OnAnimationTick");
+                Click(form, "OnPlayClicked");
                 Assert.True(Ui.Get<System.ComponentModel.BackgroundWorker>(form, "PlaybackWorker").IsBusy);
-                Click(form, "OnRedrawRequested");
+                Click(form, "OnPauseClicked");
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 1000);
                 int k = Frame(form);
                 Ui.Pump(200);
                 Assert.Equal(StreamKind.Saved, Mode(form));
                 Assert.Equal(k, Frame(form));
 
-                Click(form, "OnAnimationTick");
+                Click(form, "OnPlayClicked");
                 Ui.Pump(30);
                 Assert.True(Frame(form) >= k);
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 3000);
                 Assert.Equal(30, Frame(form));
                 AssertShows(form, 30);
 
-                Click(form, "OnStateChanged");
-                Click(form, "OnAnimationTick");
+                Click(form, "OnStopClicked");
+                Click(form, "OnPlayClicked");
                 PumpUntil(() => Frame(form) >= 3, 3000);
-                Click(form, "OnStateChanged");
+                Click(form, "OnStopClicked");
                 PumpUntil(() => Mode(form) == StreamKind.Loading, 1000);
                 Assert.Equal(0, Frame(form));
                 Assert.False(Ui.Get<System.ComponentModel.BackgroundWorker>(form, "PlaybackWorker").IsBusy);
 
-                Click(form, "OnAnimationTick");
+                Click(form, "OnPlayClicked");
                 PumpUntil(() => Frame(form) >= 3, 3000);
-                Ui.Call(form, "RunAnimationStep", form, null);
+                Ui.Call(form, "PauseForSeek", form, null);
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 1000);
                 Assert.Equal(StreamKind.Saved, Mode(form));
                 var track = Ui.Get<TrackBar>(form, "ProgressTrack");
                 track.Value = 20;
                 Click(form, "OnFrameIndexChanged");
                 AssertShows(form, 20);
-                Click(form, "OnAnimationTick");
+                Click(form, "OnPlayClicked");
                 Ui.Pump(30);
                 Assert.True(Frame(form) >= 20);
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 3000);
@@ -216,7 +216,7 @@ namespace App.Tests
             {
                 var form = Loaded(path, mode, 200);
                 var watch = Stopwatch.StartNew();
-                Click(form, "OnAnimationTick");
+                Click(form, "OnPlayClicked");
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 4000);
                 Assert.InRange(watch.ElapsedMilliseconds, least, most);
                 Assert.Equal(6, Frame(form));
@@ -226,22 +226,22 @@ namespace App.Tests
         }
 
         [Theory]
-        [InlineData("RunAnimationStep")]
-        [InlineData("OnRedrawRequested")]
+        [InlineData("PauseForSeek")]
+        [InlineData("OnPauseClicked")]
         public void TimeColumn_PlayAfterPauseGoesOnFromTheFrameOnTime(string pause)
         {
             var path = MakeFile("resume.txt", 11, '\t', true);
             Ui.Run(() =>
             {
                 var form = Loaded(path, DisplayMode.TimeField, 20);
-                Click(form, "OnAnimationTick");
+                Click(form, "OnPlayClicked");
                 PumpUntil(() => Frame(form) >= 4, 3000);
                 Ui.Call(form, pause, form, null);
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 1000);
                 int k = Frame(form);
                 Ui.Pump(300);
                 var watch = Stopwatch.StartNew();
-                Click(form, "OnAnimationTick");
+                Click(form, "OnPlayClicked");
                 Ui.Pump(30);
                 Assert.True(Frame(form) >= k);
                 PumpUntil(() => Mode(form) == StreamKind.Saved, 3000);
@@ -270,7 +270,7 @@ namespace App.Tests
                     Ui.Get<MaskedTextBox>(d, "headerLinesTxtBx").Text = "1";
                     Ui.Get<MaskedTextBox>(d, "tailLinesTxtBx").Text = "4";
                 });
-                Assert.True(form.IsMirrored);
+                Assert.True(form.IsPlaybackOn);
                 Assert.Equal(path, form.PlaybackFile);
                 Assert.Equal(',', form.PlaybackDelimChar);
                 Assert.Equal(ColorSetting.Comma, form.Colors);
@@ -316,7 +316,7 @@ namespace App.Tests
                 if (restored != null)
                     Assert.Equal(restored, after);
                 else
-                    Assert.False(form.IsMirrored);
+                    Assert.False(form.IsPlaybackOn);
                 form.Close();
                 form.Dispose();
             });
@@ -352,7 +352,7 @@ namespace App.Tests
                 {
                     Assert.True(loaded);
                     Assert.Equal(6, form.ProbeIndex);
-                    Assert.Equal(0.4, form.TimeScale, 9);
+                    Assert.Equal(0.4, form.LastTime, 9);
                     var last = Ui.Get<System.Collections.Generic.List<ProbeRecord>>(form, "probeRecords")[5].Quaternion;
                     Assert.Equal(Record(5)[1], last.W, 9);
                     Assert.Equal(Record(5)[4], last.Z, 9);

@@ -66,7 +66,7 @@ namespace App.Tests
             Ui.WithForm(form =>
             {
                 var timer = Ui.Get<Timer>(form, "RefreshTimer");
-                Ui.Call(form, "HandleEnabledState", null, EventArgs.Empty);
+                Ui.Call(form, "ToggleAnimation", null, EventArgs.Empty);
                 Assert.True(timer.Enabled);
                 Assert.True(Ui.Get<LinkLabel>(form, "LinkDocumentation").Visible);
                 Ui.Pump(400);
@@ -81,7 +81,7 @@ namespace App.Tests
                 Assert.Equal(q.W, form.Calculator.W, 6);
                 Assert.Equal(q.X, form.Calculator.X, 6);
 
-                Ui.Call(form, "FocusOnLinkClick", null, null);
+                Ui.Call(form, "OnStopAnimationClicked", null, null);
                 Assert.False(timer.Enabled);
                 Assert.False(Ui.Get<LinkLabel>(form, "LinkDocumentation").Visible);
                 double[] stopped = Angles(form);
@@ -104,16 +104,16 @@ namespace App.Tests
                 form.AnimSpeed2 = 3;
                 var angles = Ui.Get<double[]>(form, "currentAngles");
                 angles[0] = a0; angles[1] = a1; angles[2] = a2;
-                form.AskOnOutOfRange = true;
+                form.IsAnimating = true;
                 try
                 {
-                    Ui.Call(form, "OnIdleTick", null, EventArgs.Empty);
+                    Ui.Call(form, "OnAnimationTimerTick", null, EventArgs.Empty);
                     Assert.Equal(new[] { e0, e1, e2 }, Angles(form));
-                    Ui.Call(form, "OnIdleTick", null, EventArgs.Empty);
+                    Ui.Call(form, "OnAnimationTimerTick", null, EventArgs.Empty);
                     Assert.Equal(new[] { f0, f1, f2 }, Angles(form));
                     Assert.Equal(f0.ToString("F1"), Ui.Get<MaskedTextBox>(form, "FirstAngleInput").Text);
                 }
-                finally { form.AskOnOutOfRange = false; }
+                finally { form.IsAnimating = false; }
             });
         }
 
@@ -204,8 +204,8 @@ namespace App.Tests
                 Assert.Equal(0, form.DecimalVector);
                 Assert.True(form.AnimStyleB);
                 Assert.Equal(new[] { 7, 1, 4 }, new[] { form.AnimSpeed1, form.AnimSpeed2, form.AnimSpeed3 });
-                Assert.True(form.InvertAxis);
-                Assert.Equal(0.2f, Ui.Get<float>(form, "SmoothingX"), 4);
+                Assert.True(form.PlotVector);
+                Assert.Equal(0.2f, Ui.Get<float>(form, "VectorRed"), 4);
                 Assert.Equal(ViewSettings.Triangle, form.Shape);
                 Assert.Equal(3, form.Axis3D);
                 Assert.Equal(0.3, Ui.Get<double>(form, "Radius"), 6);
@@ -221,7 +221,7 @@ namespace App.Tests
             Ui.WithForm(form =>
             {
                 form.AngleDecimals = 4; form.DecimalQuat = 6; form.AnimStyleB = true; form.AnimSpeed1 = 9;
-                form.InvertAxis = true; form.ShowAxes = true; form.OrderChange = false;
+                form.PlotVector = true; form.ShowAxes = true; form.OrderChange = false;
                 form.Shape = ViewSettings.Cube; form.Axis3D = 3; MainForm.Lod3D = 3;
                 form.VectorColor = Color.Red;
                 form.DcmTolerance = 1e-5; form.Calculator.SetTolerance(1e-5);
@@ -236,7 +236,7 @@ namespace App.Tests
                 Assert.Equal(4, form.DecimalQuat);
                 Assert.False(form.AnimStyleB);
                 Assert.Equal(5, form.AnimSpeed1);
-                Assert.False(form.InvertAxis);
+                Assert.False(form.PlotVector);
                 Assert.False(form.ShowAxes);
                 Assert.True(form.OrderChange);
                 Assert.Equal(ViewSettings.None, form.Shape);
@@ -255,7 +255,7 @@ namespace App.Tests
             {
                 first.AngleDecimals = 3; first.DecimalQuat = 2; first.DecimalDcm = 6; first.DecimalVector = 0;
                 first.AnimStyleB = true; first.AnimSpeed1 = 7; first.AnimSpeed2 = 1; first.AnimSpeed3 = 4;
-                first.InvertAxis = true; first.ShowAxes = true; first.OrderChange = false;
+                first.PlotVector = true; first.ShowAxes = true; first.OrderChange = false;
                 first.VectorColor = Color.FromArgb(51, 102, 255);
                 first.Shape = ViewSettings.Triangle; first.Axis3D = 2; MainForm.Lod3D = 3;
                 first.DcmTolerance = Math.Pow(10.0, -5);
@@ -267,11 +267,11 @@ namespace App.Tests
                     Assert.Equal(new[] { 3, 2, 6, 0 }, new[] { form.AngleDecimals, form.DecimalQuat, form.DecimalDcm, form.DecimalVector });
                     Assert.True(form.AnimStyleB);
                     Assert.Equal(new[] { 7, 1, 4 }, new[] { form.AnimSpeed1, form.AnimSpeed2, form.AnimSpeed3 });
-                    Assert.True(form.InvertAxis);
+                    Assert.True(form.PlotVector);
                     Assert.True(form.ShowAxes);
                     Assert.False(form.OrderChange);
                     Assert.Equal(Color.FromArgb(51, 102, 255).ToArgb(), form.VectorColor.ToArgb());
-                    Assert.Equal(0.2f, Ui.Get<float>(form, "SmoothingX"), 4);
+                    Assert.Equal(0.2f, Ui.Get<float>(form, "VectorRed"), 4);
                     Assert.Equal(ViewSettings.Triangle, form.Shape);
                     Assert.Equal(2, form.Axis3D);
                     Assert.Equal(3.0, MainForm.Lod3D);
@@ -290,7 +290,7 @@ namespace App.Tests
             Ui.WithForm(form =>
             {
                 var globe = Ui.Get<GlobeForm>(form, "chartRenderer");
-                Ui.Call(form, "HandleEnabledState", null, EventArgs.Empty);
+                Ui.Call(form, "ToggleAnimation", null, EventArgs.Empty);
                 Ui.Call(form, "SwitchToSecondaryWindow", null, null);
                 Assert.False(form.Visible);
                 Assert.True(globe.Visible);
@@ -301,7 +301,7 @@ namespace App.Tests
                 Assert.Equal(a[2].ToString("F1"), globe.AngleTextZ.Text);
                 Assert.Equal(form.Calculator.W.ToString("F4"), globe.ValueText0.Text);
                 Assert.Equal(form.Calculator.Z.ToString("F4"), globe.ValueText3.Text);
-                Ui.Call(form, "FocusOnLinkClick", null, null);
+                Ui.Call(form, "OnStopAnimationClicked", null, null);
 
                 globe.Close();
                 Ui.Pump(50);
