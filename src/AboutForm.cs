@@ -26,7 +26,7 @@ namespace App
 
 		private Label configPathCaptionLabel;
 
-		private Label configPathLabel;
+		private Label versionLabel;
 
 		private Label infoLabel;
 
@@ -34,7 +34,7 @@ namespace App
 
 		private Label hostAddressCaptionLabel;
 
-		private Label hostAddressLabel;
+		private Label buildDateLabel;
 
 		private Timer fadeTimer;
 
@@ -58,8 +58,8 @@ namespace App
 
 		private void AboutForm_Load(object sender, EventArgs e)
 		{
-			this.configPathLabel.Text = this.mainForm.VersionText;
-			this.hostAddressLabel.Text = this.mainForm.BuildDateText;
+			this.versionLabel.Text = this.mainForm.VersionText;
+			this.buildDateLabel.Text = this.mainForm.BuildDateText;
 			this.closing = false;
 			this.fadeTimer.Start();
 		}
@@ -175,11 +175,11 @@ namespace App
 			this.descriptionLabel = new Label();
 			this.subtitleLabel = new Label();
 			this.configPathCaptionLabel = new Label();
-			this.configPathLabel = new Label();
+			this.versionLabel = new Label();
 			this.infoLabel = new Label();
 			this.okButton = new Button();
 			this.hostAddressCaptionLabel = new Label();
-			this.hostAddressLabel = new Label();
+			this.buildDateLabel = new Label();
 			this.fadeTimer = new Timer(this.components);
 			this.checkUpdateLink = new LinkLabel();
 			this.toolTip = new ToolTip(this.components);
@@ -218,14 +218,14 @@ namespace App
 			this.configPathCaptionLabel.Size = new Size(59, 13);
 			this.configPathCaptionLabel.TabIndex = 3;
 			this.configPathCaptionLabel.Text = Strings.Get(28344);
-			this.configPathLabel.AutoSize = true;
-			this.configPathLabel.Font = new Font(Strings.Get(24), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.configPathLabel.ForeColor = Color.DarkGreen;
-			this.configPathLabel.Location = new Point(63, 98);
-			this.configPathLabel.Name = Strings.Get(28363);
-			this.configPathLabel.Size = new Size(52, 13);
-			this.configPathLabel.TabIndex = 4;
-			this.configPathLabel.Text = Strings.Get(28400);
+			this.versionLabel.AutoSize = true;
+			this.versionLabel.Font = new Font(Strings.Get(24), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.versionLabel.ForeColor = Color.DarkGreen;
+			this.versionLabel.Location = new Point(63, 98);
+			this.versionLabel.Name = Strings.Get(28363);
+			this.versionLabel.Size = new Size(52, 13);
+			this.versionLabel.TabIndex = 4;
+			this.versionLabel.Text = Strings.Get(28400);
 			this.infoLabel.AutoSize = true;
 			this.infoLabel.Font = new Font(Strings.Get(24), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.infoLabel.ForeColor = Color.SaddleBrown;
@@ -253,14 +253,14 @@ namespace App
 			this.hostAddressCaptionLabel.Size = new Size(75, 13);
 			this.hostAddressCaptionLabel.TabIndex = 7;
 			this.hostAddressCaptionLabel.Text = Strings.Get(28506);
-			this.hostAddressLabel.AutoSize = true;
-			this.hostAddressLabel.Font = new Font(Strings.Get(24), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.hostAddressLabel.ForeColor = Color.DarkGreen;
-			this.hostAddressLabel.Location = new Point(76, 115);
-			this.hostAddressLabel.Name = Strings.Get(28531);
-			this.hostAddressLabel.Size = new Size(73, 13);
-			this.hostAddressLabel.TabIndex = 8;
-			this.hostAddressLabel.Text = Strings.Get(28562);
+			this.buildDateLabel.AutoSize = true;
+			this.buildDateLabel.Font = new Font(Strings.Get(24), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.buildDateLabel.ForeColor = Color.DarkGreen;
+			this.buildDateLabel.Location = new Point(76, 115);
+			this.buildDateLabel.Name = Strings.Get(28531);
+			this.buildDateLabel.Size = new Size(73, 13);
+			this.buildDateLabel.TabIndex = 8;
+			this.buildDateLabel.Text = Strings.Get(28562);
 			this.fadeTimer.Tick += new EventHandler(this.fadeTimer_Tick);
 			this.checkUpdateLink.AutoSize = true;
 			this.checkUpdateLink.DisabledLinkColor = Color.DimGray;
@@ -299,11 +299,11 @@ namespace App
 			this.Controls.Add(this.titleSuffixLabel);
 			this.Controls.Add(this.launchLink);
 			this.Controls.Add(this.checkUpdateLink);
-			this.Controls.Add(this.hostAddressLabel);
+			this.Controls.Add(this.buildDateLabel);
 			this.Controls.Add(this.hostAddressCaptionLabel);
 			this.Controls.Add(this.okButton);
 			this.Controls.Add(this.infoLabel);
-			this.Controls.Add(this.configPathLabel);
+			this.Controls.Add(this.versionLabel);
 			this.Controls.Add(this.configPathCaptionLabel);
 			this.Controls.Add(this.subtitleLabel);
 			this.Controls.Add(this.descriptionLabel);

@@ -8,26 +8,26 @@ namespace App
         /// <summary>
         /// The owner form. Its playback file figures are read on load; nothing is written back.
         /// </summary>
-        MainForm oldSettings;
+        MainForm mainForm;
 
         public FileInfoDialog(MainForm myParent)
         {
             InitializeComponent();
 
             this.Owner = myParent;
-            oldSettings = myParent;
+            mainForm = myParent;
         }
 
         private void formLoad(object sender, EventArgs e)
         {
-            fileNameTxtBx.Text = oldSettings.PlaybackFile;
+            fileNameTxtBx.Text = mainForm.PlaybackFile;
             // LineCount counts every line of the file, header and tail included. ProbeIndex
             // counts the records held, the placeholder at index 0 included.
-            lineCountTxtBx.Text = string.Format("{0}", oldSettings.LineCount);
-            recordCountTxtBx.Text = string.Format("{0}", oldSettings.ProbeIndex);
+            lineCountTxtBx.Text = string.Format("{0}", mainForm.LineCount);
+            recordCountTxtBx.Text = string.Format("{0}", mainForm.ProbeIndex);
             // FirstTime is the first time and LastTime the time of the last record.
-            firstTimeTxtBx.Text = string.Format("{0}", oldSettings.FirstTime);
-            lastTimeTxtBx.Text = string.Format("{0}", oldSettings.LastTime);
+            firstTimeTxtBx.Text = string.Format("{0}", mainForm.FirstTime);
+            lastTimeTxtBx.Text = string.Format("{0}", mainForm.LastTime);
             okButton.Focus();
         }
 

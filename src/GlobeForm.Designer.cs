@@ -15,10 +15,10 @@ namespace App
         private System.Windows.Forms.Label valueLabel1;
         private System.Windows.Forms.Label valueLabel2;
         private System.Windows.Forms.Label valueLabel3;
-        public System.Windows.Forms.TextBox ValueText0;
-        public System.Windows.Forms.TextBox ValueText1;
-        public System.Windows.Forms.TextBox ValueText2;
-        public System.Windows.Forms.TextBox ValueText3;
+        public System.Windows.Forms.TextBox QuaternionTextW;
+        public System.Windows.Forms.TextBox QuaternionTextX;
+        public System.Windows.Forms.TextBox QuaternionTextY;
+        public System.Windows.Forms.TextBox QuaternionTextZ;
 
         protected override void Dispose(bool disposing)
         {
@@ -43,10 +43,10 @@ namespace App
             this.valueLabel1 = new System.Windows.Forms.Label();
             this.valueLabel2 = new System.Windows.Forms.Label();
             this.valueLabel3 = new System.Windows.Forms.Label();
-            this.ValueText0 = new System.Windows.Forms.TextBox();
-            this.ValueText1 = new System.Windows.Forms.TextBox();
-            this.ValueText2 = new System.Windows.Forms.TextBox();
-            this.ValueText3 = new System.Windows.Forms.TextBox();
+            this.QuaternionTextW = new System.Windows.Forms.TextBox();
+            this.QuaternionTextX = new System.Windows.Forms.TextBox();
+            this.QuaternionTextY = new System.Windows.Forms.TextBox();
+            this.QuaternionTextZ = new System.Windows.Forms.TextBox();
             this.anglesGrpBx.SuspendLayout();
             this.valuesGrpBx.SuspendLayout();
             this.SuspendLayout();
@@ -136,13 +136,13 @@ namespace App
             // valuesGrpBx
             // 
             this.valuesGrpBx.Controls.Add(this.valueLabel0);
-            this.valuesGrpBx.Controls.Add(this.ValueText0);
+            this.valuesGrpBx.Controls.Add(this.QuaternionTextW);
             this.valuesGrpBx.Controls.Add(this.valueLabel1);
-            this.valuesGrpBx.Controls.Add(this.ValueText1);
+            this.valuesGrpBx.Controls.Add(this.QuaternionTextX);
             this.valuesGrpBx.Controls.Add(this.valueLabel2);
-            this.valuesGrpBx.Controls.Add(this.ValueText2);
+            this.valuesGrpBx.Controls.Add(this.QuaternionTextY);
             this.valuesGrpBx.Controls.Add(this.valueLabel3);
-            this.valuesGrpBx.Controls.Add(this.ValueText3);
+            this.valuesGrpBx.Controls.Add(this.QuaternionTextZ);
             this.valuesGrpBx.ForeColor = System.Drawing.Color.Blue;
             this.valuesGrpBx.Location = new System.Drawing.Point(180, 8);
             this.valuesGrpBx.Name = "valuesGrpBx";
@@ -161,17 +161,17 @@ namespace App
             this.valueLabel0.TabIndex = 0;
             this.valueLabel0.Text = "W";
             // 
-            // ValueText0
+            // QuaternionTextW
             // 
-            this.ValueText0.BackColor = System.Drawing.Color.Gainsboro;
-            this.ValueText0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ValueText0.Location = new System.Drawing.Point(62, 24);
-            this.ValueText0.Name = "ValueText0";
-            this.ValueText0.ReadOnly = true;
-            this.ValueText0.Size = new System.Drawing.Size(88, 20);
-            this.ValueText0.TabIndex = 1;
-            this.ValueText0.TabStop = false;
-            this.ValueText0.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.QuaternionTextW.BackColor = System.Drawing.Color.Gainsboro;
+            this.QuaternionTextW.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.QuaternionTextW.Location = new System.Drawing.Point(62, 24);
+            this.QuaternionTextW.Name = "QuaternionTextW";
+            this.QuaternionTextW.ReadOnly = true;
+            this.QuaternionTextW.Size = new System.Drawing.Size(88, 20);
+            this.QuaternionTextW.TabIndex = 1;
+            this.QuaternionTextW.TabStop = false;
+            this.QuaternionTextW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // valueLabel1
             // 
@@ -183,17 +183,17 @@ namespace App
             this.valueLabel1.TabIndex = 2;
             this.valueLabel1.Text = "X";
             // 
-            // ValueText1
+            // QuaternionTextX
             // 
-            this.ValueText1.BackColor = System.Drawing.Color.Gainsboro;
-            this.ValueText1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ValueText1.Location = new System.Drawing.Point(62, 52);
-            this.ValueText1.Name = "ValueText1";
-            this.ValueText1.ReadOnly = true;
-            this.ValueText1.Size = new System.Drawing.Size(88, 20);
-            this.ValueText1.TabIndex = 3;
-            this.ValueText1.TabStop = false;
-            this.ValueText1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.QuaternionTextX.BackColor = System.Drawing.Color.Gainsboro;
+            this.QuaternionTextX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.QuaternionTextX.Location = new System.Drawing.Point(62, 52);
+            this.QuaternionTextX.Name = "QuaternionTextX";
+            this.QuaternionTextX.ReadOnly = true;
+            this.QuaternionTextX.Size = new System.Drawing.Size(88, 20);
+            this.QuaternionTextX.TabIndex = 3;
+            this.QuaternionTextX.TabStop = false;
+            this.QuaternionTextX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // valueLabel2
             // 
@@ -205,17 +205,17 @@ namespace App
             this.valueLabel2.TabIndex = 4;
             this.valueLabel2.Text = "Y";
             // 
-            // ValueText2
+            // QuaternionTextY
             // 
-            this.ValueText2.BackColor = System.Drawing.Color.Gainsboro;
-            this.ValueText2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ValueText2.Location = new System.Drawing.Point(62, 80);
-            this.ValueText2.Name = "ValueText2";
-            this.ValueText2.ReadOnly = true;
-            this.ValueText2.Size = new System.Drawing.Size(88, 20);
-            this.ValueText2.TabIndex = 5;
-            this.ValueText2.TabStop = false;
-            this.ValueText2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.QuaternionTextY.BackColor = System.Drawing.Color.Gainsboro;
+            this.QuaternionTextY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.QuaternionTextY.Location = new System.Drawing.Point(62, 80);
+            this.QuaternionTextY.Name = "QuaternionTextY";
+            this.QuaternionTextY.ReadOnly = true;
+            this.QuaternionTextY.Size = new System.Drawing.Size(88, 20);
+            this.QuaternionTextY.TabIndex = 5;
+            this.QuaternionTextY.TabStop = false;
+            this.QuaternionTextY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // valueLabel3
             // 
@@ -227,17 +227,17 @@ namespace App
             this.valueLabel3.TabIndex = 6;
             this.valueLabel3.Text = "Z";
             // 
-            // ValueText3
+            // QuaternionTextZ
             // 
-            this.ValueText3.BackColor = System.Drawing.Color.Gainsboro;
-            this.ValueText3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ValueText3.Location = new System.Drawing.Point(62, 108);
-            this.ValueText3.Name = "ValueText3";
-            this.ValueText3.ReadOnly = true;
-            this.ValueText3.Size = new System.Drawing.Size(88, 20);
-            this.ValueText3.TabIndex = 7;
-            this.ValueText3.TabStop = false;
-            this.ValueText3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.QuaternionTextZ.BackColor = System.Drawing.Color.Gainsboro;
+            this.QuaternionTextZ.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.QuaternionTextZ.Location = new System.Drawing.Point(62, 108);
+            this.QuaternionTextZ.Name = "QuaternionTextZ";
+            this.QuaternionTextZ.ReadOnly = true;
+            this.QuaternionTextZ.Size = new System.Drawing.Size(88, 20);
+            this.QuaternionTextZ.TabIndex = 7;
+            this.QuaternionTextZ.TabStop = false;
+            this.QuaternionTextZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // GlobeForm
             // 

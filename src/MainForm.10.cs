@@ -296,10 +296,10 @@ namespace App {
     private void UpdateDisplay() {
 
       if (chartRenderer.Visible) {
-        chartRenderer.ValueText0.Text = Calculator.W.ToString(ValueFormat);
-        chartRenderer.ValueText1.Text = Calculator.X.ToString(ValueFormat);
-        chartRenderer.ValueText2.Text = Calculator.Y.ToString(ValueFormat);
-        chartRenderer.ValueText3.Text = Calculator.Z.ToString(ValueFormat);
+        chartRenderer.QuaternionTextW.Text = Calculator.W.ToString(ValueFormat);
+        chartRenderer.QuaternionTextX.Text = Calculator.X.ToString(ValueFormat);
+        chartRenderer.QuaternionTextY.Text = Calculator.Y.ToString(ValueFormat);
+        chartRenderer.QuaternionTextZ.Text = Calculator.Z.ToString(ValueFormat);
         return;
       }
       //end of if(chartRenderer.Visible)...

@@ -329,7 +329,7 @@ namespace App
             VectorBlue = VectorColor.B / 255f;
             Shape = (ViewSettings)dialog.comboMode.SelectedIndex;
             // The detail index is shifted by one so the smallest value is 1.
-            Axis3D = dialog.comboDetail.SelectedIndex + 1;
+            Axis3D = dialog.comboAxis.SelectedIndex + 1;
 
             // A failed TryParse writes 0 into Lod3D, so the fallback below must follow before
             // Radius is computed.

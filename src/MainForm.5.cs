@@ -79,9 +79,9 @@ namespace App {
 			errors[1] *= PercentScale;
 			errors[2] *= PercentScale;
 			MatrixInputDialog dialog = new MatrixInputDialog(this);
-			dialog.FirstErrorText.Text = errors[0].ToString(Strings.Get(865));
-			dialog.SecondErrorText.Text = errors[1].ToString(Strings.Get(865));
-			dialog.ThirdErrorText.Text = errors[2].ToString(Strings.Get(865));
+			dialog.DeterminantErrorText.Text = errors[0].ToString(Strings.Get(865));
+			dialog.ColumnLengthErrorText.Text = errors[1].ToString(Strings.Get(865));
+			dialog.DotProductErrorText.Text = errors[2].ToString(Strings.Get(865));
 			DialogResult result = dialog.ShowDialog(this);
 			dialog.Dispose();
 		}

@@ -7,9 +7,9 @@ namespace App
         private System.Windows.Forms.Label firstErrorLabel;
         private System.Windows.Forms.Label secondErrorLabel;
         private System.Windows.Forms.Label thirdErrorLabel;
-        public System.Windows.Forms.TextBox FirstErrorText;
-        public System.Windows.Forms.TextBox SecondErrorText;
-        public System.Windows.Forms.TextBox ThirdErrorText;
+        public System.Windows.Forms.TextBox DeterminantErrorText;
+        public System.Windows.Forms.TextBox ColumnLengthErrorText;
+        public System.Windows.Forms.TextBox DotProductErrorText;
         private System.Windows.Forms.Button okButton;
 
         protected override void Dispose(bool disposing)
@@ -27,9 +27,9 @@ namespace App
             this.firstErrorLabel = new System.Windows.Forms.Label();
             this.secondErrorLabel = new System.Windows.Forms.Label();
             this.thirdErrorLabel = new System.Windows.Forms.Label();
-            this.FirstErrorText = new System.Windows.Forms.TextBox();
-            this.SecondErrorText = new System.Windows.Forms.TextBox();
-            this.ThirdErrorText = new System.Windows.Forms.TextBox();
+            this.DeterminantErrorText = new System.Windows.Forms.TextBox();
+            this.ColumnLengthErrorText = new System.Windows.Forms.TextBox();
+            this.DotProductErrorText = new System.Windows.Forms.TextBox();
             this.okButton = new System.Windows.Forms.Button();
             this.errorsGrpBx.SuspendLayout();
             this.SuspendLayout();
@@ -37,11 +37,11 @@ namespace App
             // errorsGrpBx
             // 
             this.errorsGrpBx.Controls.Add(this.firstErrorLabel);
-            this.errorsGrpBx.Controls.Add(this.FirstErrorText);
+            this.errorsGrpBx.Controls.Add(this.DeterminantErrorText);
             this.errorsGrpBx.Controls.Add(this.secondErrorLabel);
-            this.errorsGrpBx.Controls.Add(this.SecondErrorText);
+            this.errorsGrpBx.Controls.Add(this.ColumnLengthErrorText);
             this.errorsGrpBx.Controls.Add(this.thirdErrorLabel);
-            this.errorsGrpBx.Controls.Add(this.ThirdErrorText);
+            this.errorsGrpBx.Controls.Add(this.DotProductErrorText);
             this.errorsGrpBx.ForeColor = System.Drawing.Color.Blue;
             this.errorsGrpBx.Location = new System.Drawing.Point(12, 10);
             this.errorsGrpBx.Name = "errorsGrpBx";
@@ -60,17 +60,17 @@ namespace App
             this.firstErrorLabel.TabIndex = 0;
             this.firstErrorLabel.Text = "|Determinant - 1|";
             // 
-            // FirstErrorText
+            // DeterminantErrorText
             // 
-            this.FirstErrorText.BackColor = System.Drawing.Color.Gainsboro;
-            this.FirstErrorText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.FirstErrorText.Location = new System.Drawing.Point(196, 22);
-            this.FirstErrorText.Name = "FirstErrorText";
-            this.FirstErrorText.ReadOnly = true;
-            this.FirstErrorText.Size = new System.Drawing.Size(106, 20);
-            this.FirstErrorText.TabIndex = 1;
-            this.FirstErrorText.TabStop = false;
-            this.FirstErrorText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.DeterminantErrorText.BackColor = System.Drawing.Color.Gainsboro;
+            this.DeterminantErrorText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.DeterminantErrorText.Location = new System.Drawing.Point(196, 22);
+            this.DeterminantErrorText.Name = "DeterminantErrorText";
+            this.DeterminantErrorText.ReadOnly = true;
+            this.DeterminantErrorText.Size = new System.Drawing.Size(106, 20);
+            this.DeterminantErrorText.TabIndex = 1;
+            this.DeterminantErrorText.TabStop = false;
+            this.DeterminantErrorText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // secondErrorLabel
             // 
@@ -82,17 +82,17 @@ namespace App
             this.secondErrorLabel.TabIndex = 2;
             this.secondErrorLabel.Text = "Largest |column length - 1|";
             // 
-            // SecondErrorText
+            // ColumnLengthErrorText
             // 
-            this.SecondErrorText.BackColor = System.Drawing.Color.Gainsboro;
-            this.SecondErrorText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.SecondErrorText.Location = new System.Drawing.Point(196, 50);
-            this.SecondErrorText.Name = "SecondErrorText";
-            this.SecondErrorText.ReadOnly = true;
-            this.SecondErrorText.Size = new System.Drawing.Size(106, 20);
-            this.SecondErrorText.TabIndex = 3;
-            this.SecondErrorText.TabStop = false;
-            this.SecondErrorText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.ColumnLengthErrorText.BackColor = System.Drawing.Color.Gainsboro;
+            this.ColumnLengthErrorText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ColumnLengthErrorText.Location = new System.Drawing.Point(196, 50);
+            this.ColumnLengthErrorText.Name = "ColumnLengthErrorText";
+            this.ColumnLengthErrorText.ReadOnly = true;
+            this.ColumnLengthErrorText.Size = new System.Drawing.Size(106, 20);
+            this.ColumnLengthErrorText.TabIndex = 3;
+            this.ColumnLengthErrorText.TabStop = false;
+            this.ColumnLengthErrorText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // thirdErrorLabel
             // 
@@ -104,17 +104,17 @@ namespace App
             this.thirdErrorLabel.TabIndex = 4;
             this.thirdErrorLabel.Text = "Largest |column dot product|";
             // 
-            // ThirdErrorText
+            // DotProductErrorText
             // 
-            this.ThirdErrorText.BackColor = System.Drawing.Color.Gainsboro;
-            this.ThirdErrorText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ThirdErrorText.Location = new System.Drawing.Point(196, 78);
-            this.ThirdErrorText.Name = "ThirdErrorText";
-            this.ThirdErrorText.ReadOnly = true;
-            this.ThirdErrorText.Size = new System.Drawing.Size(106, 20);
-            this.ThirdErrorText.TabIndex = 5;
-            this.ThirdErrorText.TabStop = false;
-            this.ThirdErrorText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.DotProductErrorText.BackColor = System.Drawing.Color.Gainsboro;
+            this.DotProductErrorText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.DotProductErrorText.Location = new System.Drawing.Point(196, 78);
+            this.DotProductErrorText.Name = "DotProductErrorText";
+            this.DotProductErrorText.ReadOnly = true;
+            this.DotProductErrorText.Size = new System.Drawing.Size(106, 20);
+            this.DotProductErrorText.TabIndex = 5;
+            this.DotProductErrorText.TabStop = false;
+            this.DotProductErrorText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // okButton
             // 

@@ -240,7 +240,7 @@ namespace App
             this.analysisInputOtherBtn.TabIndex = 3;
             this.analysisInputOtherBtn.Text = Strings.Get(23129);
             this.analysisInputOtherBtn.UseVisualStyleBackColor = true;
-            this.analysisInputOtherBtn.CheckedChanged += new System.EventHandler(this.analysisInputFieldOtherDelimiterLinkClicked);
+            this.analysisInputOtherBtn.CheckedChanged += new System.EventHandler(this.otherDelimiterCheckedChanged);
             // 
             // analysisInputSpaceBtn
             // 
@@ -307,7 +307,7 @@ namespace App
             this.playbackTimeFieldRB.TabIndex = 8;
             this.playbackTimeFieldRB.Text = Strings.Get(23387);
             this.playbackTimeFieldRB.UseVisualStyleBackColor = true;
-            this.playbackTimeFieldRB.CheckedChanged += new System.EventHandler(this.playbackTimeFieldLinkClicked);
+            this.playbackTimeFieldRB.CheckedChanged += new System.EventHandler(this.playbackTimeFieldCheckedChanged);
             // 
             // playbackRateTrackBar
             // 
@@ -335,7 +335,7 @@ namespace App
             this.playbackDynamicRB.TabIndex = 1;
             this.playbackDynamicRB.TabStop = true;
             this.playbackDynamicRB.UseVisualStyleBackColor = true;
-            this.playbackDynamicRB.CheckedChanged += new System.EventHandler(this.playbackFrequencyDynamicLinkClicked);
+            this.playbackDynamicRB.CheckedChanged += new System.EventHandler(this.playbackDynamicCheckedChanged);
             // 
             // periodUnitsLabel
             // 
@@ -397,7 +397,7 @@ namespace App
             this.playbackPeriodDynRB.TabIndex = 5;
             this.playbackPeriodDynRB.Text = Strings.Get(23633);
             this.playbackPeriodDynRB.UseVisualStyleBackColor = true;
-            this.playbackPeriodDynRB.CheckedChanged += new System.EventHandler(this.playbackPeriodDynamicLinkClicked);
+            this.playbackPeriodDynRB.CheckedChanged += new System.EventHandler(this.playbackPeriodCheckedChanged);
             // 
             // playbackLockedRB
             // 
@@ -409,7 +409,7 @@ namespace App
             this.playbackLockedRB.TabIndex = 2;
             this.playbackLockedRB.Text = Strings.Get(23699);
             this.playbackLockedRB.UseVisualStyleBackColor = true;
-            this.playbackLockedRB.CheckedChanged += new System.EventHandler(this.playbackFrequencyLockedLinkClicked);
+            this.playbackLockedRB.CheckedChanged += new System.EventHandler(this.playbackLockedCheckedChanged);
             // 
             // fieldsGrpBx
             // 

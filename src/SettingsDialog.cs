@@ -145,7 +145,7 @@ namespace App
         /// Wired to CheckedChanged, so it runs for the button being cleared as well as the one
         /// being set. When cleared, each such handler disables only its own input.
         /// </summary>
-        private void playbackFrequencyDynamicLinkClicked(object sender, EventArgs e)
+        private void playbackDynamicCheckedChanged(object sender, EventArgs e)
         {
             if (playbackDynamicRB.Checked)
             {
@@ -160,7 +160,7 @@ namespace App
        
         }
 
-        private void playbackFrequencyLockedLinkClicked(object sender, EventArgs e)
+        private void playbackLockedCheckedChanged(object sender, EventArgs e)
         {
             if (playbackLockedRB.Checked)
             {
@@ -175,7 +175,7 @@ namespace App
 
         }
 
-        private void playbackPeriodDynamicLinkClicked(object sender, EventArgs e)
+        private void playbackPeriodCheckedChanged(object sender, EventArgs e)
         {
             if (playbackPeriodDynRB.Checked)
             {
@@ -193,7 +193,7 @@ namespace App
         /// Time field mode disables all three rate inputs. The time column box is enabled only in
         /// this mode.
         /// </summary>
-        private void playbackTimeFieldLinkClicked(object sender, EventArgs e)
+        private void playbackTimeFieldCheckedChanged(object sender, EventArgs e)
         {
             if (playbackTimeFieldRB.Checked)
             {
@@ -212,7 +212,7 @@ namespace App
             }
         }
 
-        private void analysisInputFieldOtherDelimiterLinkClicked(object sender, EventArgs e)
+        private void otherDelimiterCheckedChanged(object sender, EventArgs e)
         {
             if (analysisInputOtherBtn.Checked)
             {
@@ -706,10 +706,10 @@ namespace App
         /// Empty text returns 0 with no message, so callers cannot tell an empty box from a typed
         /// 0. The column checks refuse both as below 1, and the line counts accept both.
         /// </summary>
-        private int getMaskDataBasedOnTextBox(MaskedTextBox eventInfo, int resultToUpdate,
+        private int getMaskDataBasedOnTextBox(MaskedTextBox textBox, int previousValue,
             string inputFieldName)
         {
-            if (eventInfo.Text == string.Empty)
+            if (textBox.Text == string.Empty)
             {
                 return 0;
             }
@@ -718,53 +718,53 @@ namespace App
 
             // Writes the shared returnFlag field, so a caller that stored its own result there
             // must read it before calling this again.
-            returnFlag = int.TryParse(eventInfo.Text, out tempResult);
+            returnFlag = int.TryParse(textBox.Text, out tempResult);
             if (returnFlag == false)
             {
                 errorMessage = "*** " + inputFieldName +
                         " Must Be An Integer !";
                 MessageBox.Show(errorMessage, Strings.Get(22270));
                 // Setting Text fires the box's TextChanged handler again with the restored value.
-                eventInfo.Text = resultToUpdate.ToString();
-                return resultToUpdate;
+                textBox.Text = previousValue.ToString();
+                return previousValue;
             }
             return tempResult;
         }
 
-        private double getMaskDataBasedOnTextBox(MaskedTextBox eventInfo, double resultToUpdate,
+        private double getMaskDataBasedOnTextBox(MaskedTextBox textBox, double previousValue,
             string inputFieldName)
         {
-            if (eventInfo.Text == string.Empty)
+            if (textBox.Text == string.Empty)
             {
                 return 0d;
             }
 
             double tempResult;
 
-            returnFlag = double.TryParse(eventInfo.Text, out tempResult);
+            returnFlag = double.TryParse(textBox.Text, out tempResult);
             if (returnFlag == false)
             {
                 errorMessage = "*** " + inputFieldName +
                         " Must Be A Float !";
                 MessageBox.Show(errorMessage, Strings.Get(22270));
-                eventInfo.Text = resultToUpdate.ToString(Strings.Get(865));
-                return resultToUpdate;
+                textBox.Text = previousValue.ToString(Strings.Get(865));
+                return previousValue;
             }
             return tempResult;
         }
 
-        private char getMaskDataBasedOnTextBox(TextBox eventInfo, char resultToUpdate,
+        private char getMaskDataBasedOnTextBox(TextBox textBox, char previousValue,
             string inputFieldName)
         {
             // An empty box yields a tab.
             char tempResult = '\t';
 
-            if (eventInfo.Text.Length == 0)
+            if (textBox.Text.Length == 0)
             {
                 return tempResult;
             }
 
-            tempResult = eventInfo.Text[0];
+            tempResult = textBox.Text[0];
 
             // Refuses a first character that can occur inside a number (a digit, '-', '.', 'e' or
             // 'E'), since splitting lines on it would cut numeric fields apart.
@@ -774,15 +774,15 @@ namespace App
                 errorMessage = "*** " + inputFieldName +
                         " Must be A Number or a Character!";
                 MessageBox.Show(errorMessage, Strings.Get(22270));
-                eventInfo.Text = string.Format("{0}", resultToUpdate);
-                return resultToUpdate;
+                textBox.Text = string.Format("{0}", previousValue);
+                return previousValue;
             }
 
             // Trims the box to its first character. The reassignment fires TextChanged once more,
             // now with one character.
-            if (eventInfo.Text.Length > 1)
+            if (textBox.Text.Length > 1)
             {
-                eventInfo.Text = string.Format("{0}", tempResult);
+                textBox.Text = string.Format("{0}", tempResult);
             }
 
             return tempResult;

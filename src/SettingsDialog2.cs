@@ -10,7 +10,7 @@ namespace App
         /// The owner form. Values are read from it on load and written back to it only by OK, so
         /// Cancel leaves every setting as it was.
         /// </summary>
-        MainForm oldSettings;
+        MainForm mainForm;
         String errorMessage;
         /// <summary>
         /// Back colours marking an input box as in use or ignored.
@@ -23,19 +23,19 @@ namespace App
             InitializeComponent();
 
             this.Owner = myParent;
-            oldSettings = myParent;
+            mainForm = myParent;
         }
 
         private void formLoad(object sender, EventArgs e)
         {
-            liveOnCheckBox.Checked = oldSettings.IsLiveOn;
+            liveOnCheckBox.Checked = mainForm.IsLiveOn;
             // LocalAddress stays null when no local address was found at start.
-            localAddressTxtBx.Text = oldSettings.LocalAddress == null ?
-                string.Empty : oldSettings.LocalAddress.ToString();
-            portTxtBx.Text = string.Format("{0}", oldSettings.LocalPort);
-            timeoutTxtBx.Text = string.Format("{0}", oldSettings.ServerTimeout);
-            logOnCheckBox.Checked = oldSettings.IsLogOn;
-            logFolderTxtBx.Text = oldSettings.LogFolder;
+            localAddressTxtBx.Text = mainForm.LocalAddress == null ?
+                string.Empty : mainForm.LocalAddress.ToString();
+            portTxtBx.Text = string.Format("{0}", mainForm.LocalPort);
+            timeoutTxtBx.Text = string.Format("{0}", mainForm.ServerTimeout);
+            logOnCheckBox.Checked = mainForm.IsLogOn;
+            logFolderTxtBx.Text = mainForm.LogFolder;
             // Setting Checked to the value it already has raises no CheckedChanged, so the folder
             // controls are put in step here as well.
             logOnCheckedChanged(logOnCheckBox, EventArgs.Empty);
@@ -96,11 +96,11 @@ namespace App
 
             // A log folder that does not exist is not refused here: StartListening, which the
             // owner runs after OK when live is on, reports it and turns logging off.
-            oldSettings.IsLiveOn = liveOnCheckBox.Checked;
-            oldSettings.LocalPort = port;
-            oldSettings.ServerTimeout = timeout;
-            oldSettings.IsLogOn = logOnCheckBox.Checked;
-            oldSettings.LogFolder = logFolderTxtBx.Text.Trim();
+            mainForm.IsLiveOn = liveOnCheckBox.Checked;
+            mainForm.LocalPort = port;
+            mainForm.ServerTimeout = timeout;
+            mainForm.IsLogOn = logOnCheckBox.Checked;
+            mainForm.LogFolder = logFolderTxtBx.Text.Trim();
 
             DialogResult = DialogResult.OK;
             Close();

@@ -50,7 +50,7 @@ namespace App
             this.labelLimit = new System.Windows.Forms.Label();
             this.comboLimit = new System.Windows.Forms.ComboBox();
             this.shapeGroupBox = new System.Windows.Forms.GroupBox();
-            this.comboDetail = new System.Windows.Forms.ComboBox();
+            this.comboAxis = new System.Windows.Forms.ComboBox();
             this.labelDetail = new System.Windows.Forms.Label();
             this.labelAmount = new System.Windows.Forms.Label();
             this.labelMode = new System.Windows.Forms.Label();
@@ -510,7 +510,7 @@ namespace App
             // 
             // shapeGroupBox
             // 
-            this.shapeGroupBox.Controls.Add(this.comboDetail);
+            this.shapeGroupBox.Controls.Add(this.comboAxis);
             this.shapeGroupBox.Controls.Add(this.labelDetail);
             this.shapeGroupBox.Controls.Add(this.labelAmount);
             this.shapeGroupBox.Controls.Add(this.labelMode);
@@ -525,19 +525,19 @@ namespace App
             this.shapeGroupBox.Text = "";
             this.toolTip1.SetToolTip(this.shapeGroupBox, "");
             // 
-            // comboDetail
+            // comboAxis
             // 
-            this.comboDetail.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboDetail.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.comboDetail.FormattingEnabled = true;
-            this.comboDetail.Items.AddRange(new object[] {            
+            this.comboAxis.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboAxis.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.comboAxis.FormattingEnabled = true;
+            this.comboAxis.Items.AddRange(new object[] {            
             "2",            
             "3",            
             "4"});
-            this.comboDetail.Location = new System.Drawing.Point(243, 35);
-            this.comboDetail.Name = "comboDetail";
-            this.comboDetail.Size = new System.Drawing.Size(70, 21);
-            this.comboDetail.TabIndex = 5;
+            this.comboAxis.Location = new System.Drawing.Point(243, 35);
+            this.comboAxis.Name = "comboAxis";
+            this.comboAxis.Size = new System.Drawing.Size(70, 21);
+            this.comboAxis.TabIndex = 5;
             // 
             // labelDetail
             // 
@@ -690,7 +690,7 @@ namespace App
         private System.Windows.Forms.Label labelLimit;
         public System.Windows.Forms.ComboBox comboLimit;
         private System.Windows.Forms.GroupBox shapeGroupBox;
-        public System.Windows.Forms.ComboBox comboDetail;
+        public System.Windows.Forms.ComboBox comboAxis;
         private System.Windows.Forms.Label labelDetail;
         private System.Windows.Forms.Label labelAmount;
         private System.Windows.Forms.Label labelMode;

@@ -38,7 +38,7 @@ namespace App
             buttonColor.FlatAppearance.MouseDownBackColor = selectedColor;
             buttonColor.FlatAppearance.MouseOverBackColor = selectedColor;
             comboMode.SelectedIndex = (int)mainForm.Shape;
-            comboDetail.SelectedIndex = mainForm.Axis3D - 1;
+            comboAxis.SelectedIndex = mainForm.Axis3D - 1;
             // Lod3D is static, so this value is shared by every MainForm. Setting Text raises
             // TextChanged, so a stored value of zero or less warns while the dialog loads.
             maskedAmount.Text = MainForm.Lod3D.ToString();
@@ -90,12 +90,12 @@ namespace App
             // this, which syncs the enabled state.
             if (comboMode.SelectedIndex == 1 || comboMode.SelectedIndex == 2)
             {
-                comboDetail.Enabled = true;
+                comboAxis.Enabled = true;
                 maskedAmount.Enabled = true;
             }
             else
             {
-                comboDetail.Enabled = false;
+                comboAxis.Enabled = false;
                 maskedAmount.Enabled = false;
             }
         }

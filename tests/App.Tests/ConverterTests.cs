@@ -213,8 +213,8 @@ namespace App.Tests
                     about.Show();
                     Ui.Pump(1000);
                     Assert.Equal(1.0, about.Opacity, 3);
-                    Assert.Equal(form.VersionText, Ui.Get<Label>(about, "configPathLabel").Text);
-                    Assert.Equal(Strings.Get(19685), Ui.Get<Label>(about, "hostAddressLabel").Text);
+                    Assert.Equal(form.VersionText, Ui.Get<Label>(about, "versionLabel").Text);
+                    Assert.Equal(Strings.Get(19685), Ui.Get<Label>(about, "buildDateLabel").Text);
 
                     Ui.Shown.Clear();
                     Ui.Call(about, "checkUpdateLink_LinkClicked", null, null);

@@ -190,7 +190,7 @@ namespace App.Tests
                     d.checkBoxOption.Checked = true;
                     d.selectedColor = Color.FromArgb(51, 102, 255);
                     d.comboMode.SelectedIndex = 2;
-                    d.comboDetail.SelectedIndex = 2;
+                    d.comboAxis.SelectedIndex = 2;
                     d.maskedAmount.Text = "3";
                     d.comboLimit.SelectedItem = "0.00001";
                     Ui.Get<RadioButton>(d, "notAffectControlCapability").Checked = true;
@@ -299,8 +299,8 @@ namespace App.Tests
                 Assert.NotEqual(-30.0, a[0]);
                 Assert.Equal(a[0].ToString("F1"), globe.AngleTextX.Text);
                 Assert.Equal(a[2].ToString("F1"), globe.AngleTextZ.Text);
-                Assert.Equal(form.Calculator.W.ToString("F4"), globe.ValueText0.Text);
-                Assert.Equal(form.Calculator.Z.ToString("F4"), globe.ValueText3.Text);
+                Assert.Equal(form.Calculator.W.ToString("F4"), globe.QuaternionTextW.Text);
+                Assert.Equal(form.Calculator.Z.ToString("F4"), globe.QuaternionTextZ.Text);
                 Ui.Call(form, "OnStopAnimationClicked", null, null);
 
                 globe.Close();
