@@ -40,7 +40,7 @@ namespace App {
         /// <summary>
         /// Used only by the determinant test in CheckRotationMatrix.
         /// </summary>
-        private static double decayTolerance = 0.001;
+        private static double determinantTolerance = 0.001;
         /// <summary>
         /// Failing methods store a localized message here and set bError. Both are shared across
         /// all instances.
@@ -58,11 +58,11 @@ namespace App {
         /// <summary>
         /// Arguments are in the order W, X, Y, Z, scalar first.
         /// </summary>
-        public Quaternion(double a, double b, double c, double d) {
-            W = a;
-            X = b;
-            Y = c;
-            Z = d;
+        public Quaternion(double w, double x, double y, double z) {
+            W = w;
+            X = x;
+            Y = y;
+            Z = z;
         }
         public Quaternion(Quaternion a) {
             W = a.W;
@@ -1141,26 +1141,26 @@ namespace App {
             try {
                 switch (fromKind) {
                     case ConvertList.AngleAxis:
-                        double[] params1;
-                        params1 = (double[])input;
-                        quat.SetFromAxisAngle(params1, EdgeFlagState.Degrees);
+                        double[] angleAxis;
+                        angleAxis = (double[])input;
+                        quat.SetFromAxisAngle(angleAxis, EdgeFlagState.Degrees);
                         break;
                     case ConvertList.DCM:
-                        double[,] params2;
-                        params2 = (double[,])input;
-                        quat.SetFromRotationMatrix(params2);
+                        double[,] dcm;
+                        dcm = (double[,])input;
+                        quat.SetFromRotationMatrix(dcm);
                         break;
                     case ConvertList.EulerAngles:
-                        double[] params3;
-                        params3 = (double[])input;
-                        quat.SetFromEulerAngles(params3, EdgeFlagState.Degrees, fromOrder);
+                        double[] eulers;
+                        eulers = (double[])input;
+                        quat.SetFromEulerAngles(eulers, EdgeFlagState.Degrees, fromOrder);
                         break;
                     case ConvertList.Quaternion:
-                        Quaternion params4;
-                        params4 = (Quaternion)input;
+                        Quaternion inputQuat;
+                        inputQuat = (Quaternion)input;
                         // This is the caller's own instance, so the Normalize call that follows
                         // modifies the caller's quaternion, and result refers to that same object.
-                        quat = params4;
+                        quat = inputQuat;
                         break;
                     default:
                         outmesg = string.Format(Strings.Get(33029), selectionText);
@@ -1219,30 +1219,30 @@ namespace App {
         {
             return EulerToRotationMatrix(vec[0], vec[1], vec[2], uUnits, order);
         }
-        public static double[,] EulerToRotationMatrix(double val1, double val2, double val3, EdgeFlagState uUnits, RotationOrder order) // for individual euler angle input
+        public static double[,] EulerToRotationMatrix(double angle1, double angle2, double angle3, EdgeFlagState uUnits, RotationOrder order) // for individual euler angle input
         {
             double[,] return_val = new double[3, 3];
 
             if (uUnits == EdgeFlagState.Degrees) {
-                val1 *= DEG2RAD;
-                val2 *= DEG2RAD;
-                val3 *= DEG2RAD;
+                angle1 *= DEG2RAD;
+                angle2 *= DEG2RAD;
+                angle3 *= DEG2RAD;
             }
 
             // Sign on DCMs is reversed from what is expected because it's the passive DCM.
-            val1 = WrapAngle(val1, AngleRange.Symmetric);
-            val2 = WrapAngle(val2, AngleRange.Symmetric);
-            val3 = WrapAngle(val3, AngleRange.Symmetric);
+            angle1 = WrapAngle(angle1, AngleRange.Symmetric);
+            angle2 = WrapAngle(angle2, AngleRange.Symmetric);
+            angle3 = WrapAngle(angle3, AngleRange.Symmetric);
 
             // The wrapping above changes only the representation of the angles, not their sines
             // and cosines.
-            double sinarg1 = Math.Sin(val1);
-            double sinarg2 = Math.Sin(val2);
-            double sinarg3 = Math.Sin(val3);
+            double sinarg1 = Math.Sin(angle1);
+            double sinarg2 = Math.Sin(angle2);
+            double sinarg3 = Math.Sin(angle3);
 
-            double cosarg1 = Math.Cos(val1);
-            double cosarg2 = Math.Cos(val2);
-            double cosarg3 = Math.Cos(val3);
+            double cosarg1 = Math.Cos(angle1);
+            double cosarg2 = Math.Cos(angle2);
+            double cosarg3 = Math.Cos(angle3);
 
             switch (order) {
                 case RotationOrder.Xyz:
@@ -1399,8 +1399,7 @@ namespace App {
 
         /// <summary>
         /// The checks run in this order and the first failure is returned. A reflection (det -1)
-        /// therefore reports -1 even when its columns are orthonormal. The rowN arrays hold
-        /// columns.
+        /// therefore reports -1 even when its columns are orthonormal.
         /// </summary>
         public static int CheckRotationMatrix(double[,] c) {
             // Returns 1 if valid DCM
@@ -1412,41 +1411,41 @@ namespace App {
             double det = Determinant3(c);
 
             double diff = Math.Abs(det - 1);
-            // The determinant uses the shared, settable decayTolerance (default 0.001), while the
+            // The determinant uses the shared, settable determinantTolerance (default 0.001), while the
             // column checks use the fixed nEPS.
-            if (diff > decayTolerance) { return -1; }
+            if (diff > determinantTolerance) { return -1; }
 
-            double[] row1 = new double[3];
-            double[] row2 = new double[3];
-            double[] row3 = new double[3];
+            double[] col1 = new double[3];
+            double[] col2 = new double[3];
+            double[] col3 = new double[3];
 
-            row1[0] = c[0, 0];
-            row1[1] = c[1, 0];
-            row1[2] = c[2, 0];
-            double mag = VectorLength(row1);
+            col1[0] = c[0, 0];
+            col1[1] = c[1, 0];
+            col1[2] = c[2, 0];
+            double mag = VectorLength(col1);
             diff = Math.Abs(mag - 1);
             if (diff > nEPS) { return -2; }
 
-            row2[0] = c[0, 1];
-            row2[1] = c[1, 1];
-            row2[2] = c[2, 1];
-            mag = VectorLength(row2);
+            col2[0] = c[0, 1];
+            col2[1] = c[1, 1];
+            col2[2] = c[2, 1];
+            mag = VectorLength(col2);
             diff = Math.Abs(mag - 1);
             if (diff > nEPS) { return -2; }
 
-            row3[0] = c[0, 2];
-            row3[1] = c[1, 2];
-            row3[2] = c[2, 2];
-            mag = VectorLength(row3);
+            col3[0] = c[0, 2];
+            col3[1] = c[1, 2];
+            col3[2] = c[2, 2];
+            mag = VectorLength(col3);
             diff = Math.Abs(mag - 1);
             if (diff > nEPS) { return -2; }
 
             // Calculate dot products to check other conditions
-            diff = Math.Abs(DotProduct(row1, row2));
+            diff = Math.Abs(DotProduct(col1, col2));
             if (diff > nEPS) { return -3; }
-            diff = Math.Abs(DotProduct(row2, row3));
+            diff = Math.Abs(DotProduct(col2, col3));
             if (diff > nEPS) { return -3; }
-            diff = Math.Abs(DotProduct(row1, row3));
+            diff = Math.Abs(DotProduct(col1, col3));
             if (diff > nEPS) { return -3; }
 
             return 1;
@@ -1464,33 +1463,33 @@ namespace App {
             double det = Determinant3(c);
             error[0] = Math.Abs(det - 1);
 
-            double[] row1 = new double[3];
-            double[] row2 = new double[3];
-            double[] row3 = new double[3];
+            double[] col1 = new double[3];
+            double[] col2 = new double[3];
+            double[] col3 = new double[3];
 
-            row1[0] = c[0, 0];
-            row1[1] = c[1, 0];
-            row1[2] = c[2, 0];
-            double mag = VectorLength(row1);
+            col1[0] = c[0, 0];
+            col1[1] = c[1, 0];
+            col1[2] = c[2, 0];
+            double mag = VectorLength(col1);
             Double maxError = Math.Abs(mag - 1);
 
-            row2[0] = c[0, 1];
-            row2[1] = c[1, 1];
-            row2[2] = c[2, 1];
-            mag = VectorLength(row2);
+            col2[0] = c[0, 1];
+            col2[1] = c[1, 1];
+            col2[2] = c[2, 1];
+            mag = VectorLength(col2);
             maxError = Math.Max(Math.Abs(mag - 1), maxError);
 
-            row3[0] = c[0, 2];
-            row3[1] = c[1, 2];
-            row3[2] = c[2, 2];
-            mag = VectorLength(row3);
+            col3[0] = c[0, 2];
+            col3[1] = c[1, 2];
+            col3[2] = c[2, 2];
+            mag = VectorLength(col3);
             maxError = Math.Max(Math.Abs(mag - 1), maxError);
 
             error[1] = maxError;
 
-            maxError = Math.Abs(DotProduct(row1, row2));
-            maxError = Math.Max(Math.Abs(DotProduct(row2, row3)), maxError);
-            maxError = Math.Max(Math.Abs(DotProduct(row1, row3)), maxError);
+            maxError = Math.Abs(DotProduct(col1, col2));
+            maxError = Math.Max(Math.Abs(DotProduct(col2, col3)), maxError);
+            maxError = Math.Max(Math.Abs(DotProduct(col1, col3)), maxError);
             error[2] = maxError;
             return error;
         }
@@ -1708,11 +1707,11 @@ namespace App {
         /// instance.
         /// </summary>
         public void SetTolerance(double in_val) {
-            decayTolerance = in_val;
+            determinantTolerance = in_val;
         }
 
         public double GetTolerance() {
-            return decayTolerance;
+            return determinantTolerance;
         }
     }
 }
