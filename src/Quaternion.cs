@@ -161,11 +161,10 @@ namespace App {
             return (W == temp.W) && (X == temp.X) && (Y == temp.Y) && (Z == temp.Z);
         }
         public bool IsEqualTo(Quaternion obj) {
-            Quaternion temp = obj;
-            if (Object.ReferenceEquals(temp, null)) {
+            if (Object.ReferenceEquals(obj, null)) {
                 return false;
             }
-            return (W == temp.W) && (X == temp.X) && (Y == temp.Y) && (Z == temp.Z);
+            return (W == obj.W) && (X == obj.X) && (Y == obj.Y) && (Z == obj.Z);
         }
 
         /// <summary>
@@ -194,7 +193,7 @@ namespace App {
                 return null;
             }
             Quaternion newQuat = new Quaternion(this);
-            bool logged = newQuat.LogInPlace();
+            newQuat.LogInPlace();
             return newQuat;
         }
         /// <summary>
@@ -273,7 +272,7 @@ namespace App {
             double nrmm1 = Math.Abs(nrm - 1);
             if (nrm == ZERO) {
                 this.W = 1;
-                this.X = this.Y = this.Z = 0;
+                this.X = this.Y = this.Z = ZERO;
                 return;
             }
             // Norms within nEPS of 1 are left untouched, so a "normalized" quaternion may still
@@ -615,7 +614,6 @@ namespace App {
         /// </summary>
         public void SetFromRotationMatrix(double[,] dcm) {
             // Converts a direction cosine matrix to a quaternion, pivoting on the largest diagonal term
-            double zero = ZERO;
             double c00 = dcm[0, 0];
             double c01 = dcm[0, 1];
             double c02 = dcm[0, 2];
@@ -631,7 +629,7 @@ namespace App {
             // The pivot is the largest of the four values 4W^2, 4X^2, 4Y^2, 4Z^2, which sum to 4
             // for a rotation matrix. That keeps t at least 1, so the square root and the division
             // by it stay well conditioned.
-            if (trace > zero) {
+            if (trace > ZERO) {
                 m = 3; n = 2; o = 1; p = 0;
                 q = 1; r = 1; s = 1;
             } else if (c00 > c11 && c00 > c22) {
@@ -657,7 +655,7 @@ namespace App {
             Y = qBuffer[1];
             Z = qBuffer[2];
             // q and -q describe the same rotation. Flipping the sign keeps the result with W >= 0.
-            if (qBuffer[3] < zero) {
+            if (qBuffer[3] < ZERO) {
                 // Keep the scalar part positive
                 W = -qBuffer[3];
                 X = -qBuffer[0];
@@ -727,10 +725,9 @@ namespace App {
                 outmesg = Strings.Get(32545);
                 return false;
             }
-            Quaternion quat1 = new Quaternion();
             // Unlike SetSlerp, no sign check is made, so the path depends on the signs of a and b.
             // If a = -b and t = 0.5 the sum is zero, and Normalize turns it into the identity.
-            quat1 = Add(Multiply(a, ONE - t), Multiply(b, t));
+            Quaternion quat1 = Add(Multiply(a, ONE - t), Multiply(b, t));
             quat1.Normalize();
             this.W = quat1.W;
             this.X = quat1.X;
@@ -747,7 +744,6 @@ namespace App {
                 return false;
             }
             double sign = ONE;
-            Quaternion quat1 = new Quaternion();
             double cosTheta = Dot(a, b);
             // Negating one side keeps the interpolation on the shorter arc, because q and -q are
             // the same rotation.
@@ -771,7 +767,7 @@ namespace App {
             }
             scaleB *= sign;
             // The result is not renormalized, so it stays unit only when a and b are unit.
-            quat1 = Add(Multiply(a, scaleA), Multiply(b, scaleB));
+            Quaternion quat1 = Add(Multiply(a, scaleA), Multiply(b, scaleB));
             this.W = quat1.W;
             this.X = quat1.X;
             this.Y = quat1.Y;
@@ -812,13 +808,13 @@ namespace App {
         public static Quaternion Nlerp(Quaternion a, Quaternion b, double t) {
             Quaternion newQuat = new Quaternion();
             // When t is outside [0, 1] the identity is returned and no exception is raised.
-            bool done = newQuat.SetNlerp(a, b, t);
+            newQuat.SetNlerp(a, b, t);
             return newQuat;
         }
         public static Quaternion Slerp(Quaternion a, Quaternion b, double t) {
             Quaternion newQuat = new Quaternion();
             // When t is outside [0, 1] the identity is returned and no exception is raised.
-            bool done = newQuat.SetSlerp(a, b, t);
+            newQuat.SetSlerp(a, b, t);
             return newQuat;
         }
 
@@ -909,7 +905,7 @@ namespace App {
                 // NaN, and after the remap below it lands in whichever output slot reads
                 // eulersComputed[2], so its position depends on the order.
                 if (IsSingular) {
-                    eulersComputed[0] = Math.IEEERemainder(2 * Math.Atan2(B, A), TWO_PI);
+                    eulersComputed[0] = Math.IEEERemainder(TWO * Math.Atan2(B, A), TWO_PI);
                     eulersComputed[2] = double.NaN;
                 } else {
                     eulersComputed[0] = Math.Atan2(TWO * (A * B + sense * C * D), ONE - TWO * (valBB + valCC));
@@ -962,7 +958,7 @@ namespace App {
                 eulers[1] = Math.Acos(term);
                 if (double.IsNaN(eulers[1])) {
                     this.IsSingular = true;
-                    if (term == ONE) { eulers[1] = 0; } else { eulers[1] = PI; }
+                    if (term == ONE) { eulers[1] = ZERO; } else { eulers[1] = PI; }
                 }
 
                 switch (eOrder) {
@@ -1039,7 +1035,7 @@ namespace App {
         /// </summary>
         public double GetRotationAngle(EdgeFlagState uUnits, AngleRange range) {
             // This function will calculate the angle portion of the equivalent axis/angle representation
-            double angle = WrapAngle(2 * Math.Acos(W), range);
+            double angle = WrapAngle(TWO * Math.Acos(W), range);
             if (uUnits == EdgeFlagState.Degrees) {
                 angle *= RAD2DEG;
             }
@@ -1141,23 +1137,19 @@ namespace App {
             try {
                 switch (fromKind) {
                     case ConvertList.AngleAxis:
-                        double[] angleAxis;
-                        angleAxis = (double[])input;
+                        double[] angleAxis = (double[])input;
                         quat.SetFromAxisAngle(angleAxis, EdgeFlagState.Degrees);
                         break;
                     case ConvertList.DCM:
-                        double[,] dcm;
-                        dcm = (double[,])input;
+                        double[,] dcm = (double[,])input;
                         quat.SetFromRotationMatrix(dcm);
                         break;
                     case ConvertList.EulerAngles:
-                        double[] eulers;
-                        eulers = (double[])input;
+                        double[] eulers = (double[])input;
                         quat.SetFromEulerAngles(eulers, EdgeFlagState.Degrees, fromOrder);
                         break;
                     case ConvertList.Quaternion:
-                        Quaternion inputQuat;
-                        inputQuat = (Quaternion)input;
+                        Quaternion inputQuat = (Quaternion)input;
                         // This is the caller's own instance, so the Normalize call that follows
                         // modifies the caller's quaternion, and result refers to that same object.
                         quat = inputQuat;
@@ -1194,8 +1186,7 @@ namespace App {
                         output = dcm;
                         break;
                     case ConvertList.EulerAngles:
-                        double[] eulers = new double[3];
-                        eulers = quat.ToEulerAngles(toOrder, EdgeFlagState.Degrees);
+                        double[] eulers = quat.ToEulerAngles(toOrder, EdgeFlagState.Degrees);
                         output = eulers;
                         break;
                     case ConvertList.Quaternion:
@@ -1589,12 +1580,11 @@ namespace App {
             } else {
                 right.ConjugateInPlace();
             }
-            Quaternion rotated = new Quaternion();
             // With bInverse false this computes q v q*, an active rotation. Example: 90 degrees
             // about Z (W = Z = 0.7071) turns (1, 0, 0) into (0, 1, 0). ToRotationMatrix gives the
             // transpose of that rotation, so only RotateVector(v, true) matches multiplying v by
             // that matrix.
-            rotated = Multiply(Multiply(left, vecQuat), right);
+            Quaternion rotated = Multiply(Multiply(left, vecQuat), right);
             return_val[0] = rotated.X;
             return_val[1] = rotated.Y;
             return_val[2] = rotated.Z;
@@ -1608,10 +1598,9 @@ namespace App {
         /// </summary>
         public double[] GetEulerPermutation(RotationOrder eOrder, out int[] IJK) {
             // Returns the quaternion components permuted for the euler sequence, followed by the sequence sense
-            int[] init = new int[3];
-            init[1] = 1;
-            init[2] = 2;
-            IJK = init;
+            IJK = new int[3];
+            IJK[1] = 1;
+            IJK[2] = 2;
             int sense = 0;
             switch (eOrder) {
                 case RotationOrder.Xyz:
