@@ -119,7 +119,7 @@ namespace App
 				// the message is up.
 				base.Cursor = Cursors.Default;
 				this.message = string.Format(Strings.Get(27322), displayAddress, ex);
-				DialogResult dialogResult = MessageBox.Show(this.message, Strings.Get(27381), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(this.message, Strings.Get(27381), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 			base.Cursor = Cursors.Default;
@@ -127,14 +127,14 @@ namespace App
 			// text is parsed as a date stamp and reported.
 			if (text == this.mainForm.VersionText)
 			{
-				DialogResult dialogResult2 = MessageBox.Show(Strings.Get(27432), Strings.Get(27517), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show(Strings.Get(27432), Strings.Get(27517), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 			DateTime dateTime = MainForm.ParseDateStamp(text);
 			string format = Strings.Get(19685);
 			string dateText = dateTime.ToString(format);
 			this.message = string.Format(Strings.Get(27552), text, dateText);
-			DialogResult dialogResult3 = MessageBox.Show(this.message, Strings.Get(27854), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			MessageBox.Show(this.message, Strings.Get(27854), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 
 		private void launchLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -149,7 +149,7 @@ namespace App
 				// A failed start is reported in a message box instead of escaping the click
 				// handler.
 				this.message = string.Format(Strings.Get(28025), fileName, ex);
-				DialogResult dialogResult = MessageBox.Show(this.message, Strings.Get(28088), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(this.message, Strings.Get(28088), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
 

@@ -97,7 +97,7 @@ namespace App
             catch (Exception ex)
             {
                 StatusMessage = String.Format(Strings.Get(19853), ex);
-                DialogResult dr = MessageBox.Show(StatusMessage, Strings.Get(19995), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                MessageBox.Show(StatusMessage, Strings.Get(19995), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             }
 
             // Channels are scaled from 0..255 to 0..1, so the default colour gives R 255 → 1.0 and

@@ -127,7 +127,7 @@ namespace App
 
             if (!isListening)
             {
-                DialogResult dr = MessageBox.Show(
+                MessageBox.Show(
                     Strings.Get(11243),
                     Strings.Get(11385)
                     );
@@ -165,7 +165,7 @@ namespace App
                     Strings.Get(11457),
                     ex);
 
-                DialogResult dr = MessageBox.Show(
+                MessageBox.Show(
                     StatusMessage,
                     Strings.Get(11584),
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -184,18 +184,18 @@ namespace App
         private void FocusMainInput(object sender, EventArgs e)
         {
             Stop();
-            bool dummy = linkContact.Focus();
+            linkContact.Focus();
         }
 
         private void FocusTextInput(object sender, EventArgs e)
         {
-            bool dummy = linkContact.Focus();
+            linkContact.Focus();
         }
 
         private void ReturnFocusToInput(object sender, EventArgs e)
         {
             Stop();
-            bool dummy = linkContact.Focus();
+            linkContact.Focus();
         }
 
         private void ApplyMode(object sender, EventArgs e)
@@ -206,7 +206,7 @@ namespace App
         private void FocusOnEnter(object sender, EventArgs e)
         {
             Stop();
-            bool dummy = linkContact.Focus();
+            linkContact.Focus();
         }
 
         private void SetEnabledState(object sender, EventArgs e)
@@ -262,7 +262,7 @@ namespace App
                     Strings.Get(11649),
                     pendingMessage);
 
-                DialogResult dr = MessageBox.Show(
+                MessageBox.Show(
                     StatusMessage,
                     Strings.Get(11712),
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -271,7 +271,7 @@ namespace App
 
             try
             {
-                Process process = Process.Start(Strings.Get(11751), pendingMessage);
+                Process.Start(Strings.Get(11751), pendingMessage);
             }
             catch (Exception ex)
             {
@@ -279,7 +279,7 @@ namespace App
                     Strings.Get(11764),
                     pendingMessage, ex);
 
-                DialogResult dr = MessageBox.Show(
+                MessageBox.Show(
                     StatusMessage,
                     Strings.Get(11855),
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -349,14 +349,14 @@ namespace App
         private void ShowAboutDialog(object sender, LinkLabelLinkClickedEventArgs e)
         {
             AboutForm dialog = new AboutForm(this);
-            DialogResult dr = dialog.ShowDialog(this);
+            dialog.ShowDialog(this);
             dialog.Dispose();
         }
 
         private void OnStopAnimationClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Stop();
-            bool dummy = linkContact.Focus();
+            linkContact.Focus();
         }
 
         private void OpenPlaybackSettings(object sender, LinkLabelLinkClickedEventArgs e)
@@ -373,7 +373,7 @@ namespace App
                 if (!ConversionSucceeded)
                 {
                     RangeMessage = StatusMessage.ToString() + Strings.Get(12069);
-                    DialogResult result = MessageBox.Show(
+                    MessageBox.Show(
                         RangeMessage,
                         Strings.Get(12138),
                         MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -409,7 +409,7 @@ namespace App
                 ConversionSucceeded = StartListening();
                 if (!ConversionSucceeded)
                 {
-                    DialogResult result = MessageBox.Show(StatusMessage, Strings.Get(12180));
+                    MessageBox.Show(StatusMessage, Strings.Get(12180));
                     // A failed start clears IsLiveOn, so SetRunningState below receives false.
                     IsLiveOn = false;
                 }
@@ -529,7 +529,7 @@ namespace App
                     Strings.Get(12252),
                     frameCount, StatusMessage);
 
-                DialogResult dr = MessageBox.Show(
+                MessageBox.Show(
                     RangeMessage,
                     Strings.Get(12361),
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);

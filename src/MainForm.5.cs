@@ -82,7 +82,7 @@ namespace App {
 			dialog.DeterminantErrorText.Text = errors[0].ToString(Strings.Get(865));
 			dialog.ColumnLengthErrorText.Text = errors[1].ToString(Strings.Get(865));
 			dialog.DotProductErrorText.Text = errors[2].ToString(Strings.Get(865));
-			DialogResult result = dialog.ShowDialog(this);
+			dialog.ShowDialog(this);
 			dialog.Dispose();
 		}
 

@@ -422,7 +422,7 @@ namespace App
 		private void ShowFileInfo(object sender, EventArgs e)
 		{
 			FileInfoDialog f = new FileInfoDialog(this);
-			DialogResult result = f.ShowDialog(this);
+			f.ShowDialog(this);
 			f.Dispose();
 		}
 		

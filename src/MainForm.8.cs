@@ -156,7 +156,7 @@ namespace App
 				if (ProbeIndex == 0)
 				{
 					RangeMessage = Strings.Get(13428);
-					var state = MessageBox.Show(RangeMessage, Strings.Get(13537));
+					MessageBox.Show(RangeMessage, Strings.Get(13537));
 					return;
 				}
 
@@ -300,7 +300,7 @@ namespace App
 				StatusMessage = 
 					string.Format(Strings.Get(13744), MaxSampleCount);
 				
-				var choice = MessageBox.Show(StatusMessage, Strings.Get(14048), 
+				MessageBox.Show(StatusMessage, Strings.Get(14048), 
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				ProbeIndex = MaxSampleCount;	
 			}

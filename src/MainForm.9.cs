@@ -15,9 +15,9 @@ private void RunTimingLoop(object sender, DoWorkEventArgs e){var worker = sender
 = DateTime.UtcNow;startTime = endTime = currentTime;++frameCount;
 ConversionSucceeded = SeekToSample();if(!ConversionSucceeded){RangeMessage = string.Format(
 Strings.Get(15083), frameCount,
-StatusMessage);var result = MessageBox.Show(RangeMessage,Strings.Get(12361),
+StatusMessage);MessageBox.Show(RangeMessage,Strings.Get(12361),
 MessageBoxButtons.OK,MessageBoxIcon.Exclamation);e.Cancel = true;return;}}for(var index=frameCount;index<ProbeIndex;++index){frameCount = index;ConversionSucceeded = SeekToSample();if(!ConversionSucceeded){RangeMessage = string.Format
-(Strings.Get(15083), frameCount, StatusMessage);var failure=MessageBox.Show(RangeMessage,Strings.Get(12361),
+(Strings.Get(15083), frameCount, StatusMessage);MessageBox.Show(RangeMessage,Strings.Get(12361),
 MessageBoxButtons.OK,MessageBoxIcon.Exclamation);e.Cancel = true;return;}
 if(worker.CancellationPending){e.Cancel = true;return;}var fullSleeps=retryCount/SampleIntervalMs;var remainder=retryCount%
 SampleIntervalMs;for(var i=0;i<fullSleeps;++i){Thread.Sleep(SampleIntervalMs);if(worker.CancellationPending){e.Cancel = true;return;}}
@@ -34,7 +34,7 @@ ContentLabelFooter.Text = sampleSpan.TotalSeconds.ToString(Strings.Get(865));if(
 {ContentLabelFooter.BackColor = Color.LightCoral;}else{ContentLabelFooter.BackColor = Color.Lavender;} isRecording= true;}
 private void OnTimingCompleted(object sender, RunWorkerCompletedEventArgs e){if(e.Cancelled){switch(displayMode){case StreamKind.Finish:FinishProcessing();
 break;case StreamKind.Cancel:CancelProcessing();break;}}else if(e.Error != null){RangeMessage
-= string.Format(Strings.Get(15194), frameCount, e.Error.ToString());var result=MessageBox.Show(RangeMessage,
+= string.Format(Strings.Get(15194), frameCount, e.Error.ToString());MessageBox.Show(RangeMessage,
 Strings.Get(12361),MessageBoxButtons.OK,MessageBoxIcon.Exclamation);}else{FinishProcessing();}}
 private void SetRunningState(bool running){var title=Strings.Get(11138);if(running){Text = title+Strings.Get(15315);ViewMenuExport.Enabled
 = false;if(MainTabs.TabPages.Contains(ExtraTab)){MainTabs.TabPages.Remove(ExtraTab);}
@@ -49,7 +49,7 @@ FirstAngleBar.Enabled = false;PositionTrackY.Enabled = false;PositionTrackZ.Enab
 private bool StartListening(){if(IsListenerStarted){return true;}remoteIp = IPAddress.None;BufferSize = 
 int.MinValue;BannerCopyright.Text = string.Empty;BannerAuthor.Text = string.Empty;LogoCaption.Text = string.Empty;StatusBarLabel.ForeColor
 = Color.Crimson;if(IsLogOn && !Directory.Exists(LogFolder)){StatusMessage = 
-Strings.Get(15356);var result=MessageBox.Show(StatusMessage,Strings.Get(15512),MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
+Strings.Get(15356);MessageBox.Show(StatusMessage,Strings.Get(15512),MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
 IsLogOn = false;}try{listener = new TcpListener(LocalAddress,LocalPort);
 var created=listener;if(created == null){StatusMessage = Strings.Get(15541);return false;}listener.Start(1); 
 formatter = new BinaryFormatter();formatter.Binder = new TypeBinder();} catch(Exception ex){StatusMessage = ex.Message;return false;}
@@ -60,10 +60,10 @@ private void ReceiveLoop(object sender, DoWorkEventArgs e){for(;;){client = null
 memoryStream = null;if(LiveWorker.CancellationPending){e.Cancel = true;return;}
 StatusMessage = Strings.Get(15715);ConversionSucceeded = AcceptClient();if(!ConversionSucceeded){if(LiveWorker.CancellationPending)
 {e.Cancel = true;return;}LiveWorker.ReportProgress(-4);Thread.Sleep(0);return;}isReceiving=client.Connected;
-if(!isReceiving){StatusMessage = Strings.Get(15780);var result=MessageBox.Show(
+if(!isReceiving){StatusMessage = Strings.Get(15780);MessageBox.Show(
 StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);LiveWorker.ReportProgress(-4);
 Thread.Sleep(0);return;}if(!networkStream.CanRead){StatusMessage = Strings.Get(15946);
-var failure=MessageBox.Show(StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+MessageBox.Show(StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);
 CloseConnection();LiveWorker.ReportProgress(-4);Thread.Sleep(0);return;}sendBuffer = new byte[4];ackBuffer = new byte[1024];
 memoryStream = new MemoryStream();messageLength = 0;var keepReading=true;StatusMessage = string.Empty;
 for(;keepReading;){keepReading = ReceiveMessage();}LiveWorker.ReportProgress(-4);Thread.Sleep(0);CloseConnection();}}
@@ -93,5 +93,5 @@ StatusMessage,Strings.Get(15512),MessageBoxButtons.YesNo,MessageBoxIcon.Question
 VersionText, stamp);WriteLogLine(RangeMessage);return true;}
 private void WriteLogLine(string line){var writer=logWriter;if(writer == null){return;}try{logWriter.WriteLine(line);logWriter.Flush();
 }catch(Exception ex){logWriter.Close();logWriter = null;StatusMessage = 
-Strings.Get(16513)+ex.ToString()+ Strings.Get(16588);var result=MessageBox.Show(StatusMessage,Strings.Get(16641),
+Strings.Get(16513)+ex.ToString()+ Strings.Get(16588);MessageBox.Show(StatusMessage,Strings.Get(16641),
 MessageBoxButtons.OK,MessageBoxIcon.Exclamation);}}}}

@@ -49,7 +49,7 @@ namespace App
             int ind = -(int)Math.Log10(mainForm.DcmTolerance) - 1;
             if (ind < 0 || ind > comboLimit.Items.Count - 1)
             {
-                DialogResult result = MessageBox.Show("", "");
+                MessageBox.Show("", "");
                 ind = 2;
             }
             comboLimit.SelectedIndex = ind;
@@ -108,7 +108,7 @@ namespace App
             double.TryParse(maskedAmount.Text, out value);
             if (value <= 0d)
             {
-                DialogResult result = MessageBox.Show("", "", MessageBoxButtons.OK);
+                MessageBox.Show("", "", MessageBoxButtons.OK);
             }
         }
 
