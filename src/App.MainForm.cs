@@ -99,7 +99,7 @@ namespace App
             }
             // A true result means the angle is outside the bar's range; the entry is rejected and
             // the last accepted angle is shown again.
-            if (NormalizeAngle(ref this.lastAngle, this.angleBars[index].Minimum, (double)this.angleBars[index].Maximum))
+            if (NormalizeAngle(ref this.lastAngle, this.angleBars[index].Minimum, this.angleBars[index].Maximum))
             {
                 if (this.IsAnimating)
                 {

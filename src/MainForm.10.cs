@@ -79,7 +79,7 @@ namespace App {
           // A Negative Time Carries A Transmit Message Type...
           TransmitMsgType DummyEnum = TransmitMsgType.Sent;
 
-          if (pendingQuatMessage.Time < (double)0.0) {
+          if (pendingQuatMessage.Time < 0.0) {
 
             try {
               DummyEnum =
@@ -386,8 +386,8 @@ namespace App {
 
     private void SetAllTextFields(bool includeInputs, string format) {
 
-      string ZeroText = ((double)0.0).ToString(format);
-      string ZeroValueText = ((double)0.0).ToString(ValueFormat);
+      string ZeroText = ZeroValue.ToString(format);
+      string ZeroValueText = ZeroValue.ToString(ValueFormat);
 
       if (includeInputs) {
         InputCell00.Text = ZeroText;

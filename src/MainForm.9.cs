@@ -59,23 +59,23 @@ catch(Exception){listener = null;}IsListenerStarted = false;if(LiveWorker.IsBusy
 private void ReceiveLoop(object sender, DoWorkEventArgs e){for(;;){client = null;networkStream = null;
 memoryStream = null;if(LiveWorker.CancellationPending){e.Cancel = true;return;}
 StatusMessage = Strings.Get(15715);ConversionSucceeded = AcceptClient();if(!ConversionSucceeded){if(LiveWorker.CancellationPending)
-{e.Cancel = true;return;}LiveWorker.ReportProgress(-4);Thread.Sleep(0);return;}isReceiving=client.Connected;
+{e.Cancel = true;return;}LiveWorker.ReportProgress((int)RalviRia.TransmitMsgType.Disconnect);Thread.Sleep(0);return;}isReceiving=client.Connected;
 if(!isReceiving){StatusMessage = Strings.Get(15780);MessageBox.Show(
-StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);LiveWorker.ReportProgress(-4);
+StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);LiveWorker.ReportProgress((int)RalviRia.TransmitMsgType.Disconnect);
 Thread.Sleep(0);return;}if(!networkStream.CanRead){StatusMessage = Strings.Get(15946);
 MessageBox.Show(StatusMessage,Strings.Get(15879),MessageBoxButtons.OK,MessageBoxIcon.Hand);
-CloseConnection();LiveWorker.ReportProgress(-4);Thread.Sleep(0);return;}sendBuffer = new byte[4];ackBuffer = new byte[1024];
+CloseConnection();LiveWorker.ReportProgress((int)RalviRia.TransmitMsgType.Disconnect);Thread.Sleep(0);return;}sendBuffer = new byte[4];ackBuffer = new byte[1024];
 memoryStream = new MemoryStream();messageLength = 0;var keepReading=true;StatusMessage = string.Empty;
-for(;keepReading;){keepReading = ReceiveMessage();}LiveWorker.ReportProgress(-4);Thread.Sleep(0);CloseConnection();}}
+for(;keepReading;){keepReading = ReceiveMessage();}LiveWorker.ReportProgress((int)RalviRia.TransmitMsgType.Disconnect);Thread.Sleep(0);CloseConnection();}}
 private void OnReceiveProgress(object sender, ProgressChangedEventArgs e){var progress=e.ProgressPercentage;if(progress == 0){BannerCopyright.Text
 = remoteIp.ToString();BannerAuthor.Text = BufferSize.ToString();LogoCaption.Text = messageLength.ToString();
 StatusBarLabel.ForeColor = Color.ForestGreen;HintLabel.ForeColor = Color.Crimson;IsReady = true;
-IsConnected = false;networkStream.ReadTimeout = -1;return;}if(progress == 1){StatusBarLabel.ForeColor = Color.ForestGreen;
+IsConnected = false;networkStream.ReadTimeout = Timeout.Infinite;return;}if(progress == 1){StatusBarLabel.ForeColor = Color.ForestGreen;
 HintLabel.ForeColor = Color.ForestGreen;IsReady = true;IsConnected = true;
-networkStream.ReadTimeout = TimeoutMs;}if(progress == -3
-|| progress == -2 || progress == -1){HintLabel.ForeColor = Color.Crimson;IsReady = true;IsConnected = false;
-networkStream.ReadTimeout = -1;messageLength = 0;if(IsLogOn && logWriter != null)
-{logWriter.Close();logWriter = null;}return;}if(progress == -4){messageLength = 0;if(IsLogOn 
+networkStream.ReadTimeout = TimeoutMs;}if(progress == (int)RalviRia.TransmitMsgType.StopEnd
+|| progress == (int)RalviRia.TransmitMsgType.StopError || progress == (int)RalviRia.TransmitMsgType.StopUser){HintLabel.ForeColor = Color.Crimson;IsReady = true;IsConnected = false;
+networkStream.ReadTimeout = Timeout.Infinite;messageLength = 0;if(IsLogOn && logWriter != null)
+{logWriter.Close();logWriter = null;}return;}if(progress == (int)RalviRia.TransmitMsgType.Disconnect){messageLength = 0;if(IsLogOn 
 && logWriter != null){logWriter.Close();logWriter = null;}StatusBarLabel.ForeColor
 = Color.Crimson;HintLabel.ForeColor = Color.Crimson;BannerCopyright.Text = string.Empty;BannerAuthor.Text = string.Empty;
 LogoCaption.Text = string.Empty;IsReady = false;IsConnected = false;return;}LogoCaption.Text
