@@ -70,7 +70,7 @@ namespace App
         public override string[] GetFileExtensions()
         {
             // Uses the "description|pattern" format that file dialog filters expect.
-            return new string[] { "MIBENIX Files (*.3ds)|*.3ds" };
+            return new string[] { "3D Studio Files (*.3ds)|*.3ds" };
         }
 
         public override string GetFileFilterName()

@@ -172,7 +172,7 @@ namespace App
         public int PlaybackLinesHeader = 2;
         public int PlaybackFieldQuaternion = 2;
         public int PlaybackFieldTime = 1;
-        public StreamKind displayMode = StreamKind.Default;
+        public StreamKind playbackState = StreamKind.Default;
         private string statusText = String.Empty;
         public double frameRate = 60.0d;
         #endregion

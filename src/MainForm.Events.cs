@@ -505,7 +505,7 @@ namespace App
             // Only the first call pauses. Later calls return until isPaused is cleared elsewhere.
             if (isPaused) return;
 
-            displayMode = StreamKind.Paused;
+            playbackState = StreamKind.Paused;
             FinishProcessing();
             isPaused = true;
             ProgressTextLabel.Text = Strings.Get(12243);

@@ -77,29 +77,29 @@ namespace App {
           StatusMessage = string.Empty;
 
           // A Negative Time Carries A Transmit Message Type...
-          TransmitMsgType DummyEnum = TransmitMsgType.Sent;
+          TransmitMsgType messageType = TransmitMsgType.Sent;
 
           if (pendingQuatMessage.Time < 0.0) {
 
             try {
-              DummyEnum =
+              messageType =
                 (TransmitMsgType)Enum.ToObject(typeof(TransmitMsgType),
                 (int)pendingQuatMessage.Time);
             }
             catch (Exception) {
-              DummyEnum = TransmitMsgType.Sent;
+              messageType = TransmitMsgType.Sent;
             }
 
             // Basically The Reset, Error Reset, And .Sent Options.
-            if (DummyEnum == TransmitMsgType.StopUser ||
-                DummyEnum == TransmitMsgType.StopError ||
-                DummyEnum == TransmitMsgType.Sent) {
+            if (messageType == TransmitMsgType.StopUser ||
+                messageType == TransmitMsgType.StopError ||
+                messageType == TransmitMsgType.Sent) {
 
-              LiveWorker.ReportProgress((int)DummyEnum);
+              LiveWorker.ReportProgress((int)messageType);
               System.Threading.Thread.Sleep(0);
               RangeMessage = string.Format(
                 "Transmit Message Received From Server={0}",
-                DummyEnum.ToString());
+                messageType.ToString());
               MessageDialog FormMessageFormInstance =
                 new MessageDialog(this);
               FormMessageFormInstance.Title =
@@ -117,7 +117,7 @@ namespace App {
               } // End of if(FormMessageFormInstance.Outcome==MessageDialog.DialogOutcome.OK)...
 
             }
-            else if (DummyEnum == TransmitMsgType.StopEnd) {
+            else if (messageType == TransmitMsgType.StopEnd) {
 
               RangeMessage =
                 "Robot Command Is STOP.\nPress OK To Reset The " +
@@ -132,7 +132,7 @@ namespace App {
               FormMessageFormInstance.ShowDialog();
               return false;
             }
-            //end of if(DummyEnum==TransmitMsgType.StopUser || DummyEnum==TransmitMsgType.StopError || DummyEnum==TransmitMsgType.Sent)...
+            //end of if(messageType==TransmitMsgType.StopUser || messageType==TransmitMsgType.StopError || messageType==TransmitMsgType.Sent)...
 
           }
           //end of if(pendingQuatMessage.Time<(double)0.0)...

@@ -145,13 +145,13 @@ namespace App
 		}
 		private void StartWorker()
 		{
-			if (displayMode == StreamKind.Not_Opened)
+			if (playbackState == StreamKind.Not_Opened)
 				return;
 
 			// Starts only when at least one frame remains after the current one.
 			if (frameCount < ProbeIndex - 1)
 			{
-				displayMode = StreamKind.Saving;
+				playbackState = StreamKind.Saving;
 
 				if (ProbeIndex == 0)
 				{
@@ -186,12 +186,12 @@ namespace App
 		}
 		private void CancelProcessing()
 		{
-			if (displayMode == StreamKind.Loading)
+			if (playbackState == StreamKind.Loading)
 				return;
 
 			if (PlaybackWorker.IsBusy)
 			{
-				displayMode = StreamKind.Cancel;
+				playbackState = StreamKind.Cancel;
 				// Only requests cancellation and marks the mode. The reset below runs on a later
 				// call, once the worker is idle.
 				PlaybackWorker.CancelAsync();
@@ -222,21 +222,21 @@ namespace App
 			linkDonate.Enabled = true;
 
 			// Loading makes repeated calls return at the top until a new run starts.
-			displayMode = StreamKind.Loading;
+			playbackState = StreamKind.Loading;
 		}
 		private void FinishProcessing()
 		{
-			if (displayMode == StreamKind.Loading)
+			if (playbackState == StreamKind.Loading)
 				return;
 
-			if (displayMode == StreamKind.Saved)
+			if (playbackState == StreamKind.Saved)
 				return;
 
 			if (PlaybackWorker.IsBusy)
 			{
 				// Same pattern: the final state is applied on a later call, after the worker has
 				// stopped.
-				displayMode = StreamKind.Finish;
+				playbackState = StreamKind.Finish;
 				PlaybackWorker.CancelAsync();
 				return;
 			}
@@ -252,7 +252,7 @@ namespace App
 			linkHelp.Enabled = false;
 			linkDonate.Enabled = false;
 
-			displayMode = StreamKind.Saved;
+			playbackState = StreamKind.Saved;
 		}
 		private bool LoadDataFile()
 		{

@@ -371,50 +371,50 @@ namespace App
 		{
 			FinishProcessing();
 			// A pause asked of a running playback rebases the time on the next Play.
-			if (displayMode == StreamKind.Finish)
+			if (playbackState == StreamKind.Finish)
 				isPaused = true;
 		}
 		
 		private void ActivateFirstLabel(object sender, EventArgs e)
 		{
-			// The label that matches the current displayMode keeps its colour. Only the others
+			// The label that matches the current playbackState keeps its colour. Only the others
 			// take the hover highlight.
-			if(displayMode != StreamKind.Subtitle)  {
+			if(playbackState != StreamKind.Subtitle)  {
 				ContentLabelSubtitle.ForeColor = System.Drawing.Color.Coral;
 			}
 		}
 		
 		private void ActivateSecondLabel(object sender, EventArgs e)
 		{
-			if(displayMode != StreamKind.Note)  {
+			if(playbackState != StreamKind.Note)  {
 				ContentLabelNote.ForeColor = System.Drawing.Color.Coral;
 			}
 		}
 		
 		private void ActivateThirdLabel(object sender, EventArgs e)
 		{
-			if(displayMode != StreamKind.Title) {
+			if(playbackState != StreamKind.Title) {
 				ContentLabelTitle.ForeColor = System.Drawing.Color.Coral;
 			}
 		}
 		
 		private void DeactivateFirstLabel(object sender, EventArgs e)
 		{
-			if(displayMode != StreamKind.Subtitle)  {
+			if(playbackState != StreamKind.Subtitle)  {
 				ContentLabelSubtitle.ForeColor = System.Drawing.Color.DarkGray;
 			}
 		}
 		
 		private void DeactivateSecondLabel(object sender, EventArgs e)
 		{
-			if(displayMode != StreamKind.Note) {
+			if(playbackState != StreamKind.Note) {
 				ContentLabelNote.ForeColor = System.Drawing.Color.DarkGray;
 			}
 		}
 		
 		private void DeactivateThirdLabel(object sender, EventArgs e)
 		{
-			if(displayMode != StreamKind.Title) {
+			if(playbackState != StreamKind.Title) {
 				ContentLabelTitle.ForeColor = System.Drawing.Color.DarkGray;
 			}
 		}

@@ -32,7 +32,7 @@ private void OnTimingProgress(object sender, ProgressChangedEventArgs e){var pro
 RefreshAnglesFromModel();ProgressTrack.Value = frameCount;ProgressLabel.Text = frameCount.ToString();
 ContentLabelFooter.Text = sampleSpan.TotalSeconds.ToString(Strings.Get(865));if(isInitialized)
 {ContentLabelFooter.BackColor = Color.LightCoral;}else{ContentLabelFooter.BackColor = Color.Lavender;} isRecording= true;}
-private void OnTimingCompleted(object sender, RunWorkerCompletedEventArgs e){if(e.Cancelled){switch(displayMode){case StreamKind.Finish:FinishProcessing();
+private void OnTimingCompleted(object sender, RunWorkerCompletedEventArgs e){if(e.Cancelled){switch(playbackState){case StreamKind.Finish:FinishProcessing();
 break;case StreamKind.Cancel:CancelProcessing();break;}}else if(e.Error != null){RangeMessage
 = string.Format(Strings.Get(15194), frameCount, e.Error.ToString());MessageBox.Show(RangeMessage,
 Strings.Get(12361),MessageBoxButtons.OK,MessageBoxIcon.Exclamation);}else{FinishProcessing();}}

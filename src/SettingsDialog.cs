@@ -39,7 +39,7 @@ namespace App
 
             // In live mode the file, delimiter and column controls are disabled. The rate, order
             // and mirror groups stay enabled.
-            if (oldSettings.displayMode == StreamKind.Live)
+            if (oldSettings.playbackState == StreamKind.Live)
             {
                 delimiterGrpBx.Enabled = false;
                 fieldsGrpBx.Enabled = false;

@@ -78,7 +78,7 @@ namespace App.Tests
 
         private static int Frame(MainForm form) { return Ui.Get<int>(form, "frameCount"); }
 
-        private static StreamKind Mode(MainForm form) { return form.displayMode; }
+        private static StreamKind Mode(MainForm form) { return form.playbackState; }
 
         [Fact]
         public void Playback_LoadPlayStopAndOff()
